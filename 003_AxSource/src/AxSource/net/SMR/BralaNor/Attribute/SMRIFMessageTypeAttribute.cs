@@ -1,0 +1,25 @@
+namespace Dynamics.AX.Application.Attributes
+{
+    using Dynamics.AX.Application;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.MetaModel;
+    using System;
+
+    public partial class SMRIFMessageTypeAttribute : Attribute, IXppNetAttribute
+    {
+        public SMRIFMessageTypeAttribute()
+        {
+            this.xppAttribute = new Dynamics.AX.Application.SMRIFMessageTypeAttribute();
+        }
+
+        public SysAttributeXpp GetXppAttribute()
+        {
+            return this.xppAttribute;
+        }
+
+        public SMRIFMessageTypeAttribute(string @as)
+        {
+            this.xppAttribute = new Dynamics.AX.Application.SMRIFMessageTypeAttribute((SMRIFMessageTypes) PredefinedFunctions.EnumSymbol2EnumValue(@as.Substring(0, @as.IndexOf('.')), @as.Substring(@as.IndexOf('.') + 1)));
+        }
+    }
+}

@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFTriggerOutboundEntity.xpp", "Dynamics.AX.Application.SMRIFTriggerOutboundEntity::runCreate", 108);
                 this.setOutboundEntityQueueRecord();
                 this.outboundEntityQueue.RecordState = this.entityRecord.TableId != this.record.TableId ? SMRIFRecordStates.Update : SMRIFRecordStates.Create;
-                this.outboundEntityQueue.TransferState = SMRIFTransferStates.Transfer;
+                this.outboundEntityQueue.TransferState = SMRIFTransferStates.ToTransfer;
                 this.addExtraReferences();
                 if (!this.outboundEntityQueue.Validatewrite())
                 {
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFTriggerOutboundEntity.xpp", "Dynamics.AX.Application.SMRIFTriggerOutboundEntity::runDelete", 123);
                 this.setOutboundEntityQueueRecord();
                 this.outboundEntityQueue.RecordState = this.entityRecord.TableId != this.record.TableId ? SMRIFRecordStates.Update : SMRIFRecordStates.Delete;
-                this.outboundEntityQueue.TransferState = SMRIFTransferStates.Transfer;
+                this.outboundEntityQueue.TransferState = SMRIFTransferStates.ToTransfer;
                 this.addExtraReferences();
                 if (!this.outboundEntityQueue.Validatewrite())
                 {
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
                     this.setOutboundEntityQueueRecord();
                     if (this.entityQueueExisted)
                     {
-                        if (this.outboundEntityQueue.RecordState == SMRIFRecordStates.Create && this.outboundEntityQueue.TransferState == SMRIFTransferStates.Transfer)
+                        if (this.outboundEntityQueue.RecordState == SMRIFRecordStates.Create && this.outboundEntityQueue.TransferState == SMRIFTransferStates.ToTransfer)
                         {
                             return;
                         }
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                         this.outboundEntityQueue.RecordState = SMRIFRecordStates.Create;
                     }
     
-                    this.outboundEntityQueue.TransferState = SMRIFTransferStates.Transfer;
+                    this.outboundEntityQueue.TransferState = SMRIFTransferStates.ToTransfer;
                     this.addExtraReferences();
                     if (!this.outboundEntityQueue.Validatewrite())
                     {

@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                 completeMessageProperties();
                 if (!message.Validatewrite())
                 {
-                    throw XppExceptions.Throw((int)Exception.Error);
+                    throw XppExceptions.Throw((int)Microsoft.Dynamics.Ax.Xpp.Exception.Error);
                 }
                 message.Insert();
             }
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 createMessage();
                 createContent();
                 PredefinedFunctions.ttscommit();
-                if (message.ProcessType == SMRIFProcessTypes.Synchroneous)
+                if (message.ProcessType == SMRIFProcessTypes.Synchronous)
                 {
                     args.@record(message);
                     SMRIFMessageProcess.main(args);

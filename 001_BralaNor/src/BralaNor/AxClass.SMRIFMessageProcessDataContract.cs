@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
 			ReflectionCallHelper.InitializeXppType("SMRIFMessageProcessDataContract");			
 			__k_SMRIFMessageProcessDataContractId = PredefinedFunctions.ClassName2Id("SMRIFMessageProcessDataContract");
 			}
-			catch (Exception exc)
+			catch (System.Exception exc)
 			{
 			throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exc);
 			}
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
 			ReflectionCallHelper.InitializeXppType("SMRIFMessageCleanupService");			
 			__k_SMRIFMessageCleanupServiceId = PredefinedFunctions.ClassName2Id("SMRIFMessageCleanupService");
 			}
-			catch (Exception exc)
+			catch (System.Exception exc)
 			{
 			throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exc);
 			}

@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::run", 28u);
-            if (message.ProcessType == SMRIFProcessTypes.BAS)
+            if (message.ProcessType == SMRIFProcessTypes.Asynchronous)
             {
                 createAsyncContract();
             }

@@ -131,7 +131,7 @@ public SMRIFService()
 #pragma warning disable 612
                 message = SMRIFCreateInMessage.createFromContract(Message);
 
-                if (message.ProcessType == SMRIFProcessTypes.Sync)
+                if (message.ProcessType == SMRIFProcessTypes.Synchronous)
                 {
                     message.process();
                 }

@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                 __k_Type_ID = PredefinedFunctions.Fieldname2id(__k_SMRIFResponseId, "Type");
                 __k_MessageIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_SMRIFResponseId, "MessageIdx");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
         * Initialises SMRIFResponse from a given SMRIFMessage
         */
         [DebuggerHidden]
-        public override void initFromMessage([In]SMRIFMessage _message)
+        public virtual void initFromMessage([In]SMRIFMessage _message)
         {
             if (SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageList.Count <= 0)
             {

@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFResponseContract");
                 __k_SMRIFResponseContractId = PredefinedFunctions.ClassName2Id("SMRIFResponseContract");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, Dynamics.AX.Application.Attributes.DataMemberAttribute("MessageRecId"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual long parmMessageRecId([In] long _messageRecId, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public virtual long parmMessageRecId([In] long _messageRecId, [In] bool _keepCurrentValue = false)
         {
             if (_keepCurrentValue)
             {
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, Dynamics.AX.Application.Attributes.DataMemberAttribute("Type"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual string parmType([In] string _type, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public virtual string parmType([In] string _type, [In] bool _keepCurrentValue = false)
         {
             if (_keepCurrentValue)
             {
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, Dynamics.AX.Application.Attributes.DataMemberAttribute("Success"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual NoYes parmSuccess([In] NoYes _success, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public virtual NoYes parmSuccess([In] NoYes _success, [In] bool _keepCurrentValue = false)
         {
             if (_keepCurrentValue)
             {
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, Dynamics.AX.Application.Attributes.DataMemberAttribute("ErrorMessage"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual string parmErrorMessage([In] string _errorMessage, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public virtual string parmErrorMessage([In] string _errorMessage, [In] bool _keepCurrentValue = false)
         {
             if (_keepCurrentValue)
             {
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, Dynamics.AX.Application.Attributes.DataMemberAttribute("KeyValue"), DebuggerHidden, EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual SMRIFKeyValue parmKeyValue([In] SMRIFKeyValue _keyValue, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public virtual SMRIFKeyValue parmKeyValue([In] SMRIFKeyValue _keyValue, [In] bool _keepCurrentValue = false)
         {
             if (_keepCurrentValue)
             {

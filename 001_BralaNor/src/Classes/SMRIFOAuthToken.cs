@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("SMRIFOAuthToken");
                 __k_SMRIFOAuthTokenId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("SMRIFOAuthToken");
             }
-            catch (Exception __exception)
+            catch (System.Exception __exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __exception);
             }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
 				i = PredefinedFunctions.ClassName2Id(@"FormRun");
 				ReflectionCallHelper.InitializeXppType(@"Form.SMRIFMessage");
 			}
-			catch (Exception e)
+			catch (System.Exception e)
 			{
 				throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
 			}
@@ -214,6 +214,8 @@ namespace Dynamics.AX.Application.Forms
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private SMRIFMessageLog _SMRIFMessageLog;
+
+		public FormDataSource SMRIFMessage_ds;
 
 		public FormDataSource SMRIFMessageLog_ds;
 

@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
 				SMRIFResponse.classId = PredefinedFunctions.ClassName2Id("FormRun");
 				ReflectionCallHelper.InitializeXppType("Form.SMRIFResponse");
 			}
-			catch (Exception innerException)
+			catch (System.Exception innerException)
 			{
 				throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", innerException);
 			}

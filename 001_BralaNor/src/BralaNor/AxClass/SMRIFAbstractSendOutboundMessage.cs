@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                 }
             
                 var parameters = SMRIFGlobalParameters.find();
-                var connectionType = _message.ProcessType == SMRIFProcessTypes.Inquiry ? parameters.OutAsyncConnectionType : parameters.OutSyncConnectionType;
+                var connectionType = _message.ProcessType == SMRIFProcessTypes.Asynchronous ? parameters.OutAsyncConnectionType : parameters.OutSyncConnectionType;
             
                 var instance = (SMRIFAbstractSendOutboundMessage)SysExtensionAppClassFactory.getClassFromSysAttribute(@"SMRIFAbstractSendOutboundMessage", new SMRIFOutboundConnectionTypeAttribute(connectionType));
             

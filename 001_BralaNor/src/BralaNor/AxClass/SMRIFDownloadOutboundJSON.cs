@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFDownloadOutboundJSON");
                 __k_SMRIFDownloadOutboundJSONId = PredefinedFunctions.ClassName2Id("SMRIFDownloadOutboundJSON");
             }
-            catch (Exception __ex)
+            catch (System.Exception __ex)
             {
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __ex);
             }

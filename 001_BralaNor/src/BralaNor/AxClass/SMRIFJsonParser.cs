@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual void addKeyValue(string _key, object _value, int _enumId, int _numberOfDecimals, [DefaultParameterValue(true), In] bool _isString, [DefaultParameterValue(true), In] bool _validateString)
+        public virtual void addKeyValue(string _key, object _value, int _enumId = 0, int _numberOfDecimals = 2, [In] bool _isString = false, [In] bool _validateString = false)
         {
             if (_isString)
             {
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFJsonParser");
                 __k_SMRIFJsonParserId = PredefinedFunctions.ClassName2Id("SMRIFJsonParser");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

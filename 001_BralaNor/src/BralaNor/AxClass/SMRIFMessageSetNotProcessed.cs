@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
                 // no constant static fields 
 
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
             
                 this.message.selectForUpdate(true);
             
-                this.message.Status = SMRIFProcessStatusses.Unknown;
+                this.message.Status = SMRIFProcessStatusses.NotProcessed;
             
                 if (!this.message.Validatewrite())
                 {
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
 
                 bool ok = true;
             
-                if (this.message.Status == SMRIFProcessStatusses.Sending)
+                if (this.message.Status == SMRIFProcessStatusses.Executing)
                 {
                     ok = Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SMRIF","SMRIF79"));
                 }

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application {
 			try {
 				ReflectionCallHelper.InitializeXppType ("SMRIFOutboundEntityQueueCleanupDataContract");
 				SMRIFOutboundEntityQueueCleanupDataContract.__k_SMRIFOutboundEntityQueueCleanupDataContractId = PredefinedFunctions.ClassName2Id ("SMRIFOutboundEntityQueueCleanupDataContract");
-			} catch (Exception innnerException) {
+			} catch (System.Exception innnerException) {
 				throw new ApplicationException ("InvalidObjectIDAssignment: No ID could be assigned by runtime", innnerException);
 			}
 		}

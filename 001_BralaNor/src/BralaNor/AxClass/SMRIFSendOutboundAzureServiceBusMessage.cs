@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                 __InitConstantFields();
         	
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/BralaNor\\AxClass_SMRIFSendOutboundAzureServiceBusMessage.xpp", "Dynamics.AX.Application.SMRIFSendOutboundAzureServiceBusMessage::getConnectionString", 69u); 
             
-                return message.ProcessType != SMRIFProcessTypes.Async? this.parameters.OutSyncAzureServiceBusConnectionString : this.parameters.OutAsyncAzureServiceBusConnectionString;
+                return message.ProcessType != SMRIFProcessTypes.Asynchronous? this.parameters.OutSyncAzureServiceBusConnectionString : this.parameters.OutAsyncAzureServiceBusConnectionString;
             }
             finally
             {
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/BralaNor\\AxClass_SMRIFSendOutboundAzureServiceBusMessage.xpp", "Dynamics.AX.Application.SMRIFSendOutboundAzureServiceBusMessage::getTopic", 76u); 
             
-                return message.ProcessType != SMRIFProcessTypes.Async? this.parameters.OutSyncAzureServiceBusTopic : this.parameters.OutAsyncAzureServiceBusTopic;
+                return message.ProcessType != SMRIFProcessTypes.Asynchronous? this.parameters.OutSyncAzureServiceBusTopic : this.parameters.OutAsyncAzureServiceBusTopic;
             }
             finally
             {

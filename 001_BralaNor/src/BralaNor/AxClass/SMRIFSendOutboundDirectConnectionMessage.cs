@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
         {
             System.Net.HttpWebRequest           webRequest;
 
-            string destination =     message.ProcessType == SMRIFProcessTypes.AsynchronousInbox
+            string destination =     message.ProcessType == SMRIFProcessTypes.Asynchronous
                             ? parameters.OutAsyncDirectConnectionEndpoint
                             : parameters.OutSyncDirectConnectionEndpoint;
 
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
         private void addOAuthHeader()
         {
             string oauthConfig = EdtHelper.GetEdtStringTruncated(
-                message.ProcessType == SMRIFProcessTypes.AsynchronousInbox
+                message.ProcessType == SMRIFProcessTypes.Asynchronous
                     ? parameters.OutAsyncOAuthConfig
                     : parameters.OutSyncOAuthConfig,
                 "SMRIFOAuthConfigurationId");

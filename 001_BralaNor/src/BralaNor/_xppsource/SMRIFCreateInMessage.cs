@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
                 this.message.TargetSystem = EdtHelper.GetEdtStringTruncated(this.contract.parmTargetSystem(), "SMRIFTargetSystem");
                 this.message.SenderCreatedDateTime = SMRIFConvertStringToUTCDateTime.convert(this.contract.parmSenderCreatedDateTime());
                 this.message.Environment = EdtHelper.GetEdtStringTruncated(this.contract.parmEnvironment(), "SMRIFEnvironment");
-                this.message.Direction = SMRIFDirections.In;
+                this.message.Direction = SMRIFDirections.Inbound;
 
                 this.message.UserId = EdtHelper.GetEdtStringTruncated(this.contract.parmUserId(), "SysUserId");
 
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 
                 if (!this.message.Validatewrite())
                 {
-                    throw XppExceptions.Throw(Exception.Error);
+                    throw XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.Exception.Error);
                 }
 
                 this.message.Insert();

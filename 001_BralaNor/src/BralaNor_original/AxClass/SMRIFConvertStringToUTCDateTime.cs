@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFConvertStringToUTCDateTime");
                 __k_SMRIFConvertStringToUTCDateTimeId = PredefinedFunctions.ClassName2Id("SMRIFConvertStringToUTCDateTime");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }

@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFMessageParallelProcessService");
                 __k_SMRIFMessageParallelProcessServiceId = PredefinedFunctions.ClassName2Id("SMRIFMessageParallelProcessService");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }

@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application
 				ReflectionCallHelper.InitializeXppType("SMRIFOutboundEntityQueueProcessDataContract");
 				__k_SMRIFOutboundEntityQueueProcessDataContractId = PredefinedFunctions.ClassName2Id("SMRIFOutboundEntityQueueProcessDataContract");
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
 			}
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return parmQuery();
+				return parmQuery(null);
 			}
 			set
 			{

@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
 
                 PredefinedFunctions.ttsbegin();
                 message.selectForUpdate(true);
-                message.Status = SMRIFProcessStatusses.WontDo;
+                message.Status = SMRIFProcessStatusses.Cancelled;
                 message.StatusDateTime = DateTimeUtil.getSystemDateTime();
 
                 if (!message.Validatewrite())
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 bool ok = true;
 
                 // Succesfull messages are not to be cancelled.
-                if (message.Status == SMRIFProcessStatusses.Success)
+                if (message.Status == SMRIFProcessStatusses.Succeeded)
                 {
                     ok = Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"SMRIF", @"SMRIF34"), (Object)message.Status));
                 }

@@ -3061,7 +3061,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmType { get {
             return this.parmType();
         } set {
-            this.parmType(value);
+            this.parmType(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ProcessType</c> data contract member in Microsoft Dynamics AX.
@@ -3071,7 +3071,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmProcessType { get {
             return this.parmProcessType();
         } set {
-            this.parmProcessType(value);
+            this.parmProcessType(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>SenderSystem</c> data contract member in Microsoft Dynamics AX.
@@ -3081,7 +3081,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmSenderSystem { get {
             return this.parmSenderSystem();
         } set {
-            this.parmSenderSystem(value);
+            this.parmSenderSystem(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>Environment</c> data contract member in Microsoft Dynamics AX.
@@ -3091,7 +3091,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmEnvironment { get {
             return this.parmEnvironment();
         } set {
-            this.parmEnvironment(value);
+            this.parmEnvironment(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>UserId</c> data contract member in Microsoft Dynamics AX.
@@ -3101,7 +3101,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmUserId { get {
             return this.parmUserId();
         } set {
-            this.parmUserId(value);
+            this.parmUserId(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>Reference</c> data contract member in Microsoft Dynamics AX.
@@ -3111,7 +3111,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmReference { get {
             return this.parmReference();
         } set {
-            this.parmReference(value);
+            this.parmReference(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>UserName</c> data contract member in Microsoft Dynamics AX.
@@ -3121,7 +3121,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmUserName { get {
             return this.parmUserName();
         } set {
-            this.parmUserName(value);
+            this.parmUserName(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>TargetSystem</c> data contract member in Microsoft Dynamics AX.
@@ -3131,7 +3131,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmTargetSystem { get {
             return this.parmTargetSystem();
         } set {
-            this.parmTargetSystem(value);
+            this.parmTargetSystem(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>Company</c> data contract member in Microsoft Dynamics AX.
@@ -3141,7 +3141,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmCompany { get {
             return this.parmCompany();
         } set {
-            this.parmCompany(value);
+            this.parmCompany(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>SequenceNumber</c> data contract member in Microsoft Dynamics AX.
@@ -3151,7 +3151,7 @@ namespace Dynamics.AX.Application
         public virtual long __k_parmSequenceNumber { get {
             return this.parmSequenceNumber();
         } set {
-            this.parmSequenceNumber(value);
+            this.parmSequenceNumber(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ExtraReference1</c> data contract member in Microsoft Dynamics AX.
@@ -3161,7 +3161,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmExtraReference1 { get {
             return this.parmExtraReference1();
         } set {
-            this.parmExtraReference1(value);
+            this.parmExtraReference1(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ExtraReference2</c> data contract member in Microsoft Dynamics AX.
@@ -3171,7 +3171,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmExtraReference2 { get {
             return this.parmExtraReference2();
         } set {
-            this.parmExtraReference2(value);
+            this.parmExtraReference2(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ExtraReference3</c> data contract member in Microsoft Dynamics AX.
@@ -3181,7 +3181,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmExtraReference3 { get {
             return this.parmExtraReference3();
         } set {
-            this.parmExtraReference3(value);
+            this.parmExtraReference3(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ExtraReference4</c> data contract member in Microsoft Dynamics AX.
@@ -3191,7 +3191,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmExtraReference4 { get {
             return this.parmExtraReference4();
         } set {
-            this.parmExtraReference4(value);
+            this.parmExtraReference4(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ExtraReference5</c> data contract member in Microsoft Dynamics AX.
@@ -3201,7 +3201,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmExtraReference5 { get {
             return this.parmExtraReference5();
         } set {
-            this.parmExtraReference5(value);
+            this.parmExtraReference5(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>ConversationId</c> data contract member in Microsoft Dynamics AX.
@@ -3211,7 +3211,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmConversationId { get {
             return this.parmConversationId();
         } set {
-            this.parmConversationId(value);
+            this.parmConversationId(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>SenderCreatedDateTime</c> data contract member in Microsoft Dynamics AX.
@@ -3221,7 +3221,7 @@ namespace Dynamics.AX.Application
         public virtual string __k_parmSenderCreatedDateTime { get {
             return this.parmSenderCreatedDateTime();
         } set {
-            this.parmSenderCreatedDateTime(value);
+            this.parmSenderCreatedDateTime(value, false);
         } }
         /// <summary>
         /// Gets or sets the value of the <c>KeyValue</c> data contract member in Microsoft Dynamics AX.
@@ -3231,7 +3231,7 @@ namespace Dynamics.AX.Application
         public virtual SMRIFKeyValue __k_parmKeyValue { get {
             return this.parmKeyValue();
         } set {
-            this.parmKeyValue(value);
+            this.parmKeyValue(value, false);
         } }
     }
 }

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFMessageProcessController");
                 __k_SMRIFMessageProcessControllerId = PredefinedFunctions.ClassName2Id("SMRIFMessageProcessController");
             }
-            catch (Exception _exception)
+            catch (System.Exception _exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _exception);
             }
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource _queryBuildDataSource = SysQuery.findOrCreateDataSource(_query, SMRIFMessage.__k_SMRIFMessageId);
                 QueryBuildRange _queryBuildRange = SysQuery.findOrCreateRange(_queryBuildDataSource, 65534);
                 QueryBuildRange _queryBuildStatus = SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_Status_ID);
-                _queryBuildStatus.value(PredefinedFunctions.strfmt("!%1,!%2", Global.queryValue(SMRIFProcessStatusses.Processing), Global.queryValue(SMRIFProcessStatusses.Ended)));
+                _queryBuildStatus.value(PredefinedFunctions.strfmt("!%1,!%2", Global.queryValue(SMRIFProcessStatusses.Executing), Global.queryValue(SMRIFProcessStatusses.Succeeded)));
                 ListEnumerator _messageListEnumerator = _messageList.getEnumerator();
                 while (_messageListEnumerator.Movenext())
                 {
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource _queryBuildDataSource = SysQuery.findOrCreateDataSource(_query, SMRIFMessage.__k_SMRIFMessageId);
                 SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_ConversationId_ID).value(SysQuery.valueEmptyString());
                 SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_BatchProcessingThreadId_ID).value(Global.queryValue(_threadId));
-                SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_Status_ID).value(PredefinedFunctions.strfmt("!%1,!%2", Global.queryValue(SMRIFProcessStatusses.Processing), Global.queryValue(SMRIFProcessStatusses.Ended)));
+                SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_Status_ID).value(PredefinedFunctions.strfmt("!%1,!%2", Global.queryValue(SMRIFProcessStatusses.Executing), Global.queryValue(SMRIFProcessStatusses.Succeeded)));
                 _dataContract.setQuery(_query);
                 _returnValue = _instance;
                 if (constructForBatchProcessingThreadIdPostHandler != null)

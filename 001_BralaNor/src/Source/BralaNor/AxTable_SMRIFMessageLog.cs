@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                 SMRIFMessageLog.__k_Type_ID = PredefinedFunctions.Fieldname2id(SMRIFMessageLog.__k_SMRIFMessageLogId, "Type");
                 SMRIFMessageLog.__k_MessageIdx_Idx_ID = PredefinedFunctions.Indexname2id(SMRIFMessageLog.__k_SMRIFMessageLogId, "MessageIdx");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFCreateOutEntityQueueMessage");
                 __k_SMRIFCreateOutEntityQueueMessageId = PredefinedFunctions.ClassName2Id("SMRIFCreateOutEntityQueueMessage");
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application
                 this.message.ExtraReference3 = EdtHelper.GetEdtStringTruncated(this.outboundEntityQueue.ExtraReference3, "SMRIFMessageExtraReference3");
                 this.message.ExtraReference4 = EdtHelper.GetEdtStringTruncated(this.outboundEntityQueue.ExtraReference4, "SMRIFMessageExtraReference4");
                 this.message.ExtraReference5 = EdtHelper.GetEdtStringTruncated(this.outboundEntityQueue.ExtraReference5, "SMRIFMessageExtraReference5");
-                this.message.ProcessType = SMRIFProcessTypes.Entity;
+                this.message.ProcessType = SMRIFProcessTypes.Asynchronous;
                 if (completeMessagePropertiesPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

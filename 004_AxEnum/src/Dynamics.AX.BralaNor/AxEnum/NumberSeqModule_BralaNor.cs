@@ -12,11 +12,11 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// SMRIF
         /// </summary>
         
-        public static readonly Dynamics.AX.Application.ExtensibleEnumValues.NumberSeqModule SMRIF;
+        public static readonly Dynamics.AX.Application.NumberSeqModule SMRIF;
 
         static NumberSeqModule_BralaNor_Values()
         {
-            SMRIF = (Dynamics.AX.Application.ExtensibleEnumValues.NumberSeqModule)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("NumberSeqModule", "SMRIF");
+            SMRIF = (Dynamics.AX.Application.NumberSeqModule)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("NumberSeqModule", "SMRIF");
         }
     }
 }

@@ -12,19 +12,29 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// None
         /// </summary>
         
-        public static readonly Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderDynamicValueTypes None;
+        public static readonly Dynamics.AX.Application.SMRIFDirectConnectionHeaderDynamicValueTypes None;
 
         /// <summary>
         /// Gets the extension enumeration value that is a member of the <c>SMRIFDirectConnectionHeaderDynamicValueTypes</c> extensible enumeration and that corresponds to the <c>MessageType</c> label.
         /// Message type
         /// </summary>
         
-        public static readonly Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderDynamicValueTypes MessageType;
+        public static readonly Dynamics.AX.Application.SMRIFDirectConnectionHeaderDynamicValueTypes MessageType;
 
         static SMRIFDirectConnectionHeaderDynamicValueTypes_Values()
         {
-            None = (Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderDynamicValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderDynamicValueTypes", "None");
-            MessageType = (Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderDynamicValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderDynamicValueTypes", "MessageType");
+            None = (Dynamics.AX.Application.SMRIFDirectConnectionHeaderDynamicValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderDynamicValueTypes", "None");
+            MessageType = (Dynamics.AX.Application.SMRIFDirectConnectionHeaderDynamicValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderDynamicValueTypes", "MessageType");
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// The <c>SMRIFDirectConnectionHeaderDynamicValueTypes</c> extensible enumeration; its values are handed out by symbol.
+    /// </summary>
+    public enum SMRIFDirectConnectionHeaderDynamicValueTypes
+    {
     }
 }

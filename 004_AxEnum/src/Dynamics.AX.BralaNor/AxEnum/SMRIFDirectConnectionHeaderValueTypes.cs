@@ -12,19 +12,29 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// Static
         /// </summary>
         
-        public static readonly Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderValueTypes Static;
+        public static readonly Dynamics.AX.Application.SMRIFDirectConnectionHeaderValueTypes Static;
 
         /// <summary>
         /// Gets the extension enumeration value that is a member of the <c>SMRIFDirectConnectionHeaderValueTypes</c> extensible enumeration and that corresponds to the <c>Dynamic</c> label.
         /// Dynamic
         /// </summary>
         
-        public static readonly Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderValueTypes Dynamic;
+        public static readonly Dynamics.AX.Application.SMRIFDirectConnectionHeaderValueTypes Dynamic;
 
         static SMRIFDirectConnectionHeaderValueTypes_Values()
         {
-            Static = (Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderValueTypes", "Static");
-            Dynamic = (Dynamics.AX.Application.ExtensibleEnumValues.SMRIFDirectConnectionHeaderValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderValueTypes", "Dynamic");
+            Static = (Dynamics.AX.Application.SMRIFDirectConnectionHeaderValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderValueTypes", "Static");
+            Dynamic = (Dynamics.AX.Application.SMRIFDirectConnectionHeaderValueTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFDirectConnectionHeaderValueTypes", "Dynamic");
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// The <c>SMRIFDirectConnectionHeaderValueTypes</c> extensible enumeration; its values are handed out by symbol.
+    /// </summary>
+    public enum SMRIFDirectConnectionHeaderValueTypes
+    {
     }
 }

@@ -12,11 +12,21 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// None
         /// </summary>
         
-        public static readonly Dynamics.AX.Application.ExtensibleEnumValues.SMRIFMessageTypes None;
+        public static readonly Dynamics.AX.Application.SMRIFMessageTypes None;
 
         static SMRIFMessageTypes_Values()
         {
-            None = (Dynamics.AX.Application.ExtensibleEnumValues.SMRIFMessageTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFMessageTypes", "None");
+            None = (Dynamics.AX.Application.SMRIFMessageTypes)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("SMRIFMessageTypes", "None");
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// The <c>SMRIFMessageTypes</c> extensible enumeration; its values are handed out by symbol.
+    /// </summary>
+    public enum SMRIFMessageTypes
+    {
     }
 }

@@ -33,6 +33,11 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Processing is pending.
         /// </summary>
-        Pending = 50
+        Pending = 50,
+
+        /// <summary>
+        /// Validation passed.
+        /// </summary>
+        Validated = 60
     }
 }

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
 				ReflectionCallHelper.InitializeXppType("SMRIFNumberSeqModuleInterfaceFramework");
 				__k_SMRIFNumberSeqModuleInterfaceFrameworkId = PredefinedFunctions.ClassName2Id("SMRIFNumberSeqModuleInterfaceFramework");
 			}
-			catch (Exception e) { throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e); }
+			catch (System.Exception e) { throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e); }
 		}
 
 		#endregion

@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
 				ReflectionCallHelper.InitializeXppType("SMRIFOutboundEntityQueueCleanupController");
 				__k_SMRIFOutboundEntityQueueCleanupControllerId = PredefinedFunctions.ClassName2Id("SMRIFOutboundEntityQueueCleanupController");
 			}
-			catch (Exception e) { throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e); }
+			catch (System.Exception e) { throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e); }
 		}
 
 		#endregion

@@ -278,7 +278,7 @@ v_tmp.SetNullCursor();
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		protected override bool validateHeaderValueType()
+		protected virtual bool validateHeaderValueType()
 		{
 			if (SMRIFDirectConnectionHeaderKeyValue.SMRIFDirectConnectionHeaderKeyValueCoCHelper.validateHeaderValueTypeList.Count > 0)
 			{
@@ -338,7 +338,7 @@ v_tmp.SetNullCursor();
 		}
 
 		[System.Diagnostics.DebuggerHidden]
-		public override string getValue([System.Runtime.InteropServices.InAttribute()] SMRIFMessage _message)
+		public virtual string getValue([System.Runtime.InteropServices.InAttribute()] SMRIFMessage _message)
 		{
 			if (SMRIFDirectConnectionHeaderKeyValue.SMRIFDirectConnectionHeaderKeyValueCoCHelper.getValueList.Count > 0)
 			{

@@ -165,10 +165,10 @@ namespace Dynamics.AX.Application
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFCreateStagingDataForKeyValues.xpp", @"Dynamics.AX.Application.SMRIFCreateStagingDataForKeyValues::writeKeyValue", 30U);
-                id = PredefinedFunctions.Fieldname2id(_record.TableId, _keyValue.parmKey());
+                id = PredefinedFunctions.Fieldname2id(_record.TableId, _keyValue.parmKey(null, true));
                 if (id == 0)
                 {
-                    throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"SMRIF", @"SMRIF42"), _keyValue.parmKey(), PredefinedFunctions.Tableid2name(_record.TableId))));
+                    throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"SMRIF", @"SMRIF42"), _keyValue.parmKey(null, true), PredefinedFunctions.Tableid2name(_record.TableId))));
                 }
                 _record.FieldSetNum(id, _keyValue.value());
             }
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                 _record.Initvalue();
                 _record.FieldSetNum(_parentFieldId, _parentRecId);
 
-                ListEnumerator _keyValueIterator = _keyValue.parmListValue().getEnumerator();
+                ListEnumerator _keyValueIterator = _keyValue.parmListValue(null, true).getEnumerator();
                 while (_keyValueIterator.Movenext())
                 {
                     object _obj = _keyValueIterator.Current();
@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
 
                 if (!_record.Validatewrite())
                 {
-                    throw XppExceptions.Throw((int)Exception.Error);
+                    throw XppExceptions.Throw((int)Microsoft.Dynamics.Ax.Xpp.Exception.Error);
                 }
                 _record.Insert();
                 __return = _record.RecId;
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFCreateStagingDataForKeyValues.xpp", @"Dynamics.AX.Application.SMRIFCreateStagingDataForKeyValues::createChildRecords", 81U);
 
-                ListEnumerator _keyValueListIterator = _keyValue.parmListValue().getEnumerator();
+                ListEnumerator _keyValueListIterator = _keyValue.parmListValue(null, true).getEnumerator();
                 while (_keyValueListIterator.Movenext())
                 {
                     object _obj = _keyValueListIterator.Current();
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFCreateStagingDataForKeyValues.xpp", @"Dynamics.AX.Application.SMRIFCreateStagingDataForKeyValues::validate", 95U);
 
-                if (!EqualHelper.Equal(mainKeyValue.parmKey(), SMRIFConstants.content) || !TrueFalseHelper.TrueFalse((XppObjectBase)mainKeyValue.parmListValue()))
+                if (!EqualHelper.Equal(mainKeyValue.parmKey(null, true), SMRIFConstants.content) || !TrueFalseHelper.TrueFalse((XppObjectBase)mainKeyValue.parmListValue(null, true)))
                 {
                     throw XppExceptions.Throw((int)Global.error(LabelHelper.GetLabel(@"SMRIF", @"SMRIF44")));
                 }

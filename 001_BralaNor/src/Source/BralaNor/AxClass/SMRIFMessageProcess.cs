@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                 this.message = _message;
                 this.allowCustomProcessing = _allowCustomProcessing;
                 this.validate();
-                if ((this.message.Status != SMRIFProcessStatusses.Received_invalid
+                if ((this.message.Status != SMRIFProcessStatusses.Failed
                      
                      && this.message.Status != SMRIFProcessStatusses.Cancelled)
                      )
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
                     message.SetNullCursor();
                 }
                 customProcessing = _args.parmEnumType() == Dynamics.AX.Application.Global.enumName2Id(@"SMRIFProcessLogicOptions") ? Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((object)_args.parmEnum(), (object)Dynamics.AX.Application.ExtensibleEnumValues.SMRIFProcessLogicOptions_Values.Custom) : false;
-                new Dynamics.AX.Application.SMRIFMessageProcess().run(message, customProcessing);
+                new Dynamics.AX.Application.SMRIFMessageProcess().run(message, customProcessing, false);
                 if(SMRIFMessageProcess.mainPostHandler != null)
                 {
                     prePostArgs.setArg(@"_args",(object) _args);

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override string clientSecret()
+        public virtual string clientSecret()
         {
             if (SMRIFOAuthConfigurationCoCHelper.clientSecretList.Count > 0)
             {

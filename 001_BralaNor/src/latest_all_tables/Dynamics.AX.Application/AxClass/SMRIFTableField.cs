@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
 				ReflectionCallHelper.InitializeXppType("SMRIFTableField");
 				SMRIFTableField.__k_SMRIFTableFieldId = PredefinedFunctions.ClassName2Id(@"SMRIFTableField");
 			}
-			catch (Exception __baseException)
+			catch (System.Exception __baseException)
 			{
 				throw new ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", __baseException);
 			}

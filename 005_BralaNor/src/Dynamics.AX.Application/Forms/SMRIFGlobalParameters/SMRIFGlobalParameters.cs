@@ -40,6 +40,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private NumberSequenceTable _NumberSequenceTable;
         public FormDataSource NumberSequenceTable_ds;
+        public FormDataSource SMRIFGlobalParameters_ds;
+        public FormDataSource NumberSequenceReference_ds;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _NumberSequenceTable_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -95,7 +97,7 @@ namespace Dynamics.AX.Application.Forms
                 classId = PredefinedFunctions.ClassName2Id(@"FormRun");
                 ReflectionCallHelper.InitializeXppType(@"Form.SMRIFGlobalParameters");
             }
-            catch (Exception _innerException)
+            catch (System.Exception _innerException)
             {
                 throw new ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", _innerException);
             }
@@ -180,7 +182,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden()]
-        public override void setOutboundAsyncConnectionTypeFields()
+        public virtual void setOutboundAsyncConnectionTypeFields()
         {
             if (SMRIFGlobalParametersCoCHelper.setOutboundAsyncConnectionTypeFieldsList.Count > 0)
             {
@@ -216,8 +218,8 @@ namespace Dynamics.AX.Application.Forms
                 }
                 this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutAsyncAzureServiceBusConnectionString_ID).visible(this.globalParameters.OutAsyncConnectionType == SMRIFOutboundConnectionTypes.AzureServiceBus);
                 this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutAsyncAzureServiceBusTopic_ID).visible(this.globalParameters.OutAsyncConnectionType == SMRIFOutboundConnectionTypes.AzureServiceBus);
-                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutAsyncDirectConnectionEndpoint_ID).visible(this.globalParameters.OutAsyncConnectionType == SMRIFOutboundConnectionTypes.Direct);
-                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutAsyncOAuthConfig_ID).visible(this.globalParameters.OutAsyncConnectionType == SMRIFOutboundConnectionTypes.Direct);
+                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutAsyncDirectConnectionEndpoint_ID).visible(this.globalParameters.OutAsyncConnectionType == SMRIFOutboundConnectionTypes.DirectConnection);
+                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutAsyncOAuthConfig_ID).visible(this.globalParameters.OutAsyncConnectionType == SMRIFOutboundConnectionTypes.DirectConnection);
                 if (setOutboundAsyncConnectionTypeFieldsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -232,7 +234,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
         [DebuggerHidden()]
-        public override void setOutboundSyncConnectionTypeFields()
+        public virtual void setOutboundSyncConnectionTypeFields()
         {
             if (SMRIFGlobalParametersCoCHelper.setOutboundSyncConnectionTypeFieldsList.Count > 0)
             {
@@ -268,8 +270,8 @@ namespace Dynamics.AX.Application.Forms
                 }
                 this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutSyncAzureServiceBusConnectionString_ID).visible(this.globalParameters.OutSyncConnectionType == SMRIFOutboundConnectionTypes.AzureServiceBus);
                 this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutSyncAzureServiceBusTopic_ID).visible(this.globalParameters.OutSyncConnectionType == SMRIFOutboundConnectionTypes.AzureServiceBus);
-                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutSyncDirectConnectionEndpoint_ID).visible(this.globalParameters.OutSyncConnectionType == SMRIFOutboundConnectionTypes.Direct);
-                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutSyncOAuthConfig_ID).visible(this.globalParameters.OutSyncConnectionType == SMRIFOutboundConnectionTypes.Direct);
+                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutSyncDirectConnectionEndpoint_ID).visible(this.globalParameters.OutSyncConnectionType == SMRIFOutboundConnectionTypes.DirectConnection);
+                this.SMRIFGlobalParameters_ds.@object(Dynamics.AX.Application.SMRIFGlobalParameters.__k_OutSyncOAuthConfig_ID).visible(this.globalParameters.OutSyncConnectionType == SMRIFOutboundConnectionTypes.DirectConnection);
                 if (setOutboundSyncConnectionTypeFieldsPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

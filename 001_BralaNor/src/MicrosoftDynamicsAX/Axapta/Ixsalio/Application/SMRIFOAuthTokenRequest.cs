@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFOAuthTokenRequest");
                 __k_SMRIFOAuthTokenRequestId = PredefinedFunctions.ClassName2Id("SMRIFOAuthTokenRequest");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 ReflectionCallHelper.InitializeXppType("SMRIFOutboundEntityQueueProcessService");
                 __k_SMRIFOutboundEntityQueueProcessServiceId = PredefinedFunctions.ClassName2Id("SMRIFOutboundEntityQueueProcessService");
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }

@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
 					if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(outboundEntityQueue))
 					{
 						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-						outboundEntityQueue.TransferState = Dynamics.AX.Application.SMRIFTransferStates.MessageSent;
+						outboundEntityQueue.TransferState = Dynamics.AX.Application.SMRIFTransferStates.Transferred;
 						outboundEntityQueue.Update();
 						Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
 					}

@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttsbegin();
             message.selectForUpdate(true);
             message.StatusDateTime = DateTimeUtil.getSystemDateTime();
-            message.Status = SMRIFProcessStatusses.Processed;
+            message.Status = SMRIFProcessStatusses.Succeeded;
             if (!message.Validatewrite())
             {
                 throw XppExceptions.Throw((int)Exception.Error);
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
 
         private bool validateStatus()
         {
-            if (message.Status == SMRIFProcessStatusses.Processed || message.Status == SMRIFProcessStatusses.Cancelled)
+            if (message.Status == SMRIFProcessStatusses.Succeeded || message.Status == SMRIFProcessStatusses.Cancelled)
             {
                 return Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SMRIF", "SMRIF27"), message.Status));
             }

@@ -138,7 +138,7 @@ static SMRIFMessage()
                 __k_ConversationIdIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_SMRIFMessageId, "ConversationIdIdx");
                 __k_ReferenceIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_SMRIFMessageId, "ReferenceIdx");
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
@@ -481,7 +481,7 @@ static SMRIFMessage()
         public static XppPrePostDelegate getNextSequenceNumberPostHandler;
 
         [DebuggerHidden]
-        public override long getNextSequenceNumber()
+        public virtual long getNextSequenceNumber()
         {
             if(SMRIFMessageCoCHelper.getNextSequenceNumberList.Count <= 0)
             {
@@ -564,7 +564,7 @@ static SMRIFMessage()
         public static XppPrePostDelegate typePostHandler;
 
         [DebuggerHidden]
-        public override SMRIFAbstractMessageType type()
+        public virtual SMRIFAbstractMessageType type()
         {
             if(SMRIFMessageCoCHelper.typeList.Count <= 0)
             {
@@ -646,7 +646,7 @@ static SMRIFMessage()
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override void process([In] bool _allowCustomProcessing, [In] bool _useDefaults = true)
+        public virtual void process([In] bool _allowCustomProcessing = false, [In] bool _useDefaults = false)
         {
             if (_useDefaults)
             {

@@ -112,7 +112,14 @@ namespace Dynamics.AX.Application
     {
         /// <summary>The session's clock; a test may set it.</summary>
         public static Func<DateTime> Clock = () => DateTime.UtcNow;
-        internal static DateTime Now => new DateTime(Clock().Ticks - Clock().Ticks % TimeSpan.TicksPerSecond, DateTimeKind.Utc);
+        internal static DateTime Now
+        {
+            get
+            {
+                long ticks = Clock().Ticks;
+                return new DateTime(ticks - ticks % TimeSpan.TicksPerSecond, DateTimeKind.Utc);
+            }
+        }
 
         public static utcdatetime getSystemDateTime() => new utcdatetime(Now);
         public static utcdatetime utcNow() => new utcdatetime(Now);

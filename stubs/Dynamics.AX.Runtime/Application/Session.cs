@@ -12,6 +12,7 @@ namespace Dynamics.AX.Application
             Info.Current.clear();
             Info.Current.setInfoLogLevel(SysInfologLevel.All);
             ClassFactory.Instance.globalObjectCache().clear();
+            new CompanyInfo { DataArea = "dat", Name = "Default company" }.Insert();
             NumberSeqApplicationModule.loadAll();
         }
     }

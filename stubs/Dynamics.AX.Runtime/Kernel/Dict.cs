@@ -11,6 +11,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public DictTable(int tableId) { this.table = Metadata.Table(tableId); }
 
+        public override object VerifyKernelClass() => this.table == null ? null : this;
+
         public int id() => this.table?.Id ?? 0;
         public string name() => this.table?.Name ?? "";
 
@@ -36,6 +38,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public DictField(int tableId, int fieldId) { this.field = Metadata.Table(tableId)?.Field(fieldId); }
 
+        public override object VerifyKernelClass() => this.field == null ? null : this;
+
         public int id() => this.field?.Id ?? 0;
         public string name() => this.field?.Name ?? "";
         public Types baseType() => this.field?.BaseType ?? Types.AnyType;
@@ -48,6 +52,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly string enumName;
 
         public DictEnum(int enumId) { this.enumName = Metadata.Name("enum", enumId); }
+
+        public override object VerifyKernelClass() => this.enumName == "" ? null : this;
 
         public string name() => this.enumName;
         public int symbol2Value(string symbol) => Enums.Value(this.enumName, symbol);

@@ -21,7 +21,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual string toString() => this.GetType().Name;
 
-        public object VerifyKernelClass() => this;
+        /// <summary>The object, or null where the kernel could not make it (an unknown table, field or enum).</summary>
+        public virtual object VerifyKernelClass() => this;
 
         public static object GetInfologVar() => global::Dynamics.AX.Application.Info.Current;
 

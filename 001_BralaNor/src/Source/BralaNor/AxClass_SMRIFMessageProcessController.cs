@@ -187,12 +187,12 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource _queryBuildDataSource = SysQuery.findOrCreateDataSource(_query, SMRIFMessage.__k_SMRIFMessageId);
                 QueryBuildRange _queryBuildRange = SysQuery.findOrCreateRange(_queryBuildDataSource, 65534);
                 QueryBuildRange _queryBuildStatus = SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_Status_ID);
-                _queryBuildStatus.value(PredefinedFunctions.strfmt("!%1,!%2", Global.queryValue(SMRIFProcessStatusses.Executing), Global.queryValue(SMRIFProcessStatusses.Succeeded)));
+                _queryBuildStatus.value(PredefinedFunctions.strfmt("((%1 != %2) && (%1 != %3))", "Status", (int)SMRIFProcessStatusses.Executing, (int)SMRIFProcessStatusses.Succeeded));
                 ListEnumerator _messageListEnumerator = _messageList.getEnumerator();
                 while (_messageListEnumerator.Movenext())
                 {
                     _counter++;
-                    if (_counter >= _maxMessageIdsCount)
+                    if (_counter > _maxMessageIdsCount)
                     {
                         break;
                     }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 QueryBuildDataSource _queryBuildDataSource = SysQuery.findOrCreateDataSource(_query, SMRIFMessage.__k_SMRIFMessageId);
                 SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_ConversationId_ID).value(SysQuery.valueEmptyString());
                 SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_BatchProcessingThreadId_ID).value(Global.queryValue(_threadId));
-                SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_Status_ID).value(PredefinedFunctions.strfmt("!%1,!%2", Global.queryValue(SMRIFProcessStatusses.Executing), Global.queryValue(SMRIFProcessStatusses.Succeeded)));
+                SysQuery.findOrCreateRange(_queryBuildDataSource, SMRIFMessage.__k_Status_ID).value(PredefinedFunctions.strfmt("((%1 != %2) && (%1 != %3))", "Status", (int)SMRIFProcessStatusses.Executing, (int)SMRIFProcessStatusses.Succeeded));
                 _dataContract.setQuery(_query);
                 _returnValue = _instance;
                 if (constructForBatchProcessingThreadIdPostHandler != null)

@@ -46,7 +46,10 @@ namespace Aos
                 case "jump":
                     FormDataSource ds = this.DataSource(a[0]);
                     ds.@object(PredefinedFunctions.Fieldname2id(ds.table(), a[1])).jumpRef();
-                    return;
+                    break;
+                case "show":
+                    this.output.Write(a.Count > 0 ? this.DataSource(a[0]).Show() : this.Form.Show());
+                    break;
                 case "menu":
                     FormDataSource source = a.Count > 1 ? this.DataSource(a[1]) : this.Form.DataSources.First();
                     var args = new Args(a[0]);
@@ -57,7 +60,6 @@ namespace Aos
                     if (this.Form == form) form.run();
                     break;
             }
-            this.output.Write(this.Form.Show());
         }
     }
 }

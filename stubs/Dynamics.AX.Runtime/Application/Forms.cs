@@ -282,7 +282,7 @@ namespace Dynamics.AX.Application
         public virtual int __nc17c2e91d92137fa308bd418() => 1;
         public virtual void __n995b7d92b48676e535db934e() { }
 
-        internal string Show()
+        public string Show()
             => "[" + this.Name + "]\n" + TextGrid.Show(this.tableMeta, this.rows, f => !this.objects.TryGetValue(f.Id, out var o) || o.isVisible(),
                 r => (r.RecId == this.buffer.RecId ? ">" : " ") + (this.marked.Contains(r.RecId) ? "*" : " "));
     }

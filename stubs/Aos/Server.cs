@@ -65,6 +65,7 @@ namespace Aos
                 case "run": this.RunMenuItem(a); break;
                 case "service": this.Service(a); break;
                 case "form": this.OpenFormCommand(a); break;
+                case "entity": this.EntityCommand(a); break;
                 case "choose": case "mark": case "set": case "click": case "menu": case "jump": case "show":
                     this.FormCommand(command, a); break;
                 default: throw new ArgumentException("Unknown command " + command);

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -11,7 +12,7 @@ namespace Dynamics.AX.Application
     public enum DataEntityDatabaseOperation { None = 0, Insert = 1, Update = 2, Delete = 3 }
 
     /// <summary>Where a staged row stands in a data management run.</summary>
-    public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2, Validated = 3 }
+    public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2 }
 
     public class DataEntityRuntimeContext : XppObjectBase
     {
@@ -70,28 +71,30 @@ namespace Dynamics.AX.Application
         protected int getDataSourceId(string name) => 1;
         protected int getDataSourceRuntimeId(string name) => 1;
 
+        /// <summary>Registers a data source of the entity with its buffer; a new record gets its table's initial values.</summary>
         protected void initializeDataSource(DataEntityRuntimeContext ctx, string name, Common buffer, int id, int runtimeId, bool a, bool b, bool c, bool d, bool e)
         {
+            if (ctx.Operation == DataEntityDatabaseOperation.Insert) buffer.Initvalue();
             ctx.DataSources.Add(new DataEntityDataSourceRuntimeContext { Name = name, Id = id, Buffer = buffer, Operation = ctx.Operation });
         }
 
         protected void initializeDataSourcesExtensions(DataEntityRuntimeContext ctx) { }
 
-        /// <summary>Maps the entity onto the data source's buffer, then puts the record with the same key in its place.</summary>
+        /// <summary>Maps the entity onto the data source's buffer and looks for the record with the same key: an insert must
+        /// not find one; an update or delete works on the one found, with the mapped fields carried onto it.</summary>
         protected void mapEntityToDataSource(DataEntityRuntimeContext ctx, DataEntityDataSourceRuntimeContext ds)
         {
             this.doMapEntityToDataSource(ctx, ds);
             Common matching = this.doFindDataSource(ctx, ds);
-            if (matching != null && matching.RecId != 0)
+            bool found = matching != null && matching.RecId != 0;
+            if (ds.Operation == DataEntityDatabaseOperation.Insert)
             {
-                this.mapDataSourceToMatchingRecord(ds, matching);
-                ds.Buffer = matching;
-                if (ds.Operation == DataEntityDatabaseOperation.Insert) ds.Operation = DataEntityDatabaseOperation.Update;
+                if (found) throw XppExceptions.Throw((int)Global.error("Cannot create a record in " + ds.Name + ". The record already exists."));
+                return;
             }
-            else if (ds.Operation == DataEntityDatabaseOperation.Update || ds.Operation == DataEntityDatabaseOperation.Delete)
-            {
-                throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "SYS4002401"), ds.Name)));
-            }
+            if (!found) throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "SYS4002401"), ds.Name)));
+            this.mapDataSourceToMatchingRecord(ds, matching);
+            ds.Buffer = matching;
         }
 
         protected void mapEntityToDataSourcesExtensions(DataEntityRuntimeContext ctx) { }
@@ -110,10 +113,10 @@ namespace Dynamics.AX.Application
         protected bool preSaveDataSource(DataEntityRuntimeContext ctx, string name) => true;
         protected void postSaveDataSource() { }
 
-        /// <summary>Copies a field that the operation sets (all on insert, the set ones otherwise).</summary>
+        /// <summary>Copies a field that was set (an insert starts from the table's defaults, an update keeps what is not set).</summary>
         protected void mapEntityFieldToDataSourceField(DataEntityDatabaseOperation operation, Common from, int fromField, Common to, int toField, int dataSourceId)
         {
-            if (operation == DataEntityDatabaseOperation.Insert || from.isFieldSet(fromField)) to.FieldSet(from.Field(fromField), toField);
+            if (from.isFieldSet(fromField)) to.FieldSet(from.Field(fromField), toField);
         }
 
         protected void mapDataSourceFieldToEntityField(Common from, int fromField, Common to, int toField, bool b) => to.FieldSet(from.Field(fromField), toField);
@@ -133,7 +136,7 @@ namespace Dynamics.AX.Application
                 return true;
             }
             if (!buffer.Validatewrite()) throw XppExceptions.Throw((int)Microsoft.Dynamics.Ax.Xpp.Exception.Error);
-            if (buffer.RecId == 0) buffer.Insert(); else buffer.Update();
+            if (ds.Operation == DataEntityDatabaseOperation.Insert) buffer.Insert(); else buffer.Update();
             return true;
         }
 
@@ -160,8 +163,23 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttscommit();
         }
 
+        /// <summary>The persister of an entity: the __Persister__ class its code writes through.</summary>
+        public static SysDataEntityPersister Of(Type entity)
+            => (SysDataEntityPersister)Activator.CreateInstance(entity.GetNestedType("__Persister__", BindingFlags.NonPublic));
+
+        /// <summary>Whether a record of the data source has the entity record's key (the persister's own key lookup).</summary>
+        public bool Exists(Common entity)
+        {
+            var ctx = new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, entity, this);
+            this.initializeDataSources(ctx);
+            DataEntityDataSourceRuntimeContext ds = ctx.DataSources.First();
+            this.doMapEntityToDataSource(ctx, ds);
+            Common matching = this.doFindDataSource(ctx, ds);
+            return matching != null && matching.RecId != 0;
+        }
+
         /// <summary>The entity's records: each row of its data source's table mapped onto an entity buffer.</summary>
-        internal IEnumerable<Common> Read(Common entityPrototype)
+        public IEnumerable<Common> Read(Common entityPrototype)
         {
             var probe = new DataEntityRuntimeContext(DataEntityDatabaseOperation.None, entityPrototype, this);
             this.initializeDataSources(probe);

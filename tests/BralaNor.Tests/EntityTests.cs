@@ -79,7 +79,7 @@ namespace BralaNor.Tests
         }
 
         [Fact]
-        public void EntityWritesFindTheirRecordByTheEntityKey()
+        public void EntityWritesFindTheirRecordByTheKeyAndStartFromTheTableDefaults()
         {
             var entity = new SMRIFDirectConnectionHeaderKeyValueEntity { HeaderKey = "X-Source", HeaderValue = "D365" };
             entity.Insert();
@@ -93,6 +93,9 @@ namespace BralaNor.Tests
 
             new SMRIFDirectConnectionHeaderKeyValueEntity { HeaderKey = "X-Source" }.Delete();
             Assert.Empty(Rows<SMRIFDirectConnectionHeaderKeyValue>());
+
+            new SMRIFGlobalParametersEntity { Environment = "TEST" }.Insert();
+            Assert.Equal(("TEST", 1000, 8), (SMRIFGlobalParameters.find().Environment, SMRIFGlobalParameters.find().MaxMessagesPerThread, SMRIFGlobalParameters.find().MaxThreadsForParallelProcessing));
         }
     }
 }

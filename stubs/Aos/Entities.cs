@@ -13,7 +13,7 @@ namespace Aos
 {
     public partial class Console
     {
-        /// <summary>entity &lt;Entity&gt; import|export &lt;file.csv&gt;</summary>
+        /// <summary>entity &lt;Entity&gt; import|export &lt;file.csv&gt;, or insert|update|delete Field=Value ... of one entity record</summary>
         private void EntityCommand(List<string> a)
         {
             TableMeta entity = Table(a[0]);
@@ -21,6 +21,14 @@ namespace Aos
             {
                 case "import": this.Import(entity, a[2]); break;
                 case "export": this.Export(entity, a[2]); break;
+                case "insert": case "update": case "delete":
+                    var record = (Common)Activator.CreateInstance(entity.Type);
+                    SetFields(record, a.Skip(2));
+                    PredefinedFunctions.ttsbegin();
+                    if (a[1] == "insert") record.Insert(); else if (a[1] == "update") record.Update(); else record.Delete();
+                    PredefinedFunctions.ttscommit();
+                    this.output.WriteLine($"{entity.Name}: {a[1]} done");
+                    break;
                 default: throw new ArgumentException("Unknown entity command " + a[1]);
             }
         }

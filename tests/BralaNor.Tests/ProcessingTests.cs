@@ -98,7 +98,7 @@ namespace BralaNor.Tests
 
             string output = this.Run("run SMRIFMessageProcessController");
 
-            Assert.Single(output.Split('\n').Where(l => l.Contains("There is no valid licence")));
+            Assert.Single(output.Split('\n'), l => l.Contains("There is no valid licence"));
             var contract = (SMRIFMessageProcessDataContract)((SysOperationServiceController)Reflect.New(typeof(SMRIFMessageProcessController))).getDataContractObject();
             var run = new QueryRun(contract.getQuery());
             Assert.True(run.next());

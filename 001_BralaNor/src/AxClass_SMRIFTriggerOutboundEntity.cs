@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFTriggerOutboundEntity.xpp", "Dynamics.AX.Application.SMRIFTriggerOutboundEntity::addExtraReferences", 93);
-                DictTable SMRIFOutboundEntityQueueTable = (DictTable)new DictTable(SMRIFOutboundEntityQueue.__k_SMRIFOutboundEntityQueueId).VerifyKernelClass();
+                DictTable SMRIFOutboundEntityQueueTable = (DictTable)new DictTable(this.entityRecord.TableId).VerifyKernelClass();
                 if (!string.IsNullOrEmpty(this.createOutMessage.extraReference1Method()))
                 {
                     this.outboundEntityQueue.ExtraReference1 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { SMRIFOutboundEntityQueueTable.Callobject(this.createOutMessage.extraReference1Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference1");

@@ -19,14 +19,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Common Makerecord() => (Common)Activator.CreateInstance(this.table.Type);
         public Common makeRecord() => this.Makerecord();
 
-        /// <summary>Calls a table method on a record (the record's own method, as the kernel binds it).</summary>
+        /// <summary>Calls a method of this table on a record of it.</summary>
         public object Callobject(string method, Common record, params object[] args)
         {
-            MethodInfo mi = record.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+            MethodInfo mi = this.table.Type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
                 .FirstOrDefault(m => string.Equals(m.Name, method, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == (args?.Length ?? 0));
-            if (mi == null)
+            if (mi == null || !this.table.Type.IsInstanceOfType(record))
             {
-                throw XppExceptions.Throw((int)global::Dynamics.AX.Application.Global.error(PredefinedFunctions.strfmt("Method %1 not found on table %2.", method, record.GetType().Name)));
+                throw XppExceptions.Throw((int)global::Dynamics.AX.Application.Global.error(PredefinedFunctions.strfmt("Method %1 not found on table %2.", method, this.table.Name)));
             }
             return Reflect.Invoke(mi, record, args ?? new object[0]);
         }

@@ -133,15 +133,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int qlen(object[] container) => container?.Length ?? 0;
         public static object qpeek(object[] container, int index) => container != null && index >= 1 && index <= container.Length ? container[index - 1] : null;
 
+        /// <summary>Puts a value into its slot of a container the compiler allocated at its full length (a container literal).</summary>
         public static object[] AddToContainer(object value, int index, object[] target)
         {
-            var list = (target ?? new object[0]).ToList();
-            while (list.Count < index) list.Add(null);
-            if (value is object[] inner) list.InsertRange(index, inner); else list.Insert(index, value);
-            return list.ToArray();
+            target[index] = value;
+            return target;
         }
 
-        public static object[] ContainerPack(object value) => value as object[] ?? new[] { value };
+        /// <summary>A value as an element of a container literal.</summary>
+        public static object ContainerPack(object value) => value;
     }
 
     public static class CastHelper

@@ -13,6 +13,7 @@ namespace Dynamics.AX.Application
     using Microsoft.ServiceBus.Messaging;
     using Microsoft.Dynamics.Ax.Xpp;
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
+    [Dynamics.AX.Application.Attributes.SMRIFOutboundConnectionTypeAttribute(SMRIFOutboundConnectionTypes.AzureServiceBus)]
     public class SMRIFSendOutboundAzureServiceBusMessage : SMRIFAbstractSendOutboundMessage
     {
         public delegate string SendDelegate(SMRIFSendOutboundAzureServiceBusMessage p0);
@@ -238,7 +239,7 @@ namespace Dynamics.AX.Application
                         TopicClient topicClient = TopicClient.CreateFromConnectionString(this.getConnectionString(), this.getTopic());
                         topicClient.Send(brokeredMessage);
                         topicClient.Close();
-                        result = "{\"Success\": \"NoYes.Yes\",\"ErrorMessage\":\"\"}";
+                        result = "{\"Success\": 1,\"ErrorMessage\":\"\"}";
                     }
                     catch (System.Net.WebException _try_catch_Exception)
                     {

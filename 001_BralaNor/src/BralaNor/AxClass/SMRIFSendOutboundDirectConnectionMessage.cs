@@ -11,6 +11,7 @@ namespace Dynamics.AX.Application
     /// Is used for processing all outbound messages for direct connection.
     /// </summary>
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
+    [Dynamics.AX.Application.Attributes.SMRIFOutboundConnectionTypeAttribute(SMRIFOutboundConnectionTypes.DirectConnection)]
     public class SMRIFSendOutboundDirectConnectionMessage : SMRIFAbstractSendOutboundMessage
     {
         /// <summary>
@@ -115,7 +116,7 @@ namespace Dynamics.AX.Application
                         if (webResponse != null)
                         {
                             responseStreamReader = new System.IO.StreamReader(webResponse.GetResponseStream());
-                            throw XppExceptions.Throw((int)Global.error(responseStreamReader.ReadToEnd()));
+                            throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SMRIF", "SMRIF53"), (int)webResponse.StatusCode, responseStreamReader.ReadToEnd())));
                         }
                         else if (ex.InnerException != null)
                         {

@@ -13,12 +13,16 @@ namespace Dynamics.AX.Application
             string answer;
             try
             {
-                HttpResponseMessage response = httpClient.PostAsync(configuration.TokenEndpoint, this.requestBody()).Result;
-                answer = response.Content.ReadAsStringAsync().Result;
+                HttpResponseMessage response = httpClient.PostAsync(configuration.TokenEndpoint, this.requestBody()).GetAwaiter().GetResult();
+                answer = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
                 if (!response.IsSuccessStatusCode)
                 {
                     throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("SMRIF", "SMRIF53"), (int)response.StatusCode, answer)));
                 }
+            }
+            catch (HttpRequestException exception)
+            {
+                throw XppExceptions.Throw((int)Global.error(exception.Message));
             }
             finally
             {

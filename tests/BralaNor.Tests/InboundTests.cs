@@ -11,12 +11,6 @@ namespace BralaNor.Tests
     {
         private string Receive(string body) => this.Run("service SMRIFService process " + this.WriteFile(Guid.NewGuid() + ".json", body));
 
-        private void SetUpSequence()
-        {
-            this.Run("insert NumberSequenceTable NumberSequence=SMRIF");
-            this.Run($"update NumberSequenceReference {Rows<NumberSequenceReference>().Single().RecId} NumberSequenceId={Rows<NumberSequenceTable>().Single().RecId}");
-        }
-
         [Fact]
         public void ReceivesAnAsynchronousMessageWithItsContent()
         {

@@ -31,6 +31,13 @@ namespace BralaNor.Tests
             return this.output.ToString().Substring(start);
         }
 
+        /// <summary>Sets up the number sequence of the message numbers from the console.</summary>
+        protected void SetUpSequence()
+        {
+            this.Run("insert NumberSequenceTable NumberSequence=SMRIF");
+            this.Run($"update NumberSequenceReference {Rows<NumberSequenceReference>().Single().RecId} NumberSequenceId={Rows<NumberSequenceTable>().Single().RecId}");
+        }
+
         protected string WriteFile(string name, string text)
         {
             string path = Path.Combine(this.Folder, name);

@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         public string NumberSequence { get => (string)this.Field(__k_NumberSequence_ID); set => this.FieldSet(value, __k_NumberSequence_ID); }
         public string Txt { get => (string)this.Field(__k_Txt_ID); set => this.FieldSet(value, __k_Txt_ID); }
         public string Format { get => (string)this.Field(__k_Format_ID); set => this.FieldSet(value, __k_Format_ID); }
-        public long NextRec { get => (long)this.Field(__k_NextRec_ID); set => this.FieldSet(value, __k_NextRec_ID); }
+        public new long NextRec { get => (long)this.Field(__k_NextRec_ID); set => this.FieldSet(value, __k_NextRec_ID); }
         public long Lowest { get => (long)this.Field(__k_Lowest_ID); set => this.FieldSet(value, __k_Lowest_ID); }
         public long Highest { get => (long)this.Field(__k_Highest_ID); set => this.FieldSet(value, __k_Highest_ID); }
 

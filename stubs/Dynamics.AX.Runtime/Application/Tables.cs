@@ -31,7 +31,6 @@ namespace Dynamics.AX.Application
         public int ClassNumber { get => (int)this.Field(__k_ClassNumber_ID); set => this.FieldSet(value, __k_ClassNumber_ID); }
         public string Caption { get => (string)this.Field(__k_Caption_ID); set => this.FieldSet(value, __k_Caption_ID); }
         public BatchStatus Status { get => (BatchStatus)this.Field(__k_Status_ID); set => this.FieldSet(value, __k_Status_ID); }
-        public void dispose() { }
     }
 
     public class BatchConstraints : Common

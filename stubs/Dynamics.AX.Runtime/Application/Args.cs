@@ -24,7 +24,6 @@ namespace Dynamics.AX.Application
             return this.recordValue;
         }
 
-        public Common @record(Common record, bool dummy) => this.record(record);
 
         public int dataset() => this.datasetValue;
         public string name() => this.nameValue;
@@ -39,8 +38,6 @@ namespace Dynamics.AX.Application
         public int parmEnumType(int enumType) => this.enumTypeValue = enumType;
         public int parmEnum() => this.enumValue;
         public int parmEnum(int value) => this.enumValue = value;
-        public object parmObject() => this.objectValue;
-        public object parmObject(object value) => this.objectValue = value;
     }
 
     public class Args : xArgs

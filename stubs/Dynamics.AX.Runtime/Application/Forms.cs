@@ -55,8 +55,6 @@ namespace Dynamics.AX.Application
             foreach (FormDataSource ds in this.DataSources.Where(d => d.LinkedTo == null).ToList()) ds.executeQuery();
         }
 
-        public void close() { }
-
         public FormObjectSet dataSource(string name)
         {
             FormDataSource ds = this.DataSources.FirstOrDefault(d => string.Equals(d.Name, name, StringComparison.OrdinalIgnoreCase));
@@ -163,7 +161,6 @@ namespace Dynamics.AX.Application
 
         public string name() => this.Name;
         public int table() => this.tableMeta.Id;
-        public FormRun formRunObject() => this.formRun;
         public override Common cursor() => this.buffer;
         public Query query() => this.queryValue;
         public QueryRun queryRun() => this.queryRunValue;
@@ -207,8 +204,6 @@ namespace Dynamics.AX.Application
 
         public void research(bool retainPosition = false) => this.executeQuery();
 
-        public void refresh() { }
-
         public virtual int active()
         {
             foreach (FormDataSource child in this.formRun.DataSources.Where(d => d.LinkedTo == this)) child.executeQuery();
@@ -250,7 +245,6 @@ namespace Dynamics.AX.Application
             if (!this.objects.TryGetValue(fieldId, out FormDataObject o))
             {
                 o = this.NewDataObject(this.tableMeta.Field(fieldId)?.Name) ?? new FormDataObject();
-                o.Attach(this, fieldId);
                 this.objects[fieldId] = o;
             }
             return o;
@@ -289,21 +283,11 @@ namespace Dynamics.AX.Application
 
     public class FormDataObject : XppObjectBase
     {
-        private FormDataSource dataSourceValue;
-        private int fieldIdValue;
         private bool visibleValue = true;
 
         public FormDataObject() { }
         public FormDataObject(IntPtr handle) { }
 
-        internal void Attach(FormDataSource ds, int fieldId)
-        {
-            this.dataSourceValue = ds;
-            this.fieldIdValue = fieldId;
-        }
-
-        public int fieldId() => this.fieldIdValue;
-        public FormDataSource dataSource() => this.dataSourceValue;
         public bool visible(bool visible) => this.visibleValue = visible;
         public bool isVisible() => this.visibleValue;
         public virtual void jumpRef() { }
@@ -319,7 +303,6 @@ namespace Dynamics.AX.Application
         private bool visibleValue = true;
         public string name() => this.Name;
         public bool visible(bool visible) => this.visibleValue = visible;
-        public bool enabled(bool enabled) => enabled;
     }
 
     public class FormButtonControl : FormControl
@@ -343,11 +326,9 @@ namespace Dynamics.AX.Application
 
     public class FormReferenceControl : FormControl
     {
-        private readonly Dictionary<string, string> filters = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public FormReferenceControl() { }
         public FormReferenceControl(IntPtr handle) : base(handle) { }
-        public void SetFilter(string field, string value) => this.filters[field] = value;
-        public FormFilterValue filterValue(AbsoluteFieldBinding binding) => new FormFilterValue(this.filters.TryGetValue(binding.Field, out string v) ? v : "");
+        public FormFilterValue filterValue(AbsoluteFieldBinding binding) => new FormFilterValue("");
     }
 
     public class FormFilterValue : XppObjectBase
@@ -359,9 +340,7 @@ namespace Dynamics.AX.Application
 
     public class AbsoluteFieldBinding : XppObjectBase
     {
-        internal string Field;
-        internal string DataSource;
-        public static AbsoluteFieldBinding construct(string field, string dataSource) => new AbsoluteFieldBinding { Field = field, DataSource = dataSource };
+        public static AbsoluteFieldBinding construct(string field, string dataSource) => new AbsoluteFieldBinding();
     }
 
     /// <summary>The build side of a form (its design and data sources as the code extends them).</summary>

@@ -43,8 +43,6 @@ namespace Dynamics.AX.Application
         public SysInfologLevel infologLevel() => this.level;
         public void setInfoLogLevel(SysInfologLevel level) => this.level = level;
 
-        public IReadOnlyList<(XppException kind, string text)> Lines => this.lines;
-
         public string lastText(XppException kind)
         {
             for (int i = this.lines.Count - 1; i >= 0; i--)
@@ -72,10 +70,8 @@ namespace Dynamics.AX.Application
         public static string enumId2Name(int enumId) => Metadata.Name("enum", enumId);
         public static string enum2Symbol(int enumId, int value) => Enums.Symbol(enumId2Name(enumId), value);
         public static int enum2int(object value) => CastHelper.ObjectToInt(value);
-        public static string enum2Str(object value) => Enums.Symbol(value);
 
         public static string classId2Name(int classId) => Metadata.Name("class", classId);
-        public static string tableId2Name(int tableId) => PredefinedFunctions.Tableid2name(tableId);
 
         /// <summary>A value in the text form a query range takes.</summary>
         public static string queryValue(object value)

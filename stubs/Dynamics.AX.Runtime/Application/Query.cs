@@ -51,7 +51,6 @@ namespace Dynamics.AX.Application
 
         public QueryBuildDataSource dataSourceTable(int tableId) => this.DataSources.FirstOrDefault(d => d.table() == tableId);
         public QueryBuildDataSource dataSourceNo(int no) => no >= 1 && no <= this.DataSources.Count ? this.DataSources[no - 1] : null;
-        public int dataSourceCount() => this.DataSources.Count;
 
         public object[] pack()
         {
@@ -120,9 +119,6 @@ namespace Dynamics.AX.Application
         }
 
         public QueryBuildRange findRange(int fieldId) => this.Ranges.FirstOrDefault(r => r.field() == fieldId);
-        public QueryBuildRange range(int no) => this.Ranges[no - 1];
-        public int rangeCount() => this.Ranges.Count;
-        public void clearRanges() => this.Ranges.Clear();
         public void addSortField(int fieldId, SortOrder order = SortOrder.Ascending) => this.Sorts.Add((fieldId, order));
 
         /// <summary>Whether a row passes every range (ranges on one field: one of them; on different fields: all).</summary>
@@ -357,7 +353,6 @@ namespace Dynamics.AX.Application
         }
 
         public Common get(int tableId) => this.current != null && this.current.TableId == tableId ? this.current : this.Empty(tableId);
-        public Common @get(int tableId, bool dummy) => this.get(tableId);
 
         private Common Empty(int tableId)
         {
@@ -371,7 +366,6 @@ namespace Dynamics.AX.Application
         public static QueryBuildDataSource findOrCreateDataSource(Query query, int tableId) => query.dataSourceTable(tableId) ?? query.addDataSource(tableId);
         public static QueryBuildRange findOrCreateRange(QueryBuildDataSource ds, int fieldId) => ds.findRange(fieldId) ?? ds.addRange(fieldId);
         public static string valueEmptyString() => "\"\"";
-        public static string valueNot(object value) => "!" + Global.queryValue(value);
     }
 
     /// <summary>Containers to text and back, as SysOperation keeps packed queries.</summary>

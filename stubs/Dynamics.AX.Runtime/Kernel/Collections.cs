@@ -21,7 +21,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Types Type { get; }
         public void addEnd(object value) => this.items.Add(value);
-        public void addStart(object value) => this.items.Insert(0, value);
         public int elements() => this.items.Count;
         public ListEnumerator getEnumerator() => new ListEnumerator(this.items);
 
@@ -45,7 +44,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool Movenext() => ++this.position < this.items.Count;
         public bool moveNext() => this.Movenext();
         public object Current() => this.position >= 0 && this.position < this.items.Count ? this.items[this.position] : null;
-        public void reset() => this.position = -1;
     }
 
     [Serializable]

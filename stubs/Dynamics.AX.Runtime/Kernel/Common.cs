@@ -302,11 +302,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void selectForUpdate(bool forUpdate) { }
 
-        public void reread()
-        {
-            if (Database.Rows(this.Meta).TryGetValue(this.RecId, out var row)) this.Load(row);
-        }
-
         // ---- select protocol
 
         private sealed class Select

@@ -17,7 +17,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string name() => this.table?.Name ?? "";
 
         public Common Makerecord() => (Common)Activator.CreateInstance(this.table.Type);
-        public Common makeRecord() => this.Makerecord();
 
         /// <summary>Calls a method of this table on a record of it.</summary>
         public object Callobject(string method, Common record, params object[] args)
@@ -57,8 +56,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public string name() => this.enumName;
         public int symbol2Value(string symbol) => Enums.Value(this.enumName, symbol);
-        public string value2Symbol(int value) => Enums.Symbol(this.enumName, value);
-        public string index2Symbol(int index) => this.value2Symbol(index);
     }
 
     public static class Reflect

@@ -98,9 +98,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private object returnValue;
         private XppEventHandlerCalledWhen calledWhen;
 
-        public XppPrePostArgs(object caller) { this.Caller = caller; }
-        public object Caller { get; }
-        public object getThis() => this.Caller;
+        public XppPrePostArgs(object caller) { }
+
         public void addArg(string name, object value) => this.args[name] = value;
         public object getArg(string name) => this.args.TryGetValue(name, out object v) ? v : null;
         public void setArg(string name, object value) => this.args[name] = value;

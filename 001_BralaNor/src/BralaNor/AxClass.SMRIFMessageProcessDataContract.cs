@@ -328,7 +328,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.parmQuery(value);
+                this.parmQuery(value, false);
             }
         }
 

@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application {
 				return this.parmQuery (null);
 			}
 			set {
-				this.parmQuery (value);
+				this.parmQuery (value, false);
 			}
 		}
 

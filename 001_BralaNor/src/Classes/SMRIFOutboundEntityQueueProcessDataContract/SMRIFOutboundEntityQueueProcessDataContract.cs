@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
 			}
 			set
 			{
-				parmQuery(value);
+				parmQuery(value, false);
 			}
 		}
 

@@ -248,9 +248,9 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFOAuthTokenRequest.xpp", "Dynamics.AX.Application.SMRIFOAuthTokenRequest::requestBody", 77);
                 object[] values = new object[3];
                 string format = LabelHelper.GetLabel("SMRIF", "SMRIF115");
-                values[0] = configuration.ClientId;
-                values[1] = configuration.clientSecret();
-                values[2] = configuration.Resource;
+                values[0] = Uri.EscapeDataString(configuration.ClientId);
+                values[1] = Uri.EscapeDataString(configuration.clientSecret());
+                values[2] = Uri.EscapeDataString(configuration.Resource);
                 string body = PredefinedFunctions.strfmt(format, values);
                 content = new StringContent(body, Encoding.UTF8, "application/x-www-form-urlencoded");
             }

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate PreDelegatesFor_getFieldAsJsonKeyValue;
         public static XppPrePostDelegate PostDelegatesFor_getFieldAsJsonKeyValue;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> OverloaderPriDeclStackDepth;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
 
         [DebuggerHidden]
         protected SMRIFJsonParser()
@@ -46,19 +46,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (PriOrPreCallStackDepth() == null)
+                    if (constructCallStack() == null)
                     {
-                        PriOrPreCallStackDepth(new System.Collections.Generic.Stack<int>());
+                        constructCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    PriOrPreCallStackDepth().Push(0);
+                    constructCallStack().Push(0);
                     return SMRIFJsonParserCoCHelper.nextConstruct(null);
                 }
                 finally
                 {
-                    PriOrPreCallStackDepth().Pop();
-                    if (PriOrPreCallStackDepth().Count <= 0)
+                    constructCallStack().Pop();
+                    if (constructCallStack().Count <= 0)
                     {
-                        PriOrPreCallStackDepth(null);
+                        constructCallStack(null);
                     }
                 }
             }
@@ -110,13 +110,13 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public virtual void addKeyValue(string _key, object _value, int _enumId = 0, int _numberOfDecimals = 2, [In] bool _isString = false, [In] bool _validateString = false)
+        public virtual void addKeyValue(string _key, object _value, int _enumId = 0, int _numberOfDecimals = 2, [In] bool _enumIdUsedDefault = false, [In] bool _numberOfDecimalsUsedDefault = false)
         {
-            if (_isString)
+            if (_enumIdUsedDefault)
             {
                 _enumId = 0;
             }
-            if (_validateString)
+            if (_numberOfDecimalsUsedDefault)
             {
                 _numberOfDecimals = 2;
             }
@@ -125,28 +125,28 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = PriOrDeclaredStackDepth("addKeyValue");
+                    stack = getCoCStack("addKeyValue");
                     stack.Push(0);
-                    SMRIFJsonParserCoCHelper.nextAddKeyValue(this, _key, _value, _enumId, _numberOfDecimals, _isString, _validateString);
+                    SMRIFJsonParserCoCHelper.nextAddKeyValue(this, _key, _value, _enumId, _numberOfDecimals, _enumIdUsedDefault, _numberOfDecimalsUsedDefault);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        RemovePriOrDeclaredStackDepth("addKeyValue");
+                        removeCoCStack("addKeyValue");
                     }
                 }
             }
             else
             {
-                this.addKeyValueCore(_key, _value, _enumId, _numberOfDecimals, _isString, _validateString);
+                this.addKeyValueCore(_key, _value, _enumId, _numberOfDecimals, _enumIdUsedDefault, _numberOfDecimalsUsedDefault);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public void addKeyValueCore(string _key, object _value, int _enumId, int _numberOfDecimals, [DefaultParameterValue(true), In] bool _isString, [DefaultParameterValue(true), In] bool _validateString)
+        public void addKeyValueCore(string _key, object _value, int _enumId, int _numberOfDecimals, [DefaultParameterValue(true), In] bool _enumIdUsedDefault, [DefaultParameterValue(true), In] bool _numberOfDecimalsUsedDefault)
         {
             XppPrePostArgs args = new XppPrePostArgs(this);
             bool flag = false;
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = PriOrDeclaredStackDepth("addCollectionKeyValue");
+                    stack = getCoCStack("addCollectionKeyValue");
                     stack.Push(0);
                     SMRIFJsonParserCoCHelper.nextAddCollectionKeyValue(this, _key, _value);
                 }
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        RemovePriOrDeclaredStackDepth("addCollectionKeyValue");
+                        removeCoCStack("addCollectionKeyValue");
                     }
                 }
             }
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = PriOrDeclaredStackDepth("getJsonString");
+                    stack = getCoCStack("getJsonString");
                     stack.Push(0);
                     return SMRIFJsonParserCoCHelper.nextGetJsonString(this);
                 }
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        RemovePriOrDeclaredStackDepth("getJsonString");
+                        removeCoCStack("getJsonString");
                     }
                 }
             }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    stack = PriOrDeclaredStackDepth("addFieldValue");
+                    stack = getCoCStack("addFieldValue");
                     stack.Push(0);
                     SMRIFJsonParserCoCHelper.nextAddFieldValue(this, _record, _fieldId);
                 }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        RemovePriOrDeclaredStackDepth("addFieldValue");
+                        removeCoCStack("addFieldValue");
                     }
                 }
             }
@@ -542,19 +542,19 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (FieldAsJsonCallStackDepth() == null)
+                    if (getFieldAsJsonKeyValueCallStack() == null)
                     {
-                        FieldAsJsonCallStackDepth(new System.Collections.Generic.Stack<int>());
+                        getFieldAsJsonKeyValueCallStack(new System.Collections.Generic.Stack<int>());
                     }
-                    FieldAsJsonCallStackDepth().Push(0);
+                    getFieldAsJsonKeyValueCallStack().Push(0);
                     return SMRIFJsonParserCoCHelper.nextGetFieldAsJsonKeyValue(null, _record, _fieldId);
                 }
                 finally
                 {
-                    FieldAsJsonCallStackDepth().Pop();
-                    if (FieldAsJsonCallStackDepth().Count <= 0)
+                    getFieldAsJsonKeyValueCallStack().Pop();
+                    if (getFieldAsJsonKeyValueCallStack().Count <= 0)
                     {
-                        FieldAsJsonCallStackDepth(null);
+                        getFieldAsJsonKeyValueCallStack(null);
                     }
                 }
             }
@@ -653,47 +653,47 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> PriOrDeclaredStackDepth(string _methodName)
+        private System.Collections.Generic.Stack<int> getCoCStack(string _methodName)
         {
-            if (OverloaderPriDeclStackDepth == null)
+            if (cocStacks == null)
             {
-                OverloaderPriDeclStackDepth = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> stack = null;
-            if (OverloaderPriDeclStackDepth.TryGetValue(_methodName, out stack))
+            if (cocStacks.TryGetValue(_methodName, out stack))
             {
                 return stack;
             }
             stack = new System.Collections.Generic.Stack<int>();
-            OverloaderPriDeclStackDepth.Add(_methodName, stack);
+            cocStacks.Add(_methodName, stack);
             return stack;
         }
 
-        private void RemovePriOrDeclaredStackDepth(string _methodName)
+        private void removeCoCStack(string _methodName)
         {
-            OverloaderPriDeclStackDepth.Remove(_methodName);
+            cocStacks.Remove(_methodName);
         }
 
         [SpecialName]
-        public static System.Collections.Generic.Stack<int> PriOrPreCallStackDepth()
+        public static System.Collections.Generic.Stack<int> constructCallStack()
         {
             return (System.Collections.Generic.Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(SMRIFJsonParser).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void PriOrPreCallStackDepth(System.Collections.Generic.Stack<int> value)
+        public static void constructCallStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(SMRIFJsonParser).TypeHandle.Value, 1), value);
         }
 
         [SpecialName]
-        public static System.Collections.Generic.Stack<int> FieldAsJsonCallStackDepth()
+        public static System.Collections.Generic.Stack<int> getFieldAsJsonKeyValueCallStack()
         {
             return (System.Collections.Generic.Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(SMRIFJsonParser).TypeHandle.Value, 2));
         }
 
         [SpecialName]
-        public static void FieldAsJsonCallStackDepth(System.Collections.Generic.Stack<int> value)
+        public static void getFieldAsJsonKeyValueCallStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(SMRIFJsonParser).TypeHandle.Value, 2), value);
         }
@@ -743,16 +743,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static SMRIFJsonParser nextConstruct(SMRIFJsonParser instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = SMRIFJsonParser.PriOrPreCallStackDepth();
+                System.Collections.Generic.Stack<int> stack1 = SMRIFJsonParser.constructCallStack();
                 if ((stack1 != null) && (constructList != null) && (stack1.Count != 0))
                 {
                     int index = stack1.Peek();
                     if (index < constructList.Count)
                     {
-                        ConstructDelegate constructPPP = constructList[index];
+                        ConstructDelegate constructWrapper = constructList[index];
                         stack1.Pop();
                         stack1.Push(index + 1);
-                        return constructPPP();
+                        return constructWrapper();
                     }
                 }
                 return SMRIFJsonParser.constructCore();
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void nextAddKeyValue(SMRIFJsonParser instance, string arg0, object arg1, int arg2, int arg3, bool arg4, bool arg5)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.PriOrDeclaredStackDepth("addKeyValue");
+                System.Collections.Generic.Stack<int> stack1 = instance.getCoCStack("addKeyValue");
                 if ((stack1 != null) && (addKeyValueList != null) && (stack1.Count != 0))
                 {
                     int index = stack1.Peek();
@@ -774,10 +774,10 @@ namespace Dynamics.AX.Application
                         }
                         if (index < addKeyValueList.Count)
                         {
-                            AddKeyValueDelegate addKeyValuePPP = addKeyValueList[index];
+                            AddKeyValueDelegate addKeyValueWrapper = addKeyValueList[index];
                             stack1.Pop();
                             stack1.Push(index + 1);
-                            addKeyValuePPP(instance, arg0, arg1, arg2, arg3);
+                            addKeyValueWrapper(instance, arg0, arg1, arg2, arg3);
                             return;
                         }
                         stack1.Pop();
@@ -790,7 +790,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void nextAddCollectionKeyValue(SMRIFJsonParser instance, string arg0, object arg1)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.PriOrDeclaredStackDepth("addCollectionKeyValue");
+                System.Collections.Generic.Stack<int> stack1 = instance.getCoCStack("addCollectionKeyValue");
                 if ((stack1 != null) && (addCollectionKeyValueList != null) && (stack1.Count != 0))
                 {
                     int index = stack1.Peek();
@@ -803,10 +803,10 @@ namespace Dynamics.AX.Application
                         }
                         if (index < addCollectionKeyValueList.Count)
                         {
-                            AddCollectionKeyValueDelegate addCollectionKeyValuePPP = addCollectionKeyValueList[index];
+                            AddCollectionKeyValueDelegate addCollectionKeyValueWrapper = addCollectionKeyValueList[index];
                             stack1.Pop();
                             stack1.Push(index + 1);
-                            addCollectionKeyValuePPP(instance, arg0, arg1);
+                            addCollectionKeyValueWrapper(instance, arg0, arg1);
                             return;
                         }
                         stack1.Pop();
@@ -819,7 +819,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string nextGetJsonString(SMRIFJsonParser instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.PriOrDeclaredStackDepth("getJsonString");
+                System.Collections.Generic.Stack<int> stack1 = instance.getCoCStack("getJsonString");
                 if ((stack1 != null) && (getJsonStringList != null) && (stack1.Count != 0))
                 {
                     int index = stack1.Peek();
@@ -832,10 +832,10 @@ namespace Dynamics.AX.Application
                         }
                         if (index < getJsonStringList.Count)
                         {
-                            GetJsonStringDelegate getJsonStringPPP = getJsonStringList[index];
+                            GetJsonStringDelegate getJsonStringWrapper = getJsonStringList[index];
                             stack1.Pop();
                             stack1.Push(index + 1);
-                            return getJsonStringPPP(instance);
+                            return getJsonStringWrapper(instance);
                         }
                         stack1.Pop();
                         stack1.Push(index);
@@ -847,7 +847,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void nextAddFieldValue(SMRIFJsonParser instance, Common arg0, int arg1)
             {
-                System.Collections.Generic.Stack<int> stack1 = instance.PriOrDeclaredStackDepth("addFieldValue");
+                System.Collections.Generic.Stack<int> stack1 = instance.getCoCStack("addFieldValue");
                 if ((stack1 != null) && (addFieldValueList != null) && (stack1.Count != 0))
                 {
                     int index = stack1.Peek();
@@ -860,10 +860,10 @@ namespace Dynamics.AX.Application
                         }
                         if (index < addFieldValueList.Count)
                         {
-                            AddFieldValueDelegate addFieldValuePPP = addFieldValueList[index];
+                            AddFieldValueDelegate addFieldValueWrapper = addFieldValueList[index];
                             stack1.Pop();
                             stack1.Push(index + 1);
-                            addFieldValuePPP(instance, arg0, arg1);
+                            addFieldValueWrapper(instance, arg0, arg1);
                             return;
                         }
                         stack1.Pop();
@@ -876,16 +876,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string nextGetFieldAsJsonKeyValue(SMRIFJsonParser instance, Common arg0, int arg1)
             {
-                System.Collections.Generic.Stack<int> stack1 = SMRIFJsonParser.FieldAsJsonCallStackDepth();
+                System.Collections.Generic.Stack<int> stack1 = SMRIFJsonParser.getFieldAsJsonKeyValueCallStack();
                 if ((stack1 != null) && (getFieldAsJsonKeyValueList != null) && (stack1.Count != 0))
                 {
                     int index = stack1.Peek();
                     if (index < getFieldAsJsonKeyValueList.Count)
                     {
-                        GetFieldAsJsonKeyValueDelegate getFieldAsJsonKeyValuePPP = getFieldAsJsonKeyValueList[index];
+                        GetFieldAsJsonKeyValueDelegate getFieldAsJsonKeyValueWrapper = getFieldAsJsonKeyValueList[index];
                         stack1.Pop();
                         stack1.Push(index + 1);
-                        return getFieldAsJsonKeyValuePPP(arg0, arg1);
+                        return getFieldAsJsonKeyValueWrapper(arg0, arg1);
                     }
                 }
                 return SMRIFJsonParser.getFieldAsJsonKeyValueCore(arg0, arg1);

@@ -21,25 +21,25 @@ namespace Dynamics.AX.Application
         public NoYes success;
         public string errorMessage;
         public SMRIFKeyValue keyValue;
-        public static XppPrePostDelegate tc;
+        public static XppPrePostDelegate parmMessageRecIdPreHandler;
     
-        public static XppPrePostDelegate td;
+        public static XppPrePostDelegate parmMessageRecIdPostHandler;
     
-        public static XppPrePostDelegate te;
+        public static XppPrePostDelegate parmTypePreHandler;
     
-        public static XppPrePostDelegate tf;
+        public static XppPrePostDelegate parmTypePostHandler;
     
-        public static XppPrePostDelegate tg;
+        public static XppPrePostDelegate parmSuccessPreHandler;
     
-        public static XppPrePostDelegate th;
+        public static XppPrePostDelegate parmSuccessPostHandler;
     
-        public static XppPrePostDelegate ti;
+        public static XppPrePostDelegate parmErrorMessagePreHandler;
     
-        public static XppPrePostDelegate tj;
+        public static XppPrePostDelegate parmErrorMessagePostHandler;
     
-        public static XppPrePostDelegate tk;
+        public static XppPrePostDelegate parmKeyValuePreHandler;
     
-        public static XppPrePostDelegate tl;
+        public static XppPrePostDelegate parmKeyValuePostHandler;
     
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> methodCallStacks;
@@ -84,14 +84,14 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFResponseContractCoCHelper.parmMessageRecIdList.Count <= 0)
             {
-                return this.tn(_messageRecId, _keepCurrentValue);
+                return this.parmMessageRecIdCore(_messageRecId, _keepCurrentValue);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.GetCallStack("parmMessageRecId");
                 stack.Push(0);
-                return SMRIFResponseContractCoCHelper.aor(this, _messageRecId, _keepCurrentValue);
+                return SMRIFResponseContractCoCHelper.nextParmMessageRecId(this, _messageRecId, _keepCurrentValue);
             }
             finally
             {
@@ -104,33 +104,33 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public long tn([In] long _messageRecId, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public long parmMessageRecIdCore([In] long _messageRecId, [DefaultParameterValue(true), In] bool _keepCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool value = false;
+            bool publisherScopeEntered = false;
             long returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmMessageRecId", 18u);
-                value = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmMessageRecId", 1, "delaware");
-                if (SMRIFResponseContract.tc != null || SMRIFResponseContract.td != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmMessageRecId", 1, "delaware");
+                if (SMRIFResponseContract.parmMessageRecIdPreHandler != null || SMRIFResponseContract.parmMessageRecIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (SMRIFResponseContract.tc != null)
+                    if (SMRIFResponseContract.parmMessageRecIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_messageRecId", _messageRecId);
-                        SMRIFResponseContract.tc(xppPrePostArgs);
+                        SMRIFResponseContract.parmMessageRecIdPreHandler(xppPrePostArgs);
                         _messageRecId = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_messageRecId"));
                     }
                 }
                 this.messageRecId = _messageRecId;
                 long result = this.messageRecId;
-                if (SMRIFResponseContract.td != null)
+                if (SMRIFResponseContract.parmMessageRecIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_messageRecId", _messageRecId);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    SMRIFResponseContract.td(xppPrePostArgs);
+                    SMRIFResponseContract.parmMessageRecIdPostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
                 }
                 returnValue = result;
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmMessageRecId", 18u);
-                if (value)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFResponseContract.parmMessageRecId", 1, "delaware");
                 }
@@ -155,14 +155,14 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFResponseContractCoCHelper.parmTypeList.Count <= 0)
             {
-                return this.to(_type, _keepCurrentValue);
+                return this.parmTypeCore(_type, _keepCurrentValue);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.GetCallStack("parmType");
                 stack.Push(0);
-                return SMRIFResponseContractCoCHelper.aos(this, _type, _keepCurrentValue);
+                return SMRIFResponseContractCoCHelper.nextParmType(this, _type, _keepCurrentValue);
             }
             finally
             {
@@ -175,34 +175,34 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public string to([In] string _type, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public string parmTypeCore([In] string _type, [DefaultParameterValue(true), In] bool _keepCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool value = false;
+            bool publisherScopeEntered = false;
             string returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmType", 25u);
-                value = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmType", 1, "delaware");
-                if (SMRIFResponseContract.te != null || SMRIFResponseContract.tf != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmType", 1, "delaware");
+                if (SMRIFResponseContract.parmTypePreHandler != null || SMRIFResponseContract.parmTypePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (SMRIFResponseContract.te != null)
+                    if (SMRIFResponseContract.parmTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_type", EdtHelper.GetEdtStringTruncated(_type, "SMRIFResponseType"));
-                        SMRIFResponseContract.te(xppPrePostArgs);
+                        SMRIFResponseContract.parmTypePreHandler(xppPrePostArgs);
                         _type = CastHelper.ObjectToString(xppPrePostArgs.getArg("_type"));
                     }
                 }
                 _type = EdtHelper.GetEdtStringTruncated(_type, "SMRIFResponseType");
                 this.type = EdtHelper.GetEdtStringTruncated(_type, "SMRIFResponseType");
                 string result = this.type;
-                if (SMRIFResponseContract.tf != null)
+                if (SMRIFResponseContract.parmTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_type", _type);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    SMRIFResponseContract.tf(xppPrePostArgs);
+                    SMRIFResponseContract.parmTypePostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
                 returnValue = result;
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmType", 25u);
-                if (value)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFResponseContract.parmType", 1, "delaware");
                 }
@@ -227,14 +227,14 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFResponseContractCoCHelper.parmSuccessList.Count <= 0)
             {
-                return this.tp(_success, _keepCurrentValue);
+                return this.parmSuccessCore(_success, _keepCurrentValue);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.GetCallStack("parmSuccess");
                 stack.Push(0);
-                return SMRIFResponseContractCoCHelper.aot(this, _success, _keepCurrentValue);
+                return SMRIFResponseContractCoCHelper.nextParmSuccess(this, _success, _keepCurrentValue);
             }
             finally
             {
@@ -247,33 +247,33 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public NoYes tp([In] NoYes _success, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public NoYes parmSuccessCore([In] NoYes _success, [DefaultParameterValue(true), In] bool _keepCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool value = false;
+            bool publisherScopeEntered = false;
             NoYes returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmSuccess", 32u);
-                value = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmSuccess", 1, "delaware");
-                if (SMRIFResponseContract.tg != null || SMRIFResponseContract.th != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmSuccess", 1, "delaware");
+                if (SMRIFResponseContract.parmSuccessPreHandler != null || SMRIFResponseContract.parmSuccessPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (SMRIFResponseContract.tg != null)
+                    if (SMRIFResponseContract.parmSuccessPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_success", _success);
-                        SMRIFResponseContract.tg(xppPrePostArgs);
+                        SMRIFResponseContract.parmSuccessPreHandler(xppPrePostArgs);
                         _success = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_success"));
                     }
                 }
                 this.success = _success;
                 NoYes result = this.success;
-                if (SMRIFResponseContract.th != null)
+                if (SMRIFResponseContract.parmSuccessPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_success", _success);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    SMRIFResponseContract.th(xppPrePostArgs);
+                    SMRIFResponseContract.parmSuccessPostHandler(xppPrePostArgs);
                     result = (NoYes)CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
                 returnValue = result;
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmSuccess", 32u);
-                if (value)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFResponseContract.parmSuccess", 1, "delaware");
                 }
@@ -298,14 +298,14 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFResponseContractCoCHelper.parmErrorMessageList.Count <= 0)
             {
-                return this.tq(_errorMessage, _keepCurrentValue);
+                return this.parmErrorMessageCore(_errorMessage, _keepCurrentValue);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.GetCallStack("parmErrorMessage");
                 stack.Push(0);
-                return SMRIFResponseContractCoCHelper.aou(this, _errorMessage, _keepCurrentValue);
+                return SMRIFResponseContractCoCHelper.nextParmErrorMessage(this, _errorMessage, _keepCurrentValue);
             }
             finally
             {
@@ -318,34 +318,34 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public string tq([In] string _errorMessage, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public string parmErrorMessageCore([In] string _errorMessage, [DefaultParameterValue(true), In] bool _keepCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool value = false;
+            bool publisherScopeEntered = false;
             string returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmErrorMessage", 39u);
-                value = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmErrorMessage", 1, "delaware");
-                if (SMRIFResponseContract.ti != null || SMRIFResponseContract.tj != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmErrorMessage", 1, "delaware");
+                if (SMRIFResponseContract.parmErrorMessagePreHandler != null || SMRIFResponseContract.parmErrorMessagePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (SMRIFResponseContract.ti != null)
+                    if (SMRIFResponseContract.parmErrorMessagePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_errorMessage", EdtHelper.GetEdtStringTruncated(_errorMessage, "SMRIFErrorMessage"));
-                        SMRIFResponseContract.ti(xppPrePostArgs);
+                        SMRIFResponseContract.parmErrorMessagePreHandler(xppPrePostArgs);
                         _errorMessage = CastHelper.ObjectToString(xppPrePostArgs.getArg("_errorMessage"));
                     }
                 }
                 _errorMessage = EdtHelper.GetEdtStringTruncated(_errorMessage, "SMRIFErrorMessage");
                 this.errorMessage = EdtHelper.GetEdtStringTruncated(_errorMessage, "SMRIFErrorMessage");
                 string result = this.errorMessage;
-                if (SMRIFResponseContract.tj != null)
+                if (SMRIFResponseContract.parmErrorMessagePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_errorMessage", _errorMessage);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    SMRIFResponseContract.tj(xppPrePostArgs);
+                    SMRIFResponseContract.parmErrorMessagePostHandler(xppPrePostArgs);
                     result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
                 returnValue = result;
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmErrorMessage", 39u);
-                if (value)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFResponseContract.parmErrorMessage", 1, "delaware");
                 }
@@ -370,14 +370,14 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFResponseContractCoCHelper.parmKeyValueList.Count <= 0)
             {
-                return this.tr(_keyValue, _keepCurrentValue);
+                return this.parmKeyValueCore(_keyValue, _keepCurrentValue);
             }
             Stack<int> stack = null;
             try
             {
                 stack = this.GetCallStack("parmKeyValue");
                 stack.Push(0);
-                return SMRIFResponseContractCoCHelper.aov(this, _keyValue, _keepCurrentValue);
+                return SMRIFResponseContractCoCHelper.nextParmKeyValue(this, _keyValue, _keepCurrentValue);
             }
             finally
             {
@@ -390,33 +390,33 @@ namespace Dynamics.AX.Application
         }
     
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-        public SMRIFKeyValue tr([In] SMRIFKeyValue _keyValue, [DefaultParameterValue(true), In] bool _keepCurrentValue)
+        public SMRIFKeyValue parmKeyValueCore([In] SMRIFKeyValue _keyValue, [DefaultParameterValue(true), In] bool _keepCurrentValue)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool value = false;
+            bool publisherScopeEntered = false;
             SMRIFKeyValue returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmKeyValue", 46u);
-                value = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmKeyValue", 1, "delaware");
-                if (SMRIFResponseContract.tk != null || SMRIFResponseContract.tl != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFResponseContract.parmKeyValue", 1, "delaware");
+                if (SMRIFResponseContract.parmKeyValuePreHandler != null || SMRIFResponseContract.parmKeyValuePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (SMRIFResponseContract.tk != null)
+                    if (SMRIFResponseContract.parmKeyValuePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_keyValue", _keyValue);
-                        SMRIFResponseContract.tk(xppPrePostArgs);
+                        SMRIFResponseContract.parmKeyValuePreHandler(xppPrePostArgs);
                         _keyValue = (SMRIFKeyValue)xppPrePostArgs.getArg("_keyValue");
                     }
                 }
                 this.keyValue = _keyValue;
                 SMRIFKeyValue result = this.keyValue;
-                if (SMRIFResponseContract.tl != null)
+                if (SMRIFResponseContract.parmKeyValuePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_keyValue", _keyValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    SMRIFResponseContract.tl(xppPrePostArgs);
+                    SMRIFResponseContract.parmKeyValuePostHandler(xppPrePostArgs);
                     result = (SMRIFKeyValue)xppPrePostArgs.getReturnValue();
                 }
                 returnValue = result;
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFResponseContract.xpp", "Dynamics.AX.Application.SMRIFResponseContract::parmKeyValue", 46u);
-                if (value)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFResponseContract.parmKeyValue", 1, "delaware");
                 }
@@ -535,28 +535,28 @@ namespace Dynamics.AX.Application
     
         public class SMRIFResponseContractCoCHelper
         {
-            public static List<ct> parmMessageRecIdList = new List<ct>(4);
+            public static List<ParmMessageRecIdDelegate> parmMessageRecIdList = new List<ParmMessageRecIdDelegate>(4);
     
             public static List<System.Type> parmMessageRecIdTypeList = new List<System.Type>(4);
     
-            public static List<cu> parmTypeList = new List<cu>(4);
+            public static List<ParmTypeDelegate> parmTypeList = new List<ParmTypeDelegate>(4);
     
             public static List<System.Type> parmTypeTypeList = new List<System.Type>(4);
     
-            public static List<cv> parmSuccessList = new List<cv>(4);
+            public static List<ParmSuccessDelegate> parmSuccessList = new List<ParmSuccessDelegate>(4);
     
             public static List<System.Type> parmSuccessTypeList = new List<System.Type>(4);
     
-            public static List<cw> parmErrorMessageList = new List<cw>(4);
+            public static List<ParmErrorMessageDelegate> parmErrorMessageList = new List<ParmErrorMessageDelegate>(4);
     
             public static List<System.Type> parmErrorMessageTypeList = new List<System.Type>(4);
     
-            public static List<cx> parmKeyValueList = new List<cx>(4);
+            public static List<ParmKeyValueDelegate> parmKeyValueList = new List<ParmKeyValueDelegate>(4);
     
             public static List<System.Type> parmKeyValueTypeList = new List<System.Type>(4);
             
             [DebuggerHidden]
-            public static long aor(SMRIFResponseContract instance, long arg0, bool _keepCurrentValue)
+            public static long nextParmMessageRecId(SMRIFResponseContract instance, long arg0, bool _keepCurrentValue)
             {
                 Stack<int> callStack = instance.GetCallStack("parmMessageRecId");
                 if (callStack != null && parmMessageRecIdList != null && callStack.Count != 0)
@@ -579,11 +579,11 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.tn(arg0, _keepCurrentValue);
+                return instance.parmMessageRecIdCore(arg0, _keepCurrentValue);
             }
             
             [DebuggerHidden]
-            public static string aos(SMRIFResponseContract instance, string arg0, bool _keepCurrentValue)
+            public static string nextParmType(SMRIFResponseContract instance, string arg0, bool _keepCurrentValue)
             {
                 Stack<int> callStack = instance.GetCallStack("parmType");
                 if (callStack != null && parmTypeList != null && callStack.Count != 0)
@@ -606,11 +606,11 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.to(arg0, _keepCurrentValue);
+                return instance.parmTypeCore(arg0, _keepCurrentValue);
             }
             
             [DebuggerHidden]
-            public static NoYes aot(SMRIFResponseContract instance, NoYes arg0, bool _keepCurrentValue)
+            public static NoYes nextParmSuccess(SMRIFResponseContract instance, NoYes arg0, bool _keepCurrentValue)
             {
                 Stack<int> callStack = instance.GetCallStack("parmSuccess");
                 if (callStack != null && parmSuccessList != null && callStack.Count != 0)
@@ -633,11 +633,11 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.tp(arg0, _keepCurrentValue);
+                return instance.parmSuccessCore(arg0, _keepCurrentValue);
             }
             
             [DebuggerHidden]
-            public static string aou(SMRIFResponseContract instance, string arg0, bool _keepCurrentValue)
+            public static string nextParmErrorMessage(SMRIFResponseContract instance, string arg0, bool _keepCurrentValue)
             {
                 Stack<int> callStack = instance.GetCallStack("parmErrorMessage");
                 if (callStack != null && parmErrorMessageList != null && callStack.Count != 0)
@@ -660,11 +660,11 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.tq(arg0, _keepCurrentValue);
+                return instance.parmErrorMessageCore(arg0, _keepCurrentValue);
             }
             
             [DebuggerHidden]
-            public static SMRIFKeyValue aov(SMRIFResponseContract instance, SMRIFKeyValue arg0, bool _keepCurrentValue)
+            public static SMRIFKeyValue nextParmKeyValue(SMRIFResponseContract instance, SMRIFKeyValue arg0, bool _keepCurrentValue)
             {
                 Stack<int> callStack = instance.GetCallStack("parmKeyValue");
                 if (callStack != null && parmKeyValueList != null && callStack.Count != 0)
@@ -687,18 +687,18 @@ namespace Dynamics.AX.Application
                         callStack.Push(index);
                     }
                 }
-                return instance.tr(arg0, _keepCurrentValue);
+                return instance.parmKeyValueCore(arg0, _keepCurrentValue);
             }
         }
     
-        public delegate long ct(SMRIFResponseContract p0, long p1);
+        public delegate long ParmMessageRecIdDelegate(SMRIFResponseContract p0, long p1);
     
-        public delegate string cu(SMRIFResponseContract p0, string p1);
+        public delegate string ParmTypeDelegate(SMRIFResponseContract p0, string p1);
     
-        public delegate NoYes cv(SMRIFResponseContract p0, NoYes p1);
+        public delegate NoYes ParmSuccessDelegate(SMRIFResponseContract p0, NoYes p1);
     
-        public delegate string cw(SMRIFResponseContract p0, string p1);
+        public delegate string ParmErrorMessageDelegate(SMRIFResponseContract p0, string p1);
     
-        public delegate SMRIFKeyValue cx(SMRIFResponseContract p0, SMRIFKeyValue p1);
+        public delegate SMRIFKeyValue ParmKeyValueDelegate(SMRIFResponseContract p0, SMRIFKeyValue p1);
     }
 }

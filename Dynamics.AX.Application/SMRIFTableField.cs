@@ -15,17 +15,17 @@ namespace Dynamics.AX.Application
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_SMRIFTableFieldId;
 
-		public int mn;
-		public int mo;
-		public int mp;
-		public static XppPrePostDelegate mq;
-		public static XppPrePostDelegate mr;
-		public static XppPrePostDelegate ms;
-		public static XppPrePostDelegate mt;
-		public static XppPrePostDelegate mu;
-		public static XppPrePostDelegate mv;
-		public static XppPrePostDelegate mw;
-		public static XppPrePostDelegate mx;
+		public int tableIdValue;
+		public int parentTableIdValue;
+		public int fieldIdValue;
+		public static XppPrePostDelegate constructPreHandler;
+		public static XppPrePostDelegate constructPostHandler;
+		public static XppPrePostDelegate tableIdPreHandler;
+		public static XppPrePostDelegate tableIdPostHandler;
+		public static XppPrePostDelegate fieldIdPreHandler;
+		public static XppPrePostDelegate fieldIdPostHandler;
+		public static XppPrePostDelegate parentTableIdPreHandler;
+		public static XppPrePostDelegate parentTableIdPostHandler;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> cocStacks;
 
@@ -69,29 +69,29 @@ namespace Dynamics.AX.Application
 		{
 			if (SMRIFTableFieldCoCHelper.constructList.Count > 0)
 			{
-				Stack<int> stack = nf();
+				Stack<int> stack = getStaticCoCStack();
 				if (stack == null)
 				{
-					ng(new Stack<int>());
+					setStaticCoCStack(new Stack<int>());
 				}
-				nf().Push(0);
+				getStaticCoCStack().Push(0);
 				try
 				{
-					return SMRIFTableFieldCoCHelper.amz(null, _tableId, _fieldId, _parentTableId);
+					return SMRIFTableFieldCoCHelper.nextConstruct(null, _tableId, _fieldId, _parentTableId);
 				}
 				finally
 				{
-					nf().Pop();
-					if (nf().Count <= 0)
+					getStaticCoCStack().Pop();
+					if (getStaticCoCStack().Count <= 0)
 					{
-						ng(null);
+						setStaticCoCStack(null);
 					}
 				}
 			}
-			return mz(_tableId, _fieldId, _parentTableId);
+			return constructCore(_tableId, _fieldId, _parentTableId);
 		}
 
-		public static SMRIFTableField mz(int _tableId, int _fieldId, int _parentTableId)
+		public static SMRIFTableField constructCore(int _tableId, int _fieldId, int _parentTableId)
 		{
 			bool __publisherFlag = false;
 			SMRIFTableField smrifTableField;
@@ -100,29 +100,29 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFTableField.xpp", @"Dynamics.AX.Application.SMRIFTableField::construct", 12U);
 				__publisherFlag = ManagedSessionState.EnterPublisherScope(@"class:SMRIFTableField.construct", 1, @"ixsalio");
-				if ((mq != null) || (mr != null))
+				if ((constructPreHandler != null) || (constructPostHandler != null))
 				{
 					__xppPrePostArgs = new XppPrePostArgs(null);
-					if (mq != null)
+					if (constructPreHandler != null)
 					{
 						__xppPrePostArgs.addArg(@"_tableId", _tableId);
 						__xppPrePostArgs.addArg(@"_fieldId", _fieldId);
 						__xppPrePostArgs.addArg(@"_parentTableId", _parentTableId);
-						mq(__xppPrePostArgs);
+						constructPreHandler(__xppPrePostArgs);
 						_tableId = CastHelper.ObjectToInt(__xppPrePostArgs.getArg(@"_tableId"));
 						_fieldId = CastHelper.ObjectToInt(__xppPrePostArgs.getArg(@"_fieldId"));
 						_parentTableId = CastHelper.ObjectToInt(__xppPrePostArgs.getArg(@"_parentTableId"));
 					}
 				}
 				smrifTableField = new SMRIFTableField(_tableId, _fieldId, _parentTableId);
-				if (mr != null)
+				if (constructPostHandler != null)
 				{
 					__xppPrePostArgs.setArg(@"_tableId", _tableId);
 					__xppPrePostArgs.setArg(@"_fieldId", _fieldId);
 					__xppPrePostArgs.setArg(@"_parentTableId", _parentTableId);
 					__xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppPrePostArgs.setReturnValue(smrifTableField);
-					mr(__xppPrePostArgs);
+					constructPostHandler(__xppPrePostArgs);
 					smrifTableField = ((SMRIFTableField) __xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -145,9 +145,9 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFTableField.xpp", @"Dynamics.AX.Application.SMRIFTableField::new", 19U);
 				__publisherFlag = ManagedSessionState.EnterPublisherScope(@"class:SMRIFTableField.new", 1, @"ixsalio");
-				mn = _tableId;
-				mp = _fieldId;
-				mo = _parentTableId;
+				tableIdValue = _tableId;
+				fieldIdValue = _fieldId;
+				parentTableIdValue = _parentTableId;
 			}
 			finally
 			{
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 				stack.Push(0);
 				try
 				{
-					return SMRIFTableFieldCoCHelper.ana(this);
+					return SMRIFTableFieldCoCHelper.nextTableId(this);
 				}
 				finally
 				{
@@ -188,10 +188,10 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return na();
+			return tableIdCore();
 		}
 
-		public int na()
+		public int tableIdCore()
 		{
 			bool __publisherFlag = false;
 			XppPrePostArgs __xppPrePostArgs = null;
@@ -200,20 +200,20 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFTableField.xpp", @"Dynamics.AX.Application.SMRIFTableField::tableId", 28U);
 				__publisherFlag = ManagedSessionState.EnterPublisherScope(@"class:SMRIFTableField.tableId", 1, @"ixsalio");
-				if ((ms != null) || (mt != null))
+				if ((tableIdPreHandler != null) || (tableIdPostHandler != null))
 				{
 					__xppPrePostArgs = new XppPrePostArgs(this);
-					if (ms != null)
+					if (tableIdPreHandler != null)
 					{
-						ms(__xppPrePostArgs);
+						tableIdPreHandler(__xppPrePostArgs);
 					}
 				}
-				num = mn;
-				if (mt != null)
+				num = tableIdValue;
+				if (tableIdPostHandler != null)
 				{
 					__xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppPrePostArgs.setReturnValue(num);
-					mt(__xppPrePostArgs);
+					tableIdPostHandler(__xppPrePostArgs);
 					num = CastHelper.ObjectToInt(__xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
 				stack.Push(0);
 				try
 				{
-					return SMRIFTableFieldCoCHelper.anb(this);
+					return SMRIFTableFieldCoCHelper.nextFieldId(this);
 				}
 				finally
 				{
@@ -248,10 +248,10 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return nb();
+			return fieldIdCore();
 		}
 
-		public int nb()
+		public int fieldIdCore()
 		{
 			bool __publisherFlag = false;
 			XppPrePostArgs __xppPrePostArgs = null;
@@ -260,20 +260,20 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFTableField.xpp", @"Dynamics.AX.Application.SMRIFTableField::fieldId", 37U);
 				__publisherFlag = ManagedSessionState.EnterPublisherScope(@"class:SMRIFTableField.fieldId", 1, @"ixsalio");
-				if ((mu != null) || (mv != null))
+				if ((fieldIdPreHandler != null) || (fieldIdPostHandler != null))
 				{
 					__xppPrePostArgs = new XppPrePostArgs(this);
-					if (mu != null)
+					if (fieldIdPreHandler != null)
 					{
-						mu(__xppPrePostArgs);
+						fieldIdPreHandler(__xppPrePostArgs);
 					}
 				}
-				num = mp;
-				if (mv != null)
+				num = fieldIdValue;
+				if (fieldIdPostHandler != null)
 				{
 					__xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppPrePostArgs.setReturnValue(num);
-					mv(__xppPrePostArgs);
+					fieldIdPostHandler(__xppPrePostArgs);
 					num = CastHelper.ObjectToInt(__xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
 				stack.Push(0);
 				try
 				{
-					return SMRIFTableFieldCoCHelper.anc(this);
+					return SMRIFTableFieldCoCHelper.nextParentTableId(this);
 				}
 				finally
 				{
@@ -308,10 +308,10 @@ namespace Dynamics.AX.Application
 					}
 				}
 			}
-			return nc();
+			return parentTableIdCore();
 		}
 
-		public int nc()
+		public int parentTableIdCore()
 		{
 			bool __publisherFlag = false;
 			XppPrePostArgs __xppPrePostArgs = null;
@@ -320,20 +320,20 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFTableField.xpp", @"Dynamics.AX.Application.SMRIFTableField::parentTableId", 46U);
 				__publisherFlag = ManagedSessionState.EnterPublisherScope(@"class:SMRIFTableField.parentTableId", 1, @"ixsalio");
-				if ((mw != null) || (mx != null))
+				if ((parentTableIdPreHandler != null) || (parentTableIdPostHandler != null))
 				{
 					__xppPrePostArgs = new XppPrePostArgs(this);
-					if (mw != null)
+					if (parentTableIdPreHandler != null)
 					{
-						mw(__xppPrePostArgs);
+						parentTableIdPreHandler(__xppPrePostArgs);
 					}
 				}
-				num = mo;
-				if (mx != null)
+				num = parentTableIdValue;
+				if (parentTableIdPostHandler != null)
 				{
 					__xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					__xppPrePostArgs.setReturnValue(num);
-					mx(__xppPrePostArgs);
+					parentTableIdPostHandler(__xppPrePostArgs);
 					num = CastHelper.ObjectToInt(__xppPrePostArgs.getReturnValue());
 				}
 			}
@@ -370,13 +370,13 @@ namespace Dynamics.AX.Application
 		}
 
 		[SpecialName]
-		public static Stack<int> nf()
+		public static Stack<int> getStaticCoCStack()
 		{
 			return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(SMRIFTableField).TypeHandle.Value, 1));
 		}
 
 		[SpecialName]
-		public static void ng(Stack<int> value)
+		public static void setStaticCoCStack(Stack<int> value)
 		{
 			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(SMRIFTableField).TypeHandle.Value, 1), value);
 		}
@@ -386,34 +386,34 @@ namespace Dynamics.AX.Application
 
 		public class SMRIFTableFieldCoCHelper
 		{
-			public static List<bb> constructList = new List<bb>(4);
-			public static List<bc> tableIdList = new List<bc>(4);
+			public static List<ConstructDelegate> constructList = new List<ConstructDelegate>(4);
+			public static List<TableIdDelegate> tableIdList = new List<TableIdDelegate>(4);
 			public static List<Type> tableIdTypeList = new List<Type>(4);
-			public static List<bd> fieldIdList = new List<bd>(4);
+			public static List<FieldIdDelegate> fieldIdList = new List<FieldIdDelegate>(4);
 			public static List<Type> fieldIdTypeList = new List<Type>(4);
-			public static List<be> parentTableIdList = new List<be>(4);
+			public static List<ParentTableIdDelegate> parentTableIdList = new List<ParentTableIdDelegate>(4);
 			public static List<Type> parentTableIdTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static SMRIFTableField amz(SMRIFTableField instance, int _tableId, int _fieldId, int _parentTableId)
+			public static SMRIFTableField nextConstruct(SMRIFTableField instance, int _tableId, int _fieldId, int _parentTableId)
 			{
-				Stack<int> stack = nf();
+				Stack<int> stack = getStaticCoCStack();
 				if ((stack != null) && (constructList != null) && (stack.Count != 0))
 				{
 					int index = stack.Peek();
 					if (index < constructList.Count)
 					{
-						bb cocHandlerDelegate = constructList[index];
+						ConstructDelegate cocHandlerDelegate = constructList[index];
 						stack.Pop();
 						stack.Push(index + 1);
 						return cocHandlerDelegate(_tableId, _fieldId, _parentTableId);
 					}
 				}
-				return mz(_tableId, _fieldId, _parentTableId);
+				return constructCore(_tableId, _fieldId, _parentTableId);
 			}
 
 			[DebuggerHidden]
-			public static int ana(SMRIFTableField instance)
+			public static int nextTableId(SMRIFTableField instance)
 			{
 				Stack<int> stack = instance.getCoCStack(@"tableId");
 				Stack<int> stack2 = stack;
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							bc cocHandlerDelegate = tableIdList[num];
+							TableIdDelegate cocHandlerDelegate = tableIdList[num];
 							SMRIFTableField p = instance;
 							Stack<int> stack3 = stack2;
 							stack3.Pop();
@@ -442,11 +442,11 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.na();
+				return instance.tableIdCore();
 			}
 
 			[DebuggerHidden]
-			public static int anb(SMRIFTableField instance)
+			public static int nextFieldId(SMRIFTableField instance)
 			{
 				Stack<int> stack = instance.getCoCStack(@"fieldId");
 				Stack<int> stack2 = stack;
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							bd cocHandlerDelegate = fieldIdList[num];
+							FieldIdDelegate cocHandlerDelegate = fieldIdList[num];
 							SMRIFTableField p = instance;
 							Stack<int> stack3 = stack2;
 							stack3.Pop();
@@ -475,11 +475,11 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.nb();
+				return instance.fieldIdCore();
 			}
 
 			[DebuggerHidden]
-			public static int anc(SMRIFTableField instance)
+			public static int nextParentTableId(SMRIFTableField instance)
 			{
 				Stack<int> stack = instance.getCoCStack(@"parentTableId");
 				Stack<int> stack2 = stack;
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
 						}
 						else
 						{
-							be cocHandlerDelegate = parentTableIdList[num];
+							ParentTableIdDelegate cocHandlerDelegate = parentTableIdList[num];
 							SMRIFTableField p = instance;
 							Stack<int> stack3 = stack2;
 							stack3.Pop();
@@ -508,16 +508,16 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.nc();
+				return instance.parentTableIdCore();
 			}
 		}
 
-		public delegate SMRIFTableField bb(int p0, int p1, int p2);
+		public delegate SMRIFTableField ConstructDelegate(int p0, int p1, int p2);
 
-		public delegate int bd(SMRIFTableField p0);
+		public delegate int FieldIdDelegate(SMRIFTableField p0);
 
-		public delegate int be(SMRIFTableField p0);
+		public delegate int ParentTableIdDelegate(SMRIFTableField p0);
 
-		public delegate int bc(SMRIFTableField p0);
+		public delegate int TableIdDelegate(SMRIFTableField p0);
 	}
 }

@@ -9,13 +9,13 @@ namespace Dynamics.AX.Application.Forms
 	public partial class SMRIFMessage : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public static readonly int i;
+		public static readonly int classId;
 
 		static SMRIFMessage()
 		{
 			try
 			{
-				i = PredefinedFunctions.ClassName2Id(@"FormRun");
+				classId = PredefinedFunctions.ClassName2Id(@"FormRun");
 				ReflectionCallHelper.InitializeXppType(@"Form.SMRIFMessage");
 			}
 			catch (System.Exception e)
@@ -148,29 +148,28 @@ namespace Dynamics.AX.Application.Forms
 
 		}
 
-		public delegate void b(SMRIFMessage p0);
+		public delegate void InitDelegate(SMRIFMessage p0);
 
-		public static XppPrePostDelegate j;
+		public static XppPrePostDelegate initPreHandler;
 
-		public static XppPrePostDelegate k;
+		public static XppPrePostDelegate initPostHandler;
 
 		public class SMRIFMessageCoCHelper : Object
 		{
 
-			public static List<b> initList = new List<b>(4);
+			public static List<InitDelegate> initList = new List<InitDelegate>(4);
 
 			public static List<Type> initTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static void ak(SMRIFMessage instance)
+			public static void nextInit(SMRIFMessage instance)
 			{
-				Stack<int> cominh = instance.GetCallStack("init");
-				Stack<int> idx = cominh;
-				if (cominh != null && initList != null)
+				Stack<int> callStack = instance.GetCallStack("init");
+				if (callStack != null && initList != null)
 				{
-					if (idx.Count != 0)
+					if (callStack.Count != 0)
 					{
-						int handlerIndex = idx.Peek();
+						int handlerIndex = callStack.Peek();
 						if (handlerIndex < initList.Count)
 						{
 							while (handlerIndex < initTypeList.Count && !instance.GetType().Equals(initTypeList[handlerIndex]) && !instance.GetType().IsSubclassOf(initTypeList[handlerIndex]))
@@ -179,13 +178,13 @@ namespace Dynamics.AX.Application.Forms
 							}
 							if (handlerIndex >= initList.Count)
 							{
-								idx.Pop();
-								idx.Push(handlerIndex);
+								callStack.Pop();
+								callStack.Push(handlerIndex);
 							}
 							else
 							{
 								SMRIFMessage cOCinvokeParameter = instance;
-								Stack<int> stack = idx;
+								Stack<int> stack = callStack;
 								stack.Pop();
 								stack.Push(handlerIndex + 1);
 								initList[handlerIndex](cOCinvokeParameter);
@@ -194,7 +193,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 				}
-				instance.m();
+				instance.initCore();
 			}
 
 
@@ -239,12 +238,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override int handle()
 		{
-			return i;
+			return classId;
 		}
 
 		public override int kernelhandle()
 		{
-			return i;
+			return classId;
 		}
 
 		[DebuggerHidden]
@@ -252,26 +251,26 @@ namespace Dynamics.AX.Application.Forms
 		{
 			if (Dynamics.AX.Application.Forms.SMRIFMessage.SMRIFMessageCoCHelper.initList.Count > 0)
 			{
-				Stack<int> cominh = GetCallStack(@"init");
+				Stack<int> callStack = GetCallStack(@"init");
 				try
 				{
-					cominh.Push(0);
-					Dynamics.AX.Application.Forms.SMRIFMessage.SMRIFMessageCoCHelper.ak(this);
+					callStack.Push(0);
+					Dynamics.AX.Application.Forms.SMRIFMessage.SMRIFMessageCoCHelper.nextInit(this);
 				}
 				finally
 				{
-					cominh.Pop();
-					if (cominh.Count <= 0)
+					callStack.Pop();
+					if (callStack.Count <= 0)
 					{
 						RemoveCallStack(@"init");
 					}
 				}
 				return;
 			}
-			m();
+			initCore();
 		}
 
-		public void m()
+		public void initCore()
 		{
 			ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", this);
 			try
@@ -280,16 +279,16 @@ namespace Dynamics.AX.Application.Forms
 				{
 					__InitializeExtDesign(this);
 				}
-				if (j != null || k != null)
+				if (initPreHandler != null || initPostHandler != null)
 				{
 					var pre = new XppPrePostArgs(this);
-					j?.Invoke(pre);
+					initPreHandler?.Invoke(pre);
 					base.init();
 					DLWCLicenseChecker.check(SMRIFConstants.PackageCode);
-					if (k != null)
+					if (initPostHandler != null)
 					{
 						pre.setCalledWhen(XppEventHandlerCalledWhen.Post);
-						k?.Invoke(pre);
+						initPostHandler?.Invoke(pre);
 					}
 				}
 				else

@@ -15,12 +15,12 @@ namespace Dynamics.AX.Application
 
         public SMRIFMessage message;
 
-        public static XppPrePostDelegate main0__xppPreHandlerDelegate;
+        public static XppPrePostDelegate mainPreHandler;
 
-        public static XppPrePostDelegate main0__xppPostHandlerDelegate;
+        public static XppPrePostDelegate mainPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> __extensionsState;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [DebuggerHidden]
         protected SMRIFDownloadOutboundJSON()
@@ -96,29 +96,29 @@ namespace Dynamics.AX.Application
         {
             if (SMRIFDownloadOutboundJSONCoCHelper.mainList.Count <= 0)
             {
-                main0(_args);
+                mainCore(_args);
                 return;
             }
             try
             {
-                if (__stack0() == null)
+                if (getMainCoCStack() == null)
                 {
-                    __setStack0(new Stack<int>());
+                    setMainCoCStack(new Stack<int>());
                 }
-                __stack0().Push(0);
+                getMainCoCStack().Push(0);
                 SMRIFDownloadOutboundJSONCoCHelper.mainDispatch(null, _args);
             }
             finally
             {
-                __stack0().Pop();
-                if (__stack0().Count <= 0)
+                getMainCoCStack().Pop();
+                if (getMainCoCStack().Count <= 0)
                 {
-                    __setStack0(null);
+                    setMainCoCStack(null);
                 }
             }
         }
 
-        public static void main0([In] Args _args)
+        public static void mainCore([In] Args _args)
         {
             bool __xppCallWithPublisherScope = false;
             XppPrePostArgs __xppHandlerParams = default(XppPrePostArgs);
@@ -126,13 +126,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFDownloadOutboundJSON.xpp", "Dynamics.AX.Application.SMRIFDownloadOutboundJSON::main", 23);
                 __xppCallWithPublisherScope = ManagedSessionState.EnterPublisherScope("class:SMRIFDownloadOutboundJSON.main", 1, "ixsalio");
-                if ((object)(main0__xppPreHandlerDelegate) != null || (object)(main0__xppPostHandlerDelegate) != null)
+                if (mainPreHandler != null || mainPostHandler != null)
                 {
                     __xppHandlerParams = new XppPrePostArgs(null);
-                    if ((object)(main0__xppPreHandlerDelegate) != null)
+                    if (mainPreHandler != null)
                     {
-                        __xppHandlerParams.addArg("_args", (object)_args);
-                        main0__xppPreHandlerDelegate(__xppHandlerParams);
+                        __xppHandlerParams.addArg("_args", _args);
+                        mainPreHandler(__xppHandlerParams);
                         _args = (Args)__xppHandlerParams.getArg("_args");
                     }
                 }
@@ -151,11 +151,11 @@ namespace Dynamics.AX.Application
                 }
                 message = _tmp0;
                 new SMRIFDownloadOutboundJSON(message).run();
-                if ((object)(main0__xppPostHandlerDelegate) != null)
+                if (mainPostHandler != null)
                 {
-                    __xppHandlerParams.setArg("_args", (object)_args);
+                    __xppHandlerParams.setArg("_args", _args);
                     __xppHandlerParams.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    main0__xppPostHandlerDelegate(__xppHandlerParams);
+                    mainPostHandler(__xppHandlerParams);
                 }
             }
             finally
@@ -187,35 +187,35 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> __extensionStack(string classname)
+        private Stack<int> getCoCStack(string _methodName)
         {
-            if (__extensionsState == null)
+            if (cocStacks == null)
             {
-                __extensionsState = new Dictionary<string, Stack<int>>();
+                cocStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (__extensionsState.TryGetValue(classname, out stack))
+            if (cocStacks.TryGetValue(_methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            __extensionsState.Add(classname, stack);
+            cocStacks.Add(_methodName, stack);
             return stack;
         }
 
-        private void __removeExtensionStack(string classname)
+        private void removeCoCStack(string _methodName)
         {
-            __extensionsState.Remove(classname);
+            cocStacks.Remove(_methodName);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> __stack0()
+        public static Stack<int> getMainCoCStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFDownloadOutboundJSON).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void __setStack0(Stack<int> value)
+        public static void setMainCoCStack(Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFDownloadOutboundJSON).TypeHandle.Value, 1), value);
         }
@@ -236,27 +236,26 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void mainDispatch(SMRIFDownloadOutboundJSON instance, Args arg0)
             {
-                Stack<int> _dotNetStack = SMRIFDownloadOutboundJSON.__stack0();
-                Stack<int> stackPos = _dotNetStack;
-                if (_dotNetStack != null)
+                Stack<int> mainStack = SMRIFDownloadOutboundJSON.getMainCoCStack();
+                if (mainStack != null)
                 {
                     if (mainList != null)
                     {
-                        if (stackPos.Count != 0)
+                        if (mainStack.Count != 0)
                         {
                             int currInvocation;
-                            if ((currInvocation = stackPos.Peek()) < mainList.Count)
+                            if ((currInvocation = mainStack.Peek()) < mainList.Count)
                             {
                                 mainDelegate handler = mainList[currInvocation];
-                                stackPos.Pop();
-                                stackPos.Push(currInvocation + 1);
+                                mainStack.Pop();
+                                mainStack.Push(currInvocation + 1);
                                 handler(arg0);
                                 return;
                             }
                         }
                     }
                 }
-                SMRIFDownloadOutboundJSON.main0(arg0);
+                SMRIFDownloadOutboundJSON.mainCore(arg0);
             }
         }
 

@@ -40,8 +40,8 @@ namespace Dynamics.AX.Application {
 			try {
 				ReflectionCallHelper.InitializeXppType ("SMRIFOutboundEntityQueueCleanupDataContract");
 				SMRIFOutboundEntityQueueCleanupDataContract.__k_SMRIFOutboundEntityQueueCleanupDataContractId = PredefinedFunctions.ClassName2Id ("SMRIFOutboundEntityQueueCleanupDataContract");
-			} catch (System.Exception innnerException) {
-				throw new ApplicationException ("InvalidObjectIDAssignment: No ID could be assigned by runtime", innnerException);
+			} catch (System.Exception exception) {
+				throw new ApplicationException ("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
 			}
 		}
 
@@ -60,13 +60,13 @@ namespace Dynamics.AX.Application {
 			}
 			Stack<int> stack = default;
 			try {
-				stack = this.__XppMethodHasNoTransactionScopeStack ("getQuery");
+				stack = this.getCoCStack ("getQuery");
 				stack.Push (0);
 				return SMRIFOutboundEntityQueueCleanupDataContractCoCHelper.getQuery (this);
 			} finally {
 				stack.Pop ();
 				if (stack.Count <= 0) {
-					this.__XppMethodHasNoTransactionScopeStackRemove ("getQuery");
+					this.removeCoCStack ("getQuery");
 				}
 			}
 		}
@@ -124,13 +124,13 @@ namespace Dynamics.AX.Application {
 			}
 			Stack<int> stack = default;
 			try {
-				stack = this.__XppMethodHasNoTransactionScopeStack ("parmQuery");
+				stack = this.getCoCStack ("parmQuery");
 				stack.Push (0);
 				return SMRIFOutboundEntityQueueCleanupDataContractCoCHelper.parmQuery (this, _packedQuery, useDefaultValue);
 			} finally {
 				stack.Pop ();
 				if (stack.Count <= 0) {
-					this.__XppMethodHasNoTransactionScopeStackRemove ("parmQuery");
+					this.removeCoCStack ("parmQuery");
 				}
 			}
 		}
@@ -178,13 +178,13 @@ namespace Dynamics.AX.Application {
 			}
 			Stack<int> stack = default;
 			try {
-				stack = this.__XppMethodHasNoTransactionScopeStack ("setQuery");
+				stack = this.getCoCStack ("setQuery");
 				stack.Push (0);
 				SMRIFOutboundEntityQueueCleanupDataContractCoCHelper.setQuery (this, _query);
 			} finally {
 				stack.Pop ();
 				if (stack.Count <= 0) {
-					this.__XppMethodHasNoTransactionScopeStackRemove ("setQuery");
+					this.removeCoCStack ("setQuery");
 				}
 			}
 		}
@@ -218,22 +218,22 @@ namespace Dynamics.AX.Application {
 		}
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
-		private Dictionary<string, Stack<int>> __XppMethodHasNoTransactionScopeStackDictionary;
-		private Stack<int> __XppMethodHasNoTransactionScopeStack (string methodName) {
-			if (this.__XppMethodHasNoTransactionScopeStackDictionary == null) {
-				this.__XppMethodHasNoTransactionScopeStackDictionary = new Dictionary<string, Stack<int>> ();
+		private Dictionary<string, Stack<int>> cocStacks;
+		private Stack<int> getCoCStack (string methodName) {
+			if (this.cocStacks == null) {
+				this.cocStacks = new Dictionary<string, Stack<int>> ();
 			}
 			Stack<int> stack;
-			if (this.__XppMethodHasNoTransactionScopeStackDictionary.TryGetValue (methodName, out stack)) {
+			if (this.cocStacks.TryGetValue (methodName, out stack)) {
 				return stack;
 			}
 			stack = new Stack<int> ();
-			this.__XppMethodHasNoTransactionScopeStackDictionary.Add (methodName, stack);
+			this.cocStacks.Add (methodName, stack);
 			return stack;
 		}
 
-		private void __XppMethodHasNoTransactionScopeStackRemove (string methodName) {
-			this.__XppMethodHasNoTransactionScopeStackDictionary.Remove (methodName);
+		private void removeCoCStack (string methodName) {
+			this.cocStacks.Remove (methodName);
 		}
 
 		[DebuggerBrowsable (DebuggerBrowsableState.RootHidden)]
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application {
 			[DebuggerHidden]
 			public static Query getQuery (SMRIFOutboundEntityQueueCleanupDataContract instance) {
 				Stack<int> collection2;
-				if ((collection2 = instance.__XppMethodHasNoTransactionScopeStack ("getQuery")) != null && getQueryList != null && collection2.Count > 0) {
+				if ((collection2 = instance.getCoCStack ("getQuery")) != null && getQueryList != null && collection2.Count > 0) {
 					int i;
 					for (i = collection2.Peek (); i < getQueryList.Count; i++) {
 						bool @bool = instance.GetType ().Equals (getQueryTypeList [i]) || instance.GetType ().IsSubclassOf (getQueryTypeList [i]);
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application {
 			[DebuggerHidden]
 			public static string parmQuery (SMRIFOutboundEntityQueueCleanupDataContract instance, string arg0, bool useDefaultValue) {
 				Stack<int> collection2;
-				if ((collection2 = instance.__XppMethodHasNoTransactionScopeStack ("parmQuery")) != null && parmQueryList != null && collection2.Count > 0) {
+				if ((collection2 = instance.getCoCStack ("parmQuery")) != null && parmQueryList != null && collection2.Count > 0) {
 					int i;
 					for (i = collection2.Peek (); i < parmQueryList.Count; i++) {
 						bool @bool = instance.GetType ().Equals (parmQueryTypeList [i]) || instance.GetType ().IsSubclassOf (parmQueryTypeList [i]);
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application {
 			[DebuggerHidden]
 			public static void setQuery (SMRIFOutboundEntityQueueCleanupDataContract instance, Query arg0) {
 				Stack<int> collection;
-				if ((collection = instance.__XppMethodHasNoTransactionScopeStack ("setQuery")) != null && setQueryList != null && collection.Count > 0) {
+				if ((collection = instance.getCoCStack ("setQuery")) != null && setQueryList != null && collection.Count > 0) {
 					int i;
 					for (i = collection.Peek (); i < setQueryList.Count; i++) {
 						bool @bool = instance.GetType ().Equals (setQueryTypeList [i]) || instance.GetType ().IsSubclassOf (setQueryTypeList [i]);

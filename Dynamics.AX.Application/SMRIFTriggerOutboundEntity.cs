@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
         #endregion
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> __chainOfRepsonsibilityCounters;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [DebuggerHidden]
         protected SMRIFTriggerOutboundEntity()
@@ -162,25 +162,25 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.triggerCreateList.Count <= 0)
             {
-                SMRIFTriggerOutboundEntity.__staticmethodBody__31f3987a(_messageType, _entityRecord, _record, _useDefaultRecord);
+                SMRIFTriggerOutboundEntity.triggerCreateCore(_messageType, _entityRecord, _record, _useDefaultRecord);
                 return;
             } 
             try
             {
-                if (SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack() == null)
+                if (SMRIFTriggerOutboundEntity.getTriggerCreateStack() == null)
                 {
-                    SMRIFTriggerOutboundEntity.__set_chainOfCommandCounterStack(new Stack<int>());
+                    SMRIFTriggerOutboundEntity.setTriggerCreateStack(new Stack<int>());
                 }   
          
-                SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack().Push(0);
-                SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.triggerCreate_31f3987a(null, _messageType, _entityRecord, _record, _useDefaultRecord);
+                SMRIFTriggerOutboundEntity.getTriggerCreateStack().Push(0);
+                SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.nextTriggerCreate(null, _messageType, _entityRecord, _record, _useDefaultRecord);
             }
             finally
             {
-                SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack().Pop();  
-                if (SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack().Count <= 0)
+                SMRIFTriggerOutboundEntity.getTriggerCreateStack().Pop();  
+                if (SMRIFTriggerOutboundEntity.getTriggerCreateStack().Count <= 0)
                 {
-                    SMRIFTriggerOutboundEntity.__set_chainOfCommandCounterStack(null);
+                    SMRIFTriggerOutboundEntity.setTriggerCreateStack(null);
                 } 
             }
         }
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static void __staticmethodBody__31f3987a(SMRIFMessageTypes _messageType, Common _entityRecord, Common _record, bool _useDefaultRecord)
+        public static void triggerCreateCore(SMRIFMessageTypes _messageType, Common _entityRecord, Common _record, bool _useDefaultRecord)
         {
             bool __publisherScopeEntered = false;
             XppPrePostArgs eventArgs = null;
@@ -253,25 +253,25 @@ namespace Dynamics.AX.Application
             }
             if (SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.triggerDeleteList.Count <= 0)
             {
-                SMRIFTriggerOutboundEntity.__staticmethodBody__ae78c85e(_messageType, _entityRecord, _record, _useDefaultRecord);
+                SMRIFTriggerOutboundEntity.triggerDeleteCore(_messageType, _entityRecord, _record, _useDefaultRecord);
                 return;
             } 
             try
             {
-                if (SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_1() == null)
+                if (SMRIFTriggerOutboundEntity.getTriggerDeleteStack() == null)
                 {
-                    SMRIFTriggerOutboundEntity.__set_chainOfCommandCounterStack_1(new Stack<int>());
+                    SMRIFTriggerOutboundEntity.setTriggerDeleteStack(new Stack<int>());
                 }   
          
-                SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_1().Push(0);
-                SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.triggerDelete_ae78c85e(null, _messageType, _entityRecord, _record, _useDefaultRecord);
+                SMRIFTriggerOutboundEntity.getTriggerDeleteStack().Push(0);
+                SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.nextTriggerDelete(null, _messageType, _entityRecord, _record, _useDefaultRecord);
             }
             finally
             {
-                SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_1().Pop();  
-                if (SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_1().Count <= 0)
+                SMRIFTriggerOutboundEntity.getTriggerDeleteStack().Pop();  
+                if (SMRIFTriggerOutboundEntity.getTriggerDeleteStack().Count <= 0)
                 {
-                    SMRIFTriggerOutboundEntity.__set_chainOfCommandCounterStack_1(null);
+                    SMRIFTriggerOutboundEntity.setTriggerDeleteStack(null);
                 } 
             }
         }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public static void __staticmethodBody__ae78c85e(SMRIFMessageTypes _messageType, Common _entityRecord, Common _record, bool _useDefaultRecord)
+        public static void triggerDeleteCore(SMRIFMessageTypes _messageType, Common _entityRecord, Common _record, bool _useDefaultRecord)
         {
             bool __publisherScopeEntered = false;
             XppPrePostArgs eventArgs = null;
@@ -338,30 +338,30 @@ namespace Dynamics.AX.Application
         {
             if (SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.triggerUpdateList.Count <= 0)
             {
-                SMRIFTriggerOutboundEntity.__staticmethodBody__8b5ad8f0(_messageType, _entityRecord, _record, _originalRecord);
+                SMRIFTriggerOutboundEntity.triggerUpdateCore(_messageType, _entityRecord, _record, _originalRecord);
                 return;
             } 
             try
             {
-                if (SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_2() == null)
+                if (SMRIFTriggerOutboundEntity.getTriggerUpdateStack() == null)
                 {
-                    SMRIFTriggerOutboundEntity.__set_chainOfCommandCounterStack_2(new Stack<int>());
+                    SMRIFTriggerOutboundEntity.setTriggerUpdateStack(new Stack<int>());
                 }   
          
-                SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_2().Push(0);
-                SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.triggerUpdate_8b5ad8f0(null, _messageType, _entityRecord, _record, _originalRecord);
+                SMRIFTriggerOutboundEntity.getTriggerUpdateStack().Push(0);
+                SMRIFTriggerOutboundEntity.SMRIFTriggerOutboundEntityCoCHelper.nextTriggerUpdate(null, _messageType, _entityRecord, _record, _originalRecord);
             }
             finally
             {
-                SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_2().Pop();  
-                if (SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_2().Count <= 0)
+                SMRIFTriggerOutboundEntity.getTriggerUpdateStack().Pop();  
+                if (SMRIFTriggerOutboundEntity.getTriggerUpdateStack().Count <= 0)
                 {
-                    SMRIFTriggerOutboundEntity.__set_chainOfCommandCounterStack_2(null);
+                    SMRIFTriggerOutboundEntity.setTriggerUpdateStack(null);
                 } 
             }
         }
 
-        public static void __staticmethodBody__8b5ad8f0(SMRIFMessageTypes _messageType, Common _entityRecord, Common _record, Common _originalRecord)
+        public static void triggerUpdateCore(SMRIFMessageTypes _messageType, Common _entityRecord, Common _record, Common _originalRecord)
         {
             bool __publisherScopeEntered = false;
             XppPrePostArgs eventArgs = null;
@@ -423,13 +423,13 @@ namespace Dynamics.AX.Application
 
         public class SMRIFTriggerOutboundEntityCoCHelper
         {
-            public static List<triggerCreate_31f3987aDelegate> triggerCreateList = new List<triggerCreate_31f3987aDelegate>(4);
-            public static List<triggerDelete_ae78c85eDelegate> triggerDeleteList = new List<triggerDelete_ae78c85eDelegate>(4);
-            public static List<triggerUpdate_8b5ad8f0Delegate> triggerUpdateList = new List<triggerUpdate_8b5ad8f0Delegate>(4);
+            public static List<TriggerCreateDelegate> triggerCreateList = new List<TriggerCreateDelegate>(4);
+            public static List<TriggerDeleteDelegate> triggerDeleteList = new List<TriggerDeleteDelegate>(4);
+            public static List<TriggerUpdateDelegate> triggerUpdateList = new List<TriggerUpdateDelegate>(4);
             [DebuggerHidden]
-            public static void triggerCreate_31f3987a(SMRIFTriggerOutboundEntity instance, SMRIFMessageTypes arg0, Common arg1, Common arg2, bool arg3)
+            public static void nextTriggerCreate(SMRIFTriggerOutboundEntity instance, SMRIFMessageTypes arg0, Common arg1, Common arg2, bool arg3)
             {
-                Stack<int> chainOfCommandCounters = SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack();
+                Stack<int> chainOfCommandCounters = SMRIFTriggerOutboundEntity.getTriggerCreateStack();
                 Stack<int> counterStack;
                 if (chainOfCommandCounters != null && triggerCreateList != null)
                 {
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                         int index;
                         if ((index = counterStack.Peek()) < triggerCreateList.Count)
                         {
-                            triggerCreate_31f3987aDelegate nextStep = triggerCreateList[index];
+                            TriggerCreateDelegate nextStep = triggerCreateList[index];
                             var tempArg0 = arg0;
                             var tempArg1 = arg1;
                             var tempArg2 = arg2;
@@ -451,12 +451,12 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-               SMRIFTriggerOutboundEntity.__staticmethodBody__31f3987a(arg0, arg1, arg2, arg3);
+               SMRIFTriggerOutboundEntity.triggerCreateCore(arg0, arg1, arg2, arg3);
             }
             [DebuggerHidden]
-            public static void triggerDelete_ae78c85e(SMRIFTriggerOutboundEntity instance, SMRIFMessageTypes arg0, Common arg1, Common arg2, bool arg3)
+            public static void nextTriggerDelete(SMRIFTriggerOutboundEntity instance, SMRIFMessageTypes arg0, Common arg1, Common arg2, bool arg3)
             {
-                Stack<int> chainOfCommandCounters_1 = SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_1();
+                Stack<int> chainOfCommandCounters_1 = SMRIFTriggerOutboundEntity.getTriggerDeleteStack();
                 Stack<int> counterStack_1;
                 if (chainOfCommandCounters_1 != null && triggerDeleteList != null)
                 {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                         int index_1;
                         if ((index_1 = counterStack_1.Peek()) < triggerDeleteList.Count)
                         {
-                            triggerDelete_ae78c85eDelegate nextStep = triggerDeleteList[index_1];
+                            TriggerDeleteDelegate nextStep = triggerDeleteList[index_1];
                             var tempArg0 = arg0;
                             var tempArg1 = arg1;
                             var tempArg2 = arg2;
@@ -478,12 +478,12 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-               SMRIFTriggerOutboundEntity.__staticmethodBody__ae78c85e(arg0, arg1, arg2, arg3);
+               SMRIFTriggerOutboundEntity.triggerDeleteCore(arg0, arg1, arg2, arg3);
             }
             [DebuggerHidden]
-            public static void triggerUpdate_8b5ad8f0(SMRIFTriggerOutboundEntity instance, SMRIFMessageTypes arg0, Common arg1, Common arg2, Common arg3)
+            public static void nextTriggerUpdate(SMRIFTriggerOutboundEntity instance, SMRIFMessageTypes arg0, Common arg1, Common arg2, Common arg3)
             {
-                Stack<int> chainOfCommandCounters_2 = SMRIFTriggerOutboundEntity.__get_chainOfCommandCounterStack_2();
+                Stack<int> chainOfCommandCounters_2 = SMRIFTriggerOutboundEntity.getTriggerUpdateStack();
                 Stack<int> counterStack_2;
                 if (chainOfCommandCounters_2 != null && triggerUpdateList != null)
                 {
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
                         int index_2;
                         if ((index_2 = counterStack_2.Peek()) < triggerUpdateList.Count)
                         {
-                            triggerUpdate_8b5ad8f0Delegate nextStep = triggerUpdateList[index_2];
+                            TriggerUpdateDelegate nextStep = triggerUpdateList[index_2];
                             var tempArg0 = arg0;
                             var tempArg1 = arg1;
                             var tempArg2 = arg2;
@@ -506,13 +506,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-               SMRIFTriggerOutboundEntity.__staticmethodBody__8b5ad8f0(arg0, arg1, arg2, arg3);
+               SMRIFTriggerOutboundEntity.triggerUpdateCore(arg0, arg1, arg2, arg3);
             }
         }
 
-        public delegate void triggerCreate_31f3987aDelegate(SMRIFMessageTypes p0, Common p1, Common p2);
-        public delegate void triggerDelete_ae78c85eDelegate(SMRIFMessageTypes p0, Common p1, Common p2);
-        public delegate void triggerUpdate_8b5ad8f0Delegate(SMRIFMessageTypes p0, Common p1, Common p2, Common p3);
+        public delegate void TriggerCreateDelegate(SMRIFMessageTypes p0, Common p1, Common p2);
+        public delegate void TriggerDeleteDelegate(SMRIFMessageTypes p0, Common p1, Common p2);
+        public delegate void TriggerUpdateDelegate(SMRIFMessageTypes p0, Common p1, Common p2, Common p3);
 
         private void setOutboundEntityQueueRecord()
         {
@@ -540,26 +540,26 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFTriggerOutboundEntity.xpp", "Dynamics.AX.Application.SMRIFTriggerOutboundEntity::addExtraReferences", 93);
-                DictTable SMRIFOutboundEntityQueueTable = (DictTable)new DictTable(this.entityRecord.TableId).VerifyKernelClass();
+                DictTable entityDictTable = (DictTable)new DictTable(this.entityRecord.TableId).VerifyKernelClass();
                 if (!string.IsNullOrEmpty(this.createOutMessage.extraReference1Method()))
                 {
-                    this.outboundEntityQueue.ExtraReference1 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { SMRIFOutboundEntityQueueTable.Callobject(this.createOutMessage.extraReference1Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference1");
+                    this.outboundEntityQueue.ExtraReference1 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { entityDictTable.Callobject(this.createOutMessage.extraReference1Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference1");
                 }
                 if (!string.IsNullOrEmpty(this.createOutMessage.extraReference2Method()))
                 {
-                    this.outboundEntityQueue.ExtraReference2 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { SMRIFOutboundEntityQueueTable.Callobject(this.createOutMessage.extraReference2Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference2");
+                    this.outboundEntityQueue.ExtraReference2 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { entityDictTable.Callobject(this.createOutMessage.extraReference2Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference2");
                 }
                 if (!string.IsNullOrEmpty(this.createOutMessage.extraReference3Method()))
                 {
-                    this.outboundEntityQueue.ExtraReference3 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { SMRIFOutboundEntityQueueTable.Callobject(this.createOutMessage.extraReference3Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference3");
+                    this.outboundEntityQueue.ExtraReference3 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { entityDictTable.Callobject(this.createOutMessage.extraReference3Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference3");
                 }
                 if (!string.IsNullOrEmpty(this.createOutMessage.extraReference4Method()))
                 {
-                    this.outboundEntityQueue.ExtraReference4 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { SMRIFOutboundEntityQueueTable.Callobject(this.createOutMessage.extraReference4Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference4");
+                    this.outboundEntityQueue.ExtraReference4 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { entityDictTable.Callobject(this.createOutMessage.extraReference4Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference4");
                 }
                 if (!string.IsNullOrEmpty(this.createOutMessage.extraReference5Method()))
                 {
-                    this.outboundEntityQueue.ExtraReference5 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { SMRIFOutboundEntityQueueTable.Callobject(this.createOutMessage.extraReference5Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference5");
+                    this.outboundEntityQueue.ExtraReference5 = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.strfmt("%1", new object[] { entityDictTable.Callobject(this.createOutMessage.extraReference5Method(), this.entityRecord, new object[0]) }), "SMRIFMessageExtraReference5");
                 }
             }
             finally
@@ -697,62 +697,62 @@ namespace Dynamics.AX.Application
             return (classToCheck == typeof(SMRIFTriggerOutboundEntity));
         }
 
-        private Stack<int> __findChainOfCommandCounterStack(string key)
+        private Stack<int> getCoCStack(string key)
         {
-            if (this.__chainOfRepsonsibilityCounters == null)
+            if (this.cocStacks == null)
             {
-                this.__chainOfRepsonsibilityCounters = new Dictionary<string, Stack<int>>();
+                this.cocStacks = new Dictionary<string, Stack<int>>();
             }
-            if (this.__chainOfRepsonsibilityCounters.TryGetValue(key, out Stack<int> counterStack))
+            if (this.cocStacks.TryGetValue(key, out Stack<int> counterStack))
             {
                 return counterStack;
             }
             counterStack = new Stack<int>();
-            this.__chainOfRepsonsibilityCounters.Add(key, counterStack);
+            this.cocStacks.Add(key, counterStack);
             return counterStack;
         }
 
-        private void __removeChainOfCommandCounterStack(string key)
+        private void removeCoCStack(string key)
         {
-            this.__chainOfRepsonsibilityCounters.Remove(key);
+            this.cocStacks.Remove(key);
         }
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> __get_chainOfCommandCounterStack()
+        public static Stack<int> getTriggerCreateStack()
         {
             string chainCounterKey = XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFTriggerOutboundEntity).TypeHandle.Value, 1 );
             object chainOfCommandCounterStackSessionStateObject = XppSessionStaticVariableHelper.GetObjectInSession(chainCounterKey);
             return (Stack<int>)chainOfCommandCounterStackSessionStateObject;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        public static void __set_chainOfCommandCounterStack(Stack<int> counterStack)
+        public static void setTriggerCreateStack(Stack<int> counterStack)
         {
             string chainCounterKey = XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFTriggerOutboundEntity).TypeHandle.Value, 1 );
             XppSessionStaticVariableHelper.SetObjectInSession(chainCounterKey, counterStack);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> __get_chainOfCommandCounterStack_1()
+        public static Stack<int> getTriggerDeleteStack()
         {
             string chainCounterKey_1 = XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFTriggerOutboundEntity).TypeHandle.Value, 2 );
             object chainOfCommandCounterStackSessionStateObject_1 = XppSessionStaticVariableHelper.GetObjectInSession(chainCounterKey_1);
             return (Stack<int>)chainOfCommandCounterStackSessionStateObject_1;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        public static void __set_chainOfCommandCounterStack_1(Stack<int> counterStack_1)
+        public static void setTriggerDeleteStack(Stack<int> counterStack_1)
         {
             string chainCounterKey_1 = XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFTriggerOutboundEntity).TypeHandle.Value, 2 );
             XppSessionStaticVariableHelper.SetObjectInSession(chainCounterKey_1, counterStack_1);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> __get_chainOfCommandCounterStack_2()
+        public static Stack<int> getTriggerUpdateStack()
         {
             string chainCounterKey_2 = XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFTriggerOutboundEntity).TypeHandle.Value, 3 );
             object chainOfCommandCounterStackSessionStateObject_2 = XppSessionStaticVariableHelper.GetObjectInSession(chainCounterKey_2);
             return (Stack<int>)chainOfCommandCounterStackSessionStateObject_2;
         }
         [System.Runtime.CompilerServices.SpecialName]
-        public static void __set_chainOfCommandCounterStack_2(Stack<int> counterStack_2)
+        public static void setTriggerUpdateStack(Stack<int> counterStack_2)
         {
             string chainCounterKey_2 = XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFTriggerOutboundEntity).TypeHandle.Value, 3 );
             XppSessionStaticVariableHelper.SetObjectInSession(chainCounterKey_2, counterStack_2);

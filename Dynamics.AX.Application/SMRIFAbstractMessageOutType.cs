@@ -77,9 +77,9 @@ namespace Dynamics.AX.Application
 			return __k_SMRIFAbstractMessageOutTypeId;
 		}
 		[DebuggerStepThrough]
-		protected override bool __shouldCallNew(Type runtimeType)
+		protected override bool __shouldCallNew(Type type)
 		{
-			return (object)runtimeType == typeof (SMRIFAbstractMessageOutType);
+			return (object)type == typeof (SMRIFAbstractMessageOutType);
 		}
 		[DebuggerHidden]
 		public override void process()

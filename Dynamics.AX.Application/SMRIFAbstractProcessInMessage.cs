@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerStepThrough]
-        protected override bool __shouldCallNew(Type derivedClassType)
+        protected override bool __shouldCallNew(Type type)
         {
-            return derivedClassType == typeof(Dynamics.AX.Application.SMRIFAbstractProcessInMessage);
+            return type == typeof(Dynamics.AX.Application.SMRIFAbstractProcessInMessage);
         }
 
         [DebuggerHidden]

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
     public static XppPrePostDelegate createFromContractPostEvent;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private Dictionary<string, Stack<int>> __tliHashtableForCoC;
+    private Dictionary<string, Stack<int>> cocStacks;
         #endregion
 
         #region Constructor, new and construct
@@ -58,20 +58,20 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerStepThrough]
-        protected override bool __shouldCallNew(Type __xppobjtype)
+        protected override bool __shouldCallNew(Type type)
         {
-            return __xppobjtype == typeof(SMRIFCreateInMessage);
+            return type == typeof(SMRIFCreateInMessage);
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In] SMRIFMessageContract _contract)
         {
-            bool __callSuperNew = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFCreateInMessage.xpp", "Dynamics.AX.Application.SMRIFCreateInMessage::new", 12u);
 
-                __callSuperNew = ManagedSessionState.EnterPublisherScope(@"class:SMRIFCreateInMessage.new", 1, "examplepublisher");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFCreateInMessage.new", 1, "examplepublisher");
 
                 contract = _contract;
             }
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFCreateInMessage.xpp", "Dynamics.AX.Application.SMRIFCreateInMessage::new", 12u);
 
-                if (__callSuperNew)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFCreateInMessage.new", 1, "examplepublisher");
                 }
@@ -101,28 +101,28 @@ namespace Dynamics.AX.Application
             if(SMRIFCreateInMessageCoCHelper.createFromContractList.Count > 0)
             {
                 try {
-                    if(Stack_get() == null) Stack_set(new Stack<int>());
-                    Stack_get().Push(0);
-                    return SMRIFCreateInMessageCoCHelper.F_createFromContract(null, _contract);
+                    if(getStaticCoCStack() == null) setStaticCoCStack(new Stack<int>());
+                    getStaticCoCStack().Push(0);
+                    return SMRIFCreateInMessageCoCHelper.nextCreateFromContract(null, _contract);
                 } finally {
-                    Stack_get().Pop();
-                    if(Stack_get().Count <= 0) Stack_set(null);
+                    getStaticCoCStack().Pop();
+                    if(getStaticCoCStack().Count <= 0) setStaticCoCStack(null);
                 }
             }
-            return SMRIFCreateInMessage.mis_createFromContract(_contract);
+            return SMRIFCreateInMessage.createFromContractCore(_contract);
         }
 
-    public static SMRIFMessage mis_createFromContract([In] SMRIFMessageContract _contract)
+    public static SMRIFMessage createFromContractCore([In] SMRIFMessageContract _contract)
         {
             XppPrePostArgs XppPrePostArgsInstance = null;
 
-            bool __callSuperNew = false;
+            bool publisherScopeEntered = false;
             SMRIFMessage messageReturn;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFCreateInMessage.xpp", "Dynamics.AX.Application.SMRIFCreateInMessage::createFromContract", 17u);
 
-                __callSuperNew = ManagedSessionState.EnterPublisherScope(@"class:SMRIFCreateInMessage.createFromContract", 1, "examplepublisher");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFCreateInMessage.createFromContract", 1, "examplepublisher");
 
                 if (createFromContractPreEvent != null || createFromContractPostEvent != null)
                 {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFCreateInMessage.xpp", "Dynamics.AX.Application.SMRIFCreateInMessage::createFromContract", 17u);
 
-                if (__callSuperNew)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFCreateInMessage.createFromContract", 1, "examplepublisher");
                 }
@@ -283,25 +283,25 @@ namespace Dynamics.AX.Application
             }
         }
 
-    private Stack<int> Stack_InLocalsFor(string mn)
+    private Stack<int> getCoCStack(string _methodName)
         {
-            if (__tliHashtableForCoC == null)
-                __tliHashtableForCoC = new Dictionary<string, Stack<int>>();
+            if (cocStacks == null)
+                cocStacks = new Dictionary<string, Stack<int>>();
             Stack<int> stack = null;
-            if (!__tliHashtableForCoC.TryGetValue(mn, out stack))
+            if (!cocStacks.TryGetValue(_methodName, out stack))
             {
                 stack = new Stack<int>();
-                __tliHashtableForCoC.Add(mn, stack);
+                cocStacks.Add(_methodName, stack);
             }
             return stack;
         }
 
-    private void Stack_Remove(string mn)
+    private void removeCoCStack(string _methodName)
         {
-            __tliHashtableForCoC.Remove(mn);
+            cocStacks.Remove(_methodName);
         }
 
-    public static Stack<int> Stack_get()
+    public static Stack<int> getStaticCoCStack()
     {
         return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(
                         XppSessionStaticVariableHelper.GetKey(
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
                     );
     }
 
-    public static void Stack_set(Stack<int> value)
+    public static void setStaticCoCStack(Stack<int> value)
     {
         XppSessionStaticVariableHelper.SetObjectInSession(
                         XppSessionStaticVariableHelper.GetKey(
@@ -330,24 +330,21 @@ namespace Dynamics.AX.Application
             public static List<invokeCreateFromContractDelegate> createFromContractList = new List<invokeCreateFromContractDelegate>(4);
 
             [DebuggerHidden]
-            public static SMRIFMessage F_createFromContract(SMRIFCreateInMessage __obj, SMRIFMessageContract __arg0)
+            public static SMRIFMessage nextCreateFromContract(SMRIFCreateInMessage instance, SMRIFMessageContract _contract)
             {
-                Stack<int> fmCoctiStack = SMRIFCreateInMessage.Stack_get();
-                Stack<int> tmpStack = fmCoctiStack;
-                if (fmCoctiStack != null && createFromContractList != null && tmpStack.Count != 0)
+                Stack<int> stack = SMRIFCreateInMessage.getStaticCoCStack();
+                if (stack != null && createFromContractList != null && stack.Count != 0)
                 {
                     int index;
-                    if((index = tmpStack.Peek()) < createFromContractList.Count)
+                    if((index = stack.Peek()) < createFromContractList.Count)
                     {
                         invokeCreateFromContractDelegate nextFunction = createFromContractList[index];
-                        SMRIFMessageContract __tliPassValue0 = __arg0;
-                        Stack<int> tmpStack2 = tmpStack;
-                        tmpStack2.Pop();
-                        tmpStack2.Push(index + 1);
-                        return nextFunction(__tliPassValue0);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return nextFunction(_contract);
                     }
                 }
-                return SMRIFCreateInMessage.mis_createFromContract(__arg0);
+                return SMRIFCreateInMessage.createFromContractCore(_contract);
             }
         }
 

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> __m_aopMethodExecutionCounterForFrameWorkChain;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [DebuggerHidden]
         protected SMRIFCreateJsonForStagingData()
@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerStepThrough]
-        protected override bool __shouldCallNew(Type f)
+        protected override bool __shouldCallNew(Type type)
         {
-            return f == typeof(SMRIFCreateJsonForStagingData);
+            return type == typeof(SMRIFCreateJsonForStagingData);
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -107,19 +107,19 @@ namespace Dynamics.AX.Application
 
             try
             {
-                if (SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get() == null)
+                if (SMRIFCreateJsonForStagingData.getStaticCoCStack() == null)
                 {
-                    SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Set(new Stack<int>());
+                    SMRIFCreateJsonForStagingData.setStaticCoCStack(new Stack<int>());
                 }
-                SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get().Push(0);
+                SMRIFCreateJsonForStagingData.getStaticCoCStack().Push(0);
                 return SMRIFCreateJsonForStagingData.SMRIFCreateJsonForStagingDataCoCHelper.create(null, _message);
             }
             finally
             {
-                SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get().Pop();
-                if (SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get().Count <= 0)
+                SMRIFCreateJsonForStagingData.getStaticCoCStack().Pop();
+                if (SMRIFCreateJsonForStagingData.getStaticCoCStack().Count <= 0)
                 {
-                    SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Set(null);
+                    SMRIFCreateJsonForStagingData.setStaticCoCStack(null);
                 }
             }
         }
@@ -277,39 +277,39 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        private Stack<int> getAopMethodExecutionCounterForFrameWorkChain(string harmonyMethodName)
+        private Stack<int> getCoCStack(string _methodName)
         {
-            if (__m_aopMethodExecutionCounterForFrameWorkChain == null)
+            if (cocStacks == null)
             {
-                __m_aopMethodExecutionCounterForFrameWorkChain = new Dictionary<string, Stack<int>>();
+                cocStacks = new Dictionary<string, Stack<int>>();
             }
 
-            Stack<int> stackHarmonyMethodName;
-            if (__m_aopMethodExecutionCounterForFrameWorkChain.TryGetValue(harmonyMethodName, out stackHarmonyMethodName))
+            Stack<int> stack;
+            if (cocStacks.TryGetValue(_methodName, out stack))
             {
-                return stackHarmonyMethodName;
+                return stack;
             }
 
-            stackHarmonyMethodName = new Stack<int>();
+            stack = new Stack<int>();
 
-            __m_aopMethodExecutionCounterForFrameWorkChain.Add(harmonyMethodName, stackHarmonyMethodName);
+            cocStacks.Add(_methodName, stack);
 
-            return stackHarmonyMethodName;
+            return stack;
         }
 
-        private void clearAopMethodExecutionCounterForFrameWorkChain(string harmonyMethodName)
+        private void removeCoCStack(string _methodName)
         {
-            __m_aopMethodExecutionCounterForFrameWorkChain.Remove(harmonyMethodName);
+            cocStacks.Remove(_methodName);
         }
 
-        public static Stack<int> __m_aopMethodExecutionCounterForFrameWorkChain_s_Get()
+        public static Stack<int> getStaticCoCStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(SMRIFCreateJsonForStagingData).TypeHandle.Value.ToInt64(), 1));
         }
 
-        public static void __m_aopMethodExecutionCounterForFrameWorkChain_s_Set([In] Stack<int> _aopMethodExecutionCounterForFrameWorkChain_s)
+        public static void setStaticCoCStack([In] Stack<int> _stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(SMRIFCreateJsonForStagingData).TypeHandle.Value.ToInt64(), 1), _aopMethodExecutionCounterForFrameWorkChain_s);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(SMRIFCreateJsonForStagingData).TypeHandle.Value.ToInt64(), 1), _stack);
         }
 
         public class SMRIFCreateJsonForStagingDataCoCHelper
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string create(SMRIFCreateJsonForStagingData instance, SMRIFMessage arg0)
             {
-                Stack<int> stack = SMRIFCreateJsonForStagingData.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get();
+                Stack<int> stack = SMRIFCreateJsonForStagingData.getStaticCoCStack();
                 if (stack != null && SMRIFCreateJsonForStagingData.SMRIFCreateJsonForStagingDataCoCHelper.createList != null && stack.Count > 0)
                 {
                     var peek = stack.Peek();

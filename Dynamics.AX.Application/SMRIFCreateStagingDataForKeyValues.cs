@@ -14,10 +14,10 @@ namespace Dynamics.AX.Application
         public SMRIFMessage message;
         public SMRIFKeyValue mainKeyValue;
         public SMRIFAbstractMessageInType type;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __dlg_create__Tral_D;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __dlg_create__Tral_A;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate createPostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __CoC_create_position;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
 
         [System.Diagnostics.DebuggerHidden()]
         protected SMRIFCreateStagingDataForKeyValues()
@@ -50,9 +50,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        protected override bool __shouldCallNew(Type newsType)
+        protected override bool __shouldCallNew(Type type)
         {
-            return newsType == typeof(SMRIFCreateStagingDataForKeyValues);
+            return type == typeof(SMRIFCreateStagingDataForKeyValues);
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -94,16 +94,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (__CoC_create_position_Internal == null)
-                        __CoC_create_position_Internal = new System.Collections.Generic.Stack<int>();
-                    __CoC_create_position_Internal.Push(0);
+                    if (createCoCStack == null)
+                        createCoCStack = new System.Collections.Generic.Stack<int>();
+                    createCoCStack.Push(0);
                     SMRIFCreateStagingDataForKeyValuesCoCHelper.createStatic(null, _message, _keyValue);
                 }
                 finally
                 {
-                    __CoC_create_position_Internal.Pop();
-                    if (__CoC_create_position_Internal.Count <= 0)
-                        __CoC_create_position_Internal = null;
+                    createCoCStack.Pop();
+                    if (createCoCStack.Count <= 0)
+                        createCoCStack = null;
                 }
             }
         }
@@ -117,14 +117,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFCreateStagingDataForKeyValues.xpp", @"Dynamics.AX.Application.SMRIFCreateStagingDataForKeyValues::create", 20U);
                 __publishersScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFCreateStagingDataForKeyValues.create", 1, "ixsalio");
-                if (__dlg_create__Tral_D != null || __dlg_create__Tral_A != null)
+                if (createPreHandler != null || createPostHandler != null)
                 {
                     __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (__dlg_create__Tral_D != null)
+                    if (createPreHandler != null)
                     {
                         __xppPrePostArgs.addArg(@"_message", _message);
                         __xppPrePostArgs.addArg(@"_keyValue", _keyValue);
-                        __dlg_create__Tral_D(__xppPrePostArgs);
+                        createPreHandler(__xppPrePostArgs);
                         object __messageArg = CastHelper.ObjectToCommon(__xppPrePostArgs.getArg(@"_message"));
                         SMRIFMessage __message;
                         if (__messageArg != null && __messageArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) && __messageArg is Microsoft.Dynamics.Ax.Xpp.Common)
@@ -141,12 +141,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 new SMRIFCreateStagingDataForKeyValues(_message, _keyValue).run();
-                if (__dlg_create__Tral_A != null)
+                if (createPostHandler != null)
                 {
                     __xppPrePostArgs.setArg(@"_message", _message);
                     __xppPrePostArgs.setArg(@"_keyValue", _keyValue);
                     __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostCalled);
-                    __dlg_create__Tral_A(__xppPrePostArgs);
+                    createPostHandler(__xppPrePostArgs);
                 }
             }
             finally
@@ -300,28 +300,28 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> getCoCPositions(string _methodName)
+        private System.Collections.Generic.Stack<int> getCoCStack(string _methodName)
         {
-            if (__CoC_create_position == null)
+            if (cocStacks == null)
             {
-                __CoC_create_position = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> positions;
-            if (__CoC_create_position.TryGetValue(_methodName, out positions))
+            if (cocStacks.TryGetValue(_methodName, out positions))
             {
                 return positions;
             }
             positions = new System.Collections.Generic.Stack<int>();
-            __CoC_create_position.Add(_methodName, positions);
+            cocStacks.Add(_methodName, positions);
             return positions;
         }
 
-        private void removeCoCPositions(string _methodName)
+        private void removeCoCStack(string _methodName)
         {
-            __CoC_create_position.Remove(_methodName);
+            cocStacks.Remove(_methodName);
         }
 
-        public static System.Collections.Generic.Stack<int> __CoC_create_position_Internal
+        public static System.Collections.Generic.Stack<int> createCoCStack
         {
             get
             {
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static void createStatic(SMRIFCreateStagingDataForKeyValues instance, SMRIFMessage arg0, SMRIFKeyValue arg1)
             {
-                System.Collections.Generic.Stack<System.Int32> __positions = SMRIFCreateStagingDataForKeyValues.__CoC_create_position_Internal;
+                System.Collections.Generic.Stack<System.Int32> __positions = SMRIFCreateStagingDataForKeyValues.createCoCStack;
                 if (__positions != null && createList != null)
                 {
                     if (__positions.Count != 0 && __positions.Peek() < createList.Count)

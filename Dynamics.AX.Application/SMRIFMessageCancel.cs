@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> __m_aopMethodExecutionCounterForFrameWorkChain;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [DebuggerHidden]
         public SMRIFMessageCancel()
@@ -66,31 +66,31 @@ namespace Dynamics.AX.Application
         {
             if (SMRIFMessageCancel.SMRIFMessageCancelCoCHelper.mainList.Count <= 0)
             {
-                SMRIFMessageCancel.main_Original(_args);
+                SMRIFMessageCancel.mainCore(_args);
             }
             else
             {
                 try
                 {
-                    if (SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get() == null)
+                    if (SMRIFMessageCancel.getStaticCoCStack() == null)
                     {
-                        SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Set(new Stack<int>());
+                        SMRIFMessageCancel.setStaticCoCStack(new Stack<int>());
                     }
-                    SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get().Push(0);
+                    SMRIFMessageCancel.getStaticCoCStack().Push(0);
                     SMRIFMessageCancel.SMRIFMessageCancelCoCHelper.main(null, _args);
                 }
                 finally
                 {
-                    SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get().Pop();
-                    if (SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get().Count <= 0)
+                    SMRIFMessageCancel.getStaticCoCStack().Pop();
+                    if (SMRIFMessageCancel.getStaticCoCStack().Count <= 0)
                     {
-                        SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Set(null);
+                        SMRIFMessageCancel.setStaticCoCStack(null);
                     }
                 }
             }
         }
 
-        public static void main_Original([In] Args _args)
+        public static void mainCore([In] Args _args)
         {
             bool enteredMethod = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
@@ -221,39 +221,39 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> getAopMethodExecutionCounterForFrameWorkChain(string harmonyMethodName)
+        private Stack<int> getCoCStack(string _methodName)
         {
-            if (__m_aopMethodExecutionCounterForFrameWorkChain == null)
+            if (cocStacks == null)
             {
-                __m_aopMethodExecutionCounterForFrameWorkChain = new Dictionary<string, Stack<int>>();
+                cocStacks = new Dictionary<string, Stack<int>>();
             }
 
-            Stack<int> stackHarmonyMethodName;
-            if (__m_aopMethodExecutionCounterForFrameWorkChain.TryGetValue(harmonyMethodName, out stackHarmonyMethodName))
+            Stack<int> stack;
+            if (cocStacks.TryGetValue(_methodName, out stack))
             {
-                return stackHarmonyMethodName;
+                return stack;
             }
 
-            stackHarmonyMethodName = new Stack<int>();
+            stack = new Stack<int>();
 
-            __m_aopMethodExecutionCounterForFrameWorkChain.Add(harmonyMethodName, stackHarmonyMethodName);
+            cocStacks.Add(_methodName, stack);
 
-            return stackHarmonyMethodName;
+            return stack;
         }
 
-        private void clearAopMethodExecutionCounterForFrameWorkChain(string harmonyMethodName)
+        private void removeCoCStack(string _methodName)
         {
-            __m_aopMethodExecutionCounterForFrameWorkChain.Remove(harmonyMethodName);
+            cocStacks.Remove(_methodName);
         }
 
-        public static Stack<int> __m_aopMethodExecutionCounterForFrameWorkChain_s_Get()
+        public static Stack<int> getStaticCoCStack()
         {
             return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(SMRIFMessageCancel).TypeHandle.Value.ToInt64(), 1));
         }
 
-        public static void __m_aopMethodExecutionCounterForFrameWorkChain_s_Set([In] Stack<int> _aopMethodExecutionCounterForFrameWorkChain_s)
+        public static void setStaticCoCStack([In] Stack<int> _stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(SMRIFMessageCancel).TypeHandle.Value.ToInt64(), 1), _aopMethodExecutionCounterForFrameWorkChain_s);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(SMRIFMessageCancel).TypeHandle.Value.ToInt64(), 1), _stack);
         }
 
         public class SMRIFMessageCancelCoCHelper
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void main(SMRIFMessageCancel instance, Args arg0)
             {
-                Stack<int> stack = SMRIFMessageCancel.__m_aopMethodExecutionCounterForFrameWorkChain_s_Get();
+                Stack<int> stack = SMRIFMessageCancel.getStaticCoCStack();
                 if (stack != null)
                 {
                     if (SMRIFMessageCancel.SMRIFMessageCancelCoCHelper.mainList != null &&
@@ -278,17 +278,17 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            SMRIFMessageCancel.main_Original(arg0);
+                            SMRIFMessageCancel.mainCore(arg0);
                         }
                     }
                     else
                     {
-                        SMRIFMessageCancel.main_Original(arg0);
+                        SMRIFMessageCancel.mainCore(arg0);
                     }
                 }
                 else
                 {
-                    SMRIFMessageCancel.main_Original(arg0);
+                    SMRIFMessageCancel.mainCore(arg0);
                 }
             }
         }

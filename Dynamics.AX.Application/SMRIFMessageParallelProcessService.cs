@@ -130,9 +130,9 @@ namespace Dynamics.AX.Application
         /// A boolean
         /// </returns>
         [DebuggerStepThroughAttribute]
-        protected override bool __shouldCallNew(Type _typeFromBaseFacade)
+        protected override bool __shouldCallNew(Type type)
         {
-            return _typeFromBaseFacade == typeof(SMRIFMessageParallelProcessService);
+            return type == typeof(SMRIFMessageParallelProcessService);
         }
             
         /// <summary>

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate useSingletonPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate useSingletonPostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> smartCallStacks;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
         [System.Diagnostics.DebuggerHidden]
         protected internal SMRIFMessageTypeAttribute()
             : base()
@@ -83,20 +83,20 @@ namespace Dynamics.AX.Application
                 return parmCacheKeyBody();
             }
 
-            System.Collections.Generic.Stack<int> __tmpSmartCallStack = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
 
             try
             {
-                __tmpSmartCallStack = getSmartCallStack("parmCacheKey");
-                __tmpSmartCallStack.Push(0);
+                callStack = getCallStack("parmCacheKey");
+                callStack.Push(0);
                 return Dynamics.AX.Application.SMRIFMessageTypeAttribute.SMRIFMessageTypeAttributeCoCHelper.invokeParmCacheKey(this);
             }
             finally
             {
-                __tmpSmartCallStack.Pop();
-                if (__tmpSmartCallStack.Count <= 0)
+                callStack.Pop();
+                if (callStack.Count <= 0)
                 {
-                    removeSmartCallStack("parmCacheKey");
+                    removeCallStack("parmCacheKey");
                 }
             }
         }
@@ -153,20 +153,20 @@ namespace Dynamics.AX.Application
                 return useSingletonBody();
             }
 
-            System.Collections.Generic.Stack<int> __tmpSmartCallStack = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> callStack = default(System.Collections.Generic.Stack<int>);
 
             try
             {
-                __tmpSmartCallStack = getSmartCallStack("useSingleton");
-                __tmpSmartCallStack.Push(0);
+                callStack = getCallStack("useSingleton");
+                callStack.Push(0);
                 return Dynamics.AX.Application.SMRIFMessageTypeAttribute.SMRIFMessageTypeAttributeCoCHelper.invokeUseSingleton(this);
             }
             finally
             {
-                __tmpSmartCallStack.Pop();
-                if (__tmpSmartCallStack.Count <= 0)
+                callStack.Pop();
+                if (callStack.Count <= 0)
                 {
-                    removeSmartCallStack("useSingleton");
+                    removeCallStack("useSingleton");
                 }
             }
         }
@@ -215,26 +215,26 @@ namespace Dynamics.AX.Application
 
             return ret;
         }
-        private System.Collections.Generic.Stack<int> getSmartCallStack(string key)
+        private System.Collections.Generic.Stack<int> getCallStack(string key)
         {
-            if (smartCallStacks == null)
+            if (callStacks == null)
             {
-                smartCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> ret;
-            if (smartCallStacks.TryGetValue(key, out ret))
+            if (callStacks.TryGetValue(key, out ret))
             {
                 return ret;
             }
 
             ret = new System.Collections.Generic.Stack<int>();
-            smartCallStacks.Add(key, ret);
+            callStacks.Add(key, ret);
             return ret;
         }
-        private void removeSmartCallStack(string key)
+        private void removeCallStack(string key)
         {
-            smartCallStacks.Remove(key);
+            callStacks.Remove(key);
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
@@ -255,12 +255,12 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string invokeParmCacheKey(Dynamics.AX.Application.SMRIFMessageTypeAttribute instance)
             {
-                System.Collections.Generic.Stack<int> __tmpSmartCallStack_0 = instance.getSmartCallStack("parmCacheKey");
-                if (__tmpSmartCallStack_0 != null && parmCacheKeyList != null && __tmpSmartCallStack_0.Count > 0)
+                System.Collections.Generic.Stack<int> callStack = instance.getCallStack("parmCacheKey");
+                if (callStack != null && parmCacheKeyList != null && callStack.Count > 0)
                 {
                     int i;
                     int __CoCLen = parmCacheKeyTypeList.Count;
-                    if ((i = __tmpSmartCallStack_0.Peek()) < parmCacheKeyList.Count)
+                    if ((i = callStack.Peek()) < parmCacheKeyList.Count)
                     {
                         for (; i < __CoCLen; i++)
                         {
@@ -269,13 +269,13 @@ namespace Dynamics.AX.Application
                                 break;
                             }
                         }
-                        __tmpSmartCallStack_0.Pop();
+                        callStack.Pop();
                         if (i < parmCacheKeyList.Count)
                         {
-                            __tmpSmartCallStack_0.Push(i + 1);
+                            callStack.Push(i + 1);
                             return parmCacheKeyList[i](instance);
                         }
-                        __tmpSmartCallStack_0.Push(i);
+                        callStack.Push(i);
                     }
                 }
                 return instance.parmCacheKeyBody();
@@ -283,12 +283,12 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool invokeUseSingleton(Dynamics.AX.Application.SMRIFMessageTypeAttribute instance)
             {
-                System.Collections.Generic.Stack<int> __tmpSmartCallStack_0 = instance.getSmartCallStack("useSingleton");
-                if (__tmpSmartCallStack_0 != null && useSingletonList != null && __tmpSmartCallStack_0.Count > 0)
+                System.Collections.Generic.Stack<int> callStack = instance.getCallStack("useSingleton");
+                if (callStack != null && useSingletonList != null && callStack.Count > 0)
                 {
                     int i;
                     int __CoCLen = useSingletonTypeList.Count;
-                    if ((i = __tmpSmartCallStack_0.Peek()) < useSingletonList.Count)
+                    if ((i = callStack.Peek()) < useSingletonList.Count)
                     {
                         for (; i < __CoCLen; i++)
                         {
@@ -297,13 +297,13 @@ namespace Dynamics.AX.Application
                                 break;
                             }
                         }
-                        __tmpSmartCallStack_0.Pop();
+                        callStack.Pop();
                         if (i < useSingletonList.Count)
                         {
-                            __tmpSmartCallStack_0.Push(i + 1);
+                            callStack.Push(i + 1);
                             return useSingletonList[i](instance);
                         }
-                        __tmpSmartCallStack_0.Push(i);
+                        callStack.Push(i);
                     }
                 }
                 return instance.useSingletonBody();

@@ -56,9 +56,9 @@ namespace Dynamics.AX.Application
 		}
 		
 		[DebuggerStepThrough]
-		protected override bool __shouldCallNew(Type runtimeType)
+		protected override bool __shouldCallNew(Type type)
 		{
-			return runtimeType == typeof(SMRIFOutboundEntityQueueCleanupController);
+			return type == typeof(SMRIFOutboundEntityQueueCleanupController);
 		}
 
 		[GeneratedCode("xppc", "7.0.0.0")]

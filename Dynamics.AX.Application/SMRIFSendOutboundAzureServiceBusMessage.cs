@@ -150,9 +150,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        protected override bool __shouldCallNew(Type superClassType)
+        protected override bool __shouldCallNew(Type type)
         {
-            return superClassType == typeof(SMRIFSendOutboundAzureServiceBusMessage);
+            return type == typeof(SMRIFSendOutboundAzureServiceBusMessage);
         }
     
         [System.Diagnostics.DebuggerHidden]

@@ -80,13 +80,13 @@ namespace Dynamics.AX.Application
 
         public void setFailedCore( [System.Runtime.InteropServices.InAttribute]int _infologLine)
         {
-            bool publisherScopeReturnsTrue = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs prePostArgs = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageInType.xpp",
                     @"Dynamics.AX.Application.SMRIFAbstractMessageInType::setFailed",36U);
-                publisherScopeReturnsTrue = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageInType.setFailed",1,@"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageInType.setFailed",1,@"ixsalio");
                 if ((SMRIFAbstractMessageInType.setFailedPreHandler != null
                      
                      || SMRIFAbstractMessageInType.setFailedPostHandler != null)
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageInType.xpp",
                     @"Dynamics.AX.Application.SMRIFAbstractMessageInType::setFailed",36U);
-                if (publisherScopeReturnsTrue)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageInType.setFailed",1,@"ixsalio");
                 }
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
 
         public void processCore()
         {
-            bool publisherScopeReturnsTrue = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs prePostArgs = default;
             System.Int32 ttsLevel;
             System.IntPtr tryId = default;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageInType.xpp",
                     @"Dynamics.AX.Application.SMRIFAbstractMessageInType::process",57U);
-                publisherScopeReturnsTrue = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageInType.process",1,@"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageInType.process",1,@"ixsalio");
                 if ((SMRIFAbstractMessageInType.processPreHandler != null
                      
                      || SMRIFAbstractMessageInType.processPostHandler != null)
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageInType.xpp",
                     @"Dynamics.AX.Application.SMRIFAbstractMessageInType::process",57U);
-                if (publisherScopeReturnsTrue)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageInType.process",1,@"ixsalio");
                 }

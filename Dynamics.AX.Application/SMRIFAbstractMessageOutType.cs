@@ -107,12 +107,12 @@ namespace Dynamics.AX.Application
 		}
 		public void process_Body()
 		{
-			bool __callReleaseWatchersOnScopeExit = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs e = null;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::process", 14u);
-				__callReleaseWatchersOnScopeExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.process", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.process", 1, "ixsalio");
 				if ((SMRIFAbstractMessageOutType.processPreBodyEventHandler != null) || (SMRIFAbstractMessageOutType.processPostBodyEventHandler != null))
 				{
 					e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::process", 14u);
-				if (__callReleaseWatchersOnScopeExit)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageOutType.process", 1, "ixsalio");
 				}
@@ -383,12 +383,12 @@ namespace Dynamics.AX.Application
 
 		public void setProcessed_Body()
 		{
-			bool __callReleaseWatchersOnScopeExit = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs e = null;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::setProcessed", 22u);
-				__callReleaseWatchersOnScopeExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.setProcessed", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.setProcessed", 1, "ixsalio");
 				if ((SMRIFAbstractMessageOutType.setProcessedPreBodyEventHandler != null) || (SMRIFAbstractMessageOutType.setProcessedPostBodyEventHandler != null))
 				{
 					e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -409,7 +409,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::setProcessed", 22u);
-				if (__callReleaseWatchersOnScopeExit)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageOutType.setProcessed", 1, "ixsalio");
 				}
@@ -443,11 +443,11 @@ namespace Dynamics.AX.Application
 
 		protected void updateOutboundEntityQueue_Body()
 		{
-			bool __callReleaseWatchersOnScopeExit = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::updateOutboundEntityQueue", 40u);
-				__callReleaseWatchersOnScopeExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.updateOutboundEntityQueue", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.updateOutboundEntityQueue", 1, "ixsalio");
 				if (this.implementsOutboundEntityQueueFramework())
 				{
 					Dynamics.AX.Application.SMRIFOutboundEntityQueue outboundEntityQueue;
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::updateOutboundEntityQueue", 40u);
-				if (__callReleaseWatchersOnScopeExit)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageOutType.updateOutboundEntityQueue", 1, "ixsalio");
 				}
@@ -526,11 +526,11 @@ namespace Dynamics.AX.Application
 		{
 			System.IntPtr _errorLocation = System.IntPtr.Zero;
 			System.Int32 _tryBlockLevelLimit_GEN = 0;
-			bool __callReleaseWatchersOnScopeExit = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::createResponse", 88u);
-				__callReleaseWatchersOnScopeExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.createResponse", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.createResponse", 1, "ixsalio");
 				this.response.Find(this.response.__tablehandle());
 				Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(this.response, SMRIFResponse.__k_Message_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(this.message.RecId), 18), this.response);
 				this.response.DeleteAll();
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::createResponse", 88u);
-				if (__callReleaseWatchersOnScopeExit)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageOutType.createResponse", 1, "ixsalio");
 				}
@@ -614,12 +614,12 @@ namespace Dynamics.AX.Application
 
 		public Microsoft.Dynamics.Ax.Xpp.Map brokeredMessagePropertiesMap_Body()
 		{
-			bool __callReleaseWatchersOnScopeExit = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs e = null;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::brokeredMessagePropertiesMap", 116u);
-				__callReleaseWatchersOnScopeExit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.brokeredMessagePropertiesMap", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractMessageOutType.brokeredMessagePropertiesMap", 1, "ixsalio");
 				if ((SMRIFAbstractMessageOutType.brokeredMessagePropertiesMapPreEventHandler != null) || (SMRIFAbstractMessageOutType.brokeredMessagePropertiesMapPostEventHandler != null))
 				{
 					e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractMessageOutType.xpp", "Dynamics.AX.Application.SMRIFAbstractMessageOutType::brokeredMessagePropertiesMap", 116u);
-				if (__callReleaseWatchersOnScopeExit)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractMessageOutType.brokeredMessagePropertiesMap", 1, "ixsalio");
 				}

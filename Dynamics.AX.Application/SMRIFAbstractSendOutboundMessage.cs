@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application
         protected void @new()
         {
             #region MethodEnterSnippet
-            bool callDisable = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractSendOutboundMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractSendOutboundMessage::new", 31U);
-                callDisable = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractSendOutboundMessage.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractSendOutboundMessage.new", 1, "ixsalio");
             #endregion
                 parameters = SMRIFGlobalParameters.find();
 
@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractSendOutboundMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractSendOutboundMessage::new", 31U);
-                if ( callDisable )
+                if ( publisherScopeEntered )
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractSendOutboundMessage.new", 1, "ixsalio");
                 }
@@ -110,11 +110,11 @@ namespace Dynamics.AX.Application
         {
             SMRIFAbstractSendOutboundMessage ret;
             XppPrePostArgs xppPrePostArgs = null;
-            bool callPublisherDisable = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractSendOutboundMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractSendOutboundMessage::construct", 21U);
-                callPublisherDisable = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractSendOutboundMessage.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractSendOutboundMessage.construct", 1, "ixsalio");
             
                 if (@constructPreHandlers != null || @constructPostHandlers != null)
                 {
@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractSendOutboundMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractSendOutboundMessage::construct", 21U);
-                if ( callPublisherDisable )
+                if ( publisherScopeEntered )
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractSendOutboundMessage.construct", 1, "ixsalio");
                 }
@@ -243,11 +243,11 @@ namespace Dynamics.AX.Application
 
         protected void validateResponseCore([In] HttpWebResponse _webResponse)
         {
-            bool callPublisherDisable = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractSendOutboundMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractSendOutboundMessage::validateResponse", 63U);
-                callPublisherDisable = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractSendOutboundMessage.validateResponse", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractSendOutboundMessage.validateResponse", 1, "ixsalio");
             
                 HttpStatusCode statusCode = default(HttpStatusCode);
                 System.Int32 statusAsNumber = 0;
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractSendOutboundMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractSendOutboundMessage::validateResponse", 63U);
-                if ( callPublisherDisable )
+                if ( publisherScopeEntered )
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFAbstractSendOutboundMessage.validateResponse", 1, "ixsalio");
                 }

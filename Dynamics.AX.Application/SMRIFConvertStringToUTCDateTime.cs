@@ -134,12 +134,12 @@ namespace Dynamics.AX.Application
         public static utcdatetime convert_body([In]string _stringValue)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            bool _manualMethodFinally = false;
+            bool publisherScopeEntered = false;
             utcdatetime result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFConvertStringToUTCDateTime.xpp", "Dynamics.AX.Application.SMRIFConvertStringToUTCDateTime::convert", 13);
-                _manualMethodFinally = ManagedSessionState.EnterPublisherScope("class:SMRIFConvertStringToUTCDateTime.convert", 1, "delaware");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFConvertStringToUTCDateTime.convert", 1, "delaware");
                 // Event handling
                 if ((object)Pre_convert != null || (object)Post_convert != null)
                 {
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFConvertStringToUTCDateTime.xpp", "Dynamics.AX.Application.SMRIFConvertStringToUTCDateTime::convert", 13);
-                if (_manualMethodFinally)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFConvertStringToUTCDateTime.convert", 1, "delaware");
                 }

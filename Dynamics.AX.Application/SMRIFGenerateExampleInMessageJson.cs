@@ -50,19 +50,19 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         protected void @new(SMRIFMessage _message)
         {
-            bool emittedMethodTrace = false;
+            bool publisherScopeEntered = false;
             
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateExampleInMessageJson.xpp", "Dynamics.AX.Application.SMRIFGenerateExampleInMessageJson::new", 16);
-                emittedMethodTrace = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateExampleInMessageJson.new", 1, @"delaware");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateExampleInMessageJson.new", 1, @"delaware");
                 this.message = _message;
                 this.type = (SMRIFAbstractMessageInType)this.message.type();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateExampleInMessageJson.xpp", "Dynamics.AX.Application.SMRIFGenerateExampleInMessageJson::new", 16);
-                if (emittedMethodTrace)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFGenerateExampleInMessageJson.new", 1, @"delaware");
                 }
@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
         
         public static string XppInvokedGenerate(SMRIFMessage _message)
         {
-            bool emittedMethodTrace = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateExampleInMessageJson.xpp", "Dynamics.AX.Application.SMRIFGenerateExampleInMessageJson::generate", 26);
-                emittedMethodTrace = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateExampleInMessageJson.generate", 1, @"delaware");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateExampleInMessageJson.generate", 1, @"delaware");
                 if (SMRIFGenerateExampleInMessageJson.generatePreHandler != null || SMRIFGenerateExampleInMessageJson.generatePostHandler != null)
                 {
                     __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateExampleInMessageJson.xpp", "Dynamics.AX.Application.SMRIFGenerateExampleInMessageJson::generate", 26);
-                if (emittedMethodTrace)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFGenerateExampleInMessageJson.generate", 1, @"delaware");
                 }

@@ -81,11 +81,11 @@ namespace Dynamics.AX.Application
         protected void @new([System.Runtime.InteropServices.In]
     SMRIFMessage _message)
     {
-        bool prePostCallExecutedSuccessfully_hasException = false;
+        bool publisherScopeEntered = false;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::new", 13u);
-            prePostCallExecutedSuccessfully_hasException = ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateResponseContract.new", 1, "delaware");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateResponseContract.new", 1, "delaware");
             message = _message;
 
             contract =  new SMRIFResponseContract();
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
         finally
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::new", 13u);
-            if (prePostCallExecutedSuccessfully_hasException)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("class:SMRIFGenerateResponseContract.new", 1, "delaware");
             }
@@ -134,12 +134,12 @@ namespace Dynamics.AX.Application
     SMRIFMessage _message)
     {
         XppPrePostArgs prePostPropertyAccessor = default;
-        bool prePostCallExecutedSuccessfully_hasException = false;
+        bool publisherScopeEntered = false;
         SMRIFResponseContract RetVal;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::generate", 18u);
-            prePostCallExecutedSuccessfully_hasException = ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateResponseContract.generate", 1, "delaware");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateResponseContract.generate", 1, "delaware");
             if((generatePreHandler != null) || (generatePostHandler != null))
             {
                 prePostPropertyAccessor = new XppPrePostArgs(null);
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
         finally
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::generate", 18u);
-            if (prePostCallExecutedSuccessfully_hasException)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("class:SMRIFGenerateResponseContract.generate", 1, "delaware");
             }

@@ -78,13 +78,13 @@ namespace Dynamics.AX.Application
         public Query getQuery_TheBaseImplementation()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppEventArgs = null;
-            System.Boolean eventArgsStarted = false;
+            System.Boolean publisherScopeEntered = false;
             Query          returnValue;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupDataContract.xpp", "Dynamics.AX.Application.SMRIFMessageCleanupDataContract::getQuery", 12);
-                eventArgsStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupDataContract.getQuery", 1, "delaware");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupDataContract.getQuery", 1, "delaware");
 
                 if (SMRIFMessageCleanupDataContract.getQueryPreDelegate != null || SMRIFMessageCleanupDataContract.getQueryPostDelegate != null)
                 {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupDataContract.xpp", "Dynamics.AX.Application.SMRIFMessageCleanupDataContract::getQuery", 12);
-                if (eventArgsStarted)
+                if (publisherScopeEntered)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageCleanupDataContract.getQuery", 1, "delaware");
             }
 
@@ -163,13 +163,13 @@ namespace Dynamics.AX.Application
         public System.String parmQuery_TheBaseImplementation([System.Runtime.InteropServices.In] System.String _packedQuery = "", [System.Runtime.InteropServices.In] System.Boolean _packedQuery_RefChainOfCommand = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppEventArgs = null;
-            System.Boolean   eventArgsStarted = false;
+            System.Boolean   publisherScopeEntered = false;
             System.String    returnValue;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupDataContract.xpp", "Dynamics.AX.Application.SMRIFMessageCleanupDataContract::parmQuery", 19);
-                eventArgsStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupDataContract.parmQuery", 1, "delaware");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupDataContract.parmQuery", 1, "delaware");
 
                 if (SMRIFMessageCleanupDataContract.parmQueryPreDelegate != null || SMRIFMessageCleanupDataContract.parmQueryPostDelegate != null)
                 {
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupDataContract.xpp", "Dynamics.AX.Application.SMRIFMessageCleanupDataContract::parmQuery", 19);
-                if (eventArgsStarted)
+                if (publisherScopeEntered)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageCleanupDataContract.parmQuery", 1, "delaware");
             }
 
@@ -235,13 +235,13 @@ namespace Dynamics.AX.Application
 
         public void setQuery_TheBaseImplementation([System.Runtime.InteropServices.In] Query _query)
         {
-            System.Boolean eventArgsStarted = false;
+            System.Boolean publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppEventArgs = null;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupDataContract.xpp", "Dynamics.AX.Application.SMRIFMessageCleanupDataContract::setQuery", 24);
-                eventArgsStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupDataContract.setQuery", 1, "delaware");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupDataContract.setQuery", 1, "delaware");
 
                 if (SMRIFMessageCleanupDataContract.setQueryPreDelegate != null || SMRIFMessageCleanupDataContract.setQueryPostDelegate != null)
                 {
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupDataContract.xpp", "Dynamics.AX.Application.SMRIFMessageCleanupDataContract::setQuery", 24);
-                if (eventArgsStarted)
+                if (publisherScopeEntered)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageCleanupDataContract.setQuery", 1, "delaware");
             }
         }

@@ -64,11 +64,11 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool __setupPublisher = false;
+            bool publisherScopeEntered = false;
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageParallelProcessController.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessController::new", 10);
-                __setupPublisher = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessController.new", 1, "ixsalio");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessController.new", 1, "ixsalio");
                 base.@new();
                 parmClassName("SMRIFMessageParallelProcessService");
                 parmMethodName("process");
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageParallelProcessController.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessController::new", 10);
-                if (__setupPublisher)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageParallelProcessController.new", 1, "ixsalio");
                 }
@@ -115,12 +115,12 @@ namespace Dynamics.AX.Application
         public static void mainImpl([System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.Args args)
         {
             global::Dynamics.AX.Application.Args __currentArgs = args;
-            bool __setupPublisher = false;
+            bool publisherScopeEntered = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __eventContract = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageParallelProcessController.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessController::main", 18);
-                __setupPublisher = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessController.main", 1, "ixsalio");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessController.main", 1, "ixsalio");
                 if (global::Dynamics.AX.Application.SMRIFMessageParallelProcessController.mainPreHandler != null || global::Dynamics.AX.Application.SMRIFMessageParallelProcessController.mainPostHandler != null)
                 {
                     __eventContract = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageParallelProcessController.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessController::main", 18);
-                if (__setupPublisher)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageParallelProcessController.main", 1, "ixsalio");
                 }
@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application
 
         public bool mustGoBatchImpl()
         {
-            bool __setupPublisher = false;
+            bool publisherScopeEntered = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __eventContract = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool __xppReturnVal = default(bool);
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageParallelProcessController.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessController::mustGoBatch", 23);
-                __setupPublisher = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessController.mustGoBatch", 1, "ixsalio");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessController.mustGoBatch", 1, "ixsalio");
                 if (global::Dynamics.AX.Application.SMRIFMessageParallelProcessController.mustGoBatchPreHandler != null || global::Dynamics.AX.Application.SMRIFMessageParallelProcessController.mustGoBatchPostHandler != null)
                 {
                     __eventContract = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageParallelProcessController.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessController::mustGoBatch", 23);
-                if (__setupPublisher)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageParallelProcessController.mustGoBatch", 1, "ixsalio");
                 }

@@ -141,11 +141,11 @@ namespace Dynamics.AX.Application
         [GeneratedCodeAttribute("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool _manualMethodFinally = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFMessageParallelProcessService.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessService::new", 28);
-                _manualMethodFinally = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessService.new", 1, "delaware");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessService.new", 1, "delaware");
                 // Constructor body
                 this.conversationMap = new  Map(Types.String, Types.Class);
                 this.threadIdList = new  List(Types.Guid);
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFMessageParallelProcessService.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessService::new", 28);
-                if (_manualMethodFinally)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFMessageParallelProcessService.new", 1, "delaware");
                 }
@@ -203,12 +203,12 @@ namespace Dynamics.AX.Application
         /// </param>
         public void process_body([In]SMRIFMessageParallelProcessDataContract _contract)
         {
-            bool _manualMethodFinally = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs args = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFMessageParallelProcessService.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessService::process", 76);
-                _manualMethodFinally = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessService.process", 1, "delaware");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessService.process", 1, "delaware");
                 // Event handling
                 if ((object)Pre_process != null || (object)Post_process != null)
                 {
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFMessageParallelProcessService.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessService::process", 76);
-                if (_manualMethodFinally)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:SMRIFMessageParallelProcessService.process", 1, "delaware");
                 }

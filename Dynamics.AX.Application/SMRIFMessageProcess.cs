@@ -179,13 +179,13 @@ namespace Dynamics.AX.Application
 
         public static void mainCore( [System.Runtime.InteropServices.InAttribute]Dynamics.AX.Application.Args _args)
         {
-            bool publisherScopeReturnsTrue = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs prePostArgs = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcess.xpp",
                     @"Dynamics.AX.Application.SMRIFMessageProcess::main",109U);
-                publisherScopeReturnsTrue = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFMessageProcess.main",1,@"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:SMRIFMessageProcess.main",1,@"ixsalio");
                 if ((SMRIFMessageProcess.mainPreHandler != null
                      
                      || SMRIFMessageProcess.mainPostHandler != null)
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcess.xpp",
                     @"Dynamics.AX.Application.SMRIFMessageProcess::main",109U);
-                if (publisherScopeReturnsTrue)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:SMRIFMessageProcess.main",1,@"ixsalio");
                 }

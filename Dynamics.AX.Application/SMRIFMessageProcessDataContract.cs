@@ -96,12 +96,12 @@ namespace Dynamics.AX.Application
 		public Query getQuery_Unwrapped()
 		{
 			XppPrePostArgs xppPrePostArgs = null;
-			bool setCollaborationIdForCurrentThread = false;
+			bool publisherScopeEntered = false;
 			Query ret;
 			try
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcessDataContract.xpp","Dynamics.AX.Application.SMRIFMessageProcessDataContract::getQuery",12);
-				setCollaborationIdForCurrentThread = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageProcessDataContract.getQuery", 1, "contoso");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageProcessDataContract.getQuery", 1, "contoso");
 				if (getQueryPreHandler != null || getQueryPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcessDataContract.xpp","Dynamics.AX.Application.SMRIFMessageProcessDataContract::getQuery",12);
-				if (setCollaborationIdForCurrentThread)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFMessageProcessDataContract.getQuery", 1, "contoso");
 				}
@@ -170,12 +170,12 @@ namespace Dynamics.AX.Application
 		public string parmQuery_Unwrapped([Optional()] string _packedQuery, [Optional()] [DefaultParameterValue(true)] bool hasDefaultValue)
 		{
 			XppPrePostArgs xppPrePostArgs = null;
-			bool setCollaborationIdForCurrentThread = false;
+			bool publisherScopeEntered = false;
 			string ret;
 			try
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcessDataContract.xpp","Dynamics.AX.Application.SMRIFMessageProcessDataContract::parmQuery",19);
-				setCollaborationIdForCurrentThread = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageProcessDataContract.parmQuery", 1, "contoso");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageProcessDataContract.parmQuery", 1, "contoso");
 				if (parmQueryPreHandler != null || parmQueryPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcessDataContract.xpp","Dynamics.AX.Application.SMRIFMessageProcessDataContract::parmQuery",19);
-				if (setCollaborationIdForCurrentThread)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFMessageProcessDataContract.parmQuery", 1, "contoso");
 				}
@@ -235,12 +235,12 @@ namespace Dynamics.AX.Application
 
 		public void setQuery_Unwrapped(Query _query)
 		{
-			bool setCollaborationIdForCurrentThread = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs xppPrePostArgs = null;
 			try
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcessDataContract.xpp","Dynamics.AX.Application.SMRIFMessageProcessDataContract::setQuery",24);
-				setCollaborationIdForCurrentThread = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageProcessDataContract.setQuery", 1, "contoso");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageProcessDataContract.setQuery", 1, "contoso");
 				if (setQueryPreHandler != null || setQueryPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcessDataContract.xpp","Dynamics.AX.Application.SMRIFMessageProcessDataContract::setQuery",24);
-				if (setCollaborationIdForCurrentThread)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFMessageProcessDataContract.setQuery", 1, "contoso");
 				}
@@ -535,12 +535,12 @@ namespace Dynamics.AX.Application
 
 		public void cleanUp_Unwrapped(SMRIFMessageCleanupDataContract _contract)
 		{
-			bool setCollaborationIdForCurrentThread = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs xppPrePostArgs = null;
 			try
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupService.xpp","Dynamics.AX.Application.SMRIFMessageCleanupService::cleanUp",35);
-				setCollaborationIdForCurrentThread = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupService.cleanUp", 1, "contoso");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageCleanupService.cleanUp", 1, "contoso");
 				if (cleanUpPreHandler != null || cleanUpPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 			Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageCleanupService.xpp","Dynamics.AX.Application.SMRIFMessageCleanupService::cleanUp",35);
-				if (setCollaborationIdForCurrentThread)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFMessageCleanupService.cleanUp", 1, "contoso");
 				}

@@ -60,13 +60,13 @@ namespace Dynamics.AX.Application
         
         public static void XppInvokedMain(Args _args)
         {
-            bool emittedMethodTrace = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageShowDetail.xpp", "Dynamics.AX.Application.SMRIFMessageShowDetail::main", 17);
-                emittedMethodTrace = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageShowDetail.main", 1, @"delaware");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFMessageShowDetail.main", 1, @"delaware");
                 if (SMRIFMessageShowDetail.mainPreHandler != null || SMRIFMessageShowDetail.mainPostHandler != null)
                 {
                     __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageShowDetail.xpp", "Dynamics.AX.Application.SMRIFMessageShowDetail::main", 17);
-                if (emittedMethodTrace)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFMessageShowDetail.main", 1, @"delaware");
                 }

@@ -28,11 +28,11 @@ namespace Dynamics.AX.Application
         public void @new([In] SMRIFOutboundConnectionTypes _outboundConnectionType)
         {
             #region MethodEnterSnippet
-            bool callDisable = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundConnectionTypeAttribute.xpp", @"Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute::new", 14U);
-                callDisable = ManagedSessionState.EnterPublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.new", 1, "ixsalio");
             #endregion
                 base.newmethod();
 
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundConnectionTypeAttribute.xpp", @"Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute::new", 14U);
-                if ( callDisable )
+                if ( publisherScopeEntered )
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.new", 1, "ixsalio");
                 }
@@ -91,11 +91,11 @@ namespace Dynamics.AX.Application
         {
             string ret;
             XppPrePostArgs xppPrePostArgs = null;
-            bool callPublisherDisable = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundConnectionTypeAttribute.xpp", @"Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute::parmCacheKey", 25U);
-                callPublisherDisable = ManagedSessionState.EnterPublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.parmCacheKey", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.parmCacheKey", 1, "ixsalio");
             
                 if (@parmCacheKeyPreHandlers != null || @parmCacheKeyPostHandlers != null)
                 {
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundConnectionTypeAttribute.xpp", @"Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute::parmCacheKey", 25U);
-                if ( callPublisherDisable )
+                if ( publisherScopeEntered )
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.parmCacheKey", 1, "ixsalio");
                 }
@@ -163,11 +163,11 @@ namespace Dynamics.AX.Application
         {
             bool ret;
             XppPrePostArgs xppPrePostArgs = null;
-            bool callPublisherDisable = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundConnectionTypeAttribute.xpp", @"Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute::useSingleton", 36U);
-                callPublisherDisable = ManagedSessionState.EnterPublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.useSingleton", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.useSingleton", 1, "ixsalio");
             
                 if (@useSingletonPreHandlers != null || @useSingletonPostHandlers != null)
                 {
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundConnectionTypeAttribute.xpp", @"Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute::useSingleton", 36U);
-                if ( callPublisherDisable )
+                if ( publisherScopeEntered )
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:SMRIFOutboundConnectionTypeAttribute.useSingleton", 1, "ixsalio");
                 }

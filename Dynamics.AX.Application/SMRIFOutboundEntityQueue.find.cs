@@ -53,14 +53,14 @@ public partial class SMRIFOutboundEntityQueue
 	public static SMRIFOutboundEntityQueue find_Self([In] SMRIFMessageTypes _messageType, [In] int _refTableId, [In] long _refRecId, [In] string _dataAreaId, [In] bool _forUpdate, [In][DefaultParameterValue(true)] bool _isForUpdateDefault)
 	{
 		XppPrePostArgs    args = null;
-		bool    __callStackTrackingIsEnabled;
+		bool    publisherScopeEntered;
 		SMRIFOutboundEntityQueue    ret;
-		__callStackTrackingIsEnabled = false;
+		publisherScopeEntered = false;
 
 		try
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxTable_SMRIFOutboundEntityQueue.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueue::find", 24u);
-			__callStackTrackingIsEnabled = ManagedSessionState.EnterPublisherScope("table:SMRIFOutboundEntityQueue.find", 1, "ixsalio");
+			publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SMRIFOutboundEntityQueue.find", 1, "ixsalio");
 
 			if (find_Pre != null || find_Post != null)
 			{
@@ -129,7 +129,7 @@ public partial class SMRIFOutboundEntityQueue
 		finally
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxTable_SMRIFOutboundEntityQueue.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueue::find", 24u);
-			if (__callStackTrackingIsEnabled)
+			if (publisherScopeEntered)
 			{
 				ManagedSessionState.LeavePublisherScope("table:SMRIFOutboundEntityQueue.find", 1, "ixsalio");
 			}

@@ -31,14 +31,14 @@ public partial class SMRIFOutboundEntityQueue
 
 	public void initFromCommon_Self([In] Common _record)
 	{
-		bool    __callStackTrackingIsEnabled;
+		bool    publisherScopeEntered;
 		XppPrePostArgs    args = null;
-		__callStackTrackingIsEnabled = false;
+		publisherScopeEntered = false;
 
 		try
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxTable_SMRIFOutboundEntityQueue.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueue::initFromCommon", 9u);
-			__callStackTrackingIsEnabled = ManagedSessionState.EnterPublisherScope("table:SMRIFOutboundEntityQueue.initFromCommon", 1, "ixsalio");
+			publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SMRIFOutboundEntityQueue.initFromCommon", 1, "ixsalio");
 
 			if (initFromCommon_Pre != null || initFromCommon_Post != null)
 			{
@@ -79,7 +79,7 @@ public partial class SMRIFOutboundEntityQueue
 		finally
 		{
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxTable_SMRIFOutboundEntityQueue.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueue::initFromCommon", 9u);
-			if (__callStackTrackingIsEnabled)
+			if (publisherScopeEntered)
 			{
 				ManagedSessionState.LeavePublisherScope("table:SMRIFOutboundEntityQueue.initFromCommon", 1, "ixsalio");
 			}

@@ -73,12 +73,12 @@ namespace Dynamics.AX.Application
         public void processImpl([System.Runtime.InteropServices.InAttribute()] global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupDataContract _contract)
         {
             global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupDataContract __currentDataContract = _contract;
-            bool __setupPublisher = false;
+            bool publisherScopeEntered = false;
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __eventContract = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundEntityQueueCleanupService.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService::process", 18);
-                __setupPublisher = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueCleanupService.process", 1, "ixsalio");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueCleanupService.process", 1, "ixsalio");
                 if (global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPreHandler != null || global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPostHandler != null)
                 {
                     __eventContract = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundEntityQueueCleanupService.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService::process", 18);
-                if (__setupPublisher)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:SMRIFOutboundEntityQueueCleanupService.process", 1, "ixsalio");
                 }

@@ -81,12 +81,12 @@ namespace Dynamics.AX.Application
 		public Query getQueryCore()
 		{
 			XppPrePostArgs handlerArgs = null;
-			bool shouldNotifyRuntimeAboutCall = false;
+			bool publisherScopeEntered = false;
 			Query query;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFOutboundEntityQueueProcessDataContract.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueProcessDataContract::getQuery", 9u);
-				shouldNotifyRuntimeAboutCall = ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.getQuery", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.getQuery", 1, "ixsalio");
 
 				// Start Pre handler code
 				if (getQueryPreHandler != null || getQueryPostHandler != null)
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFOutboundEntityQueueProcessDataContract.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueProcessDataContract::getQuery", 9u);
-				if (shouldNotifyRuntimeAboutCall)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.getQuery", 1, "ixsalio");
 				}
@@ -158,12 +158,12 @@ namespace Dynamics.AX.Application
 		public string parmQueryCore(string _packedQuery, bool _useDefault = true)
 		{
 			XppPrePostArgs handlerArgs = null;
-			bool shouldNotifyRuntimeAboutCall = false;
+			bool publisherScopeEntered = false;
 			string result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFOutboundEntityQueueProcessDataContract.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueProcessDataContract::parmQuery", 16u);
-				shouldNotifyRuntimeAboutCall = ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.parmQuery", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.parmQuery", 1, "ixsalio");
 
 				// Start Pre handler code
 				if (parmQueryPreHandler != null || parmQueryPostHandler != null)
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFOutboundEntityQueueProcessDataContract.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueProcessDataContract::parmQuery", 16u);
-				if (shouldNotifyRuntimeAboutCall)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.parmQuery", 1, "ixsalio");
 				}
@@ -228,12 +228,12 @@ namespace Dynamics.AX.Application
 
 		public void setQueryCore(Query _query)
 		{
-			bool shouldNotifyRuntimeAboutCall = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs handlerArgs = null;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFOutboundEntityQueueProcessDataContract.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueProcessDataContract::setQuery", 21u);
-				shouldNotifyRuntimeAboutCall = ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.setQuery", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.setQuery", 1, "ixsalio");
 
 				// Start Pre handler code
 				if (setQueryPreHandler != null || setQueryPostHandler != null)
@@ -262,7 +262,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxClass_SMRIFOutboundEntityQueueProcessDataContract.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueProcessDataContract::setQuery", 21u);
-				if (shouldNotifyRuntimeAboutCall)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:SMRIFOutboundEntityQueueProcessDataContract.setQuery", 1, "ixsalio");
 				}

@@ -317,12 +317,12 @@ namespace Dynamics.AX.Application
         public static SMRIFResponse findMessageInternal([In]long _recId, [In]bool _forUpdate, [In, DefaultParameterValue(true)]Boolean _forUpdateDefaulted)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            Boolean tmpApplicationResult = default(Boolean);
+            Boolean publisherScopeEntered = default(Boolean);
             SMRIFResponse returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxTable_SMRIFResponse.xpp", "Dynamics.AX.Application.SMRIFResponse::findMessage", 15);
-                tmpApplicationResult = ManagedSessionState.EnterPublisherScope("table:SMRIFResponse.findMessage", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SMRIFResponse.findMessage", 1, "ixsalio");
                 if (SMRIFResponse.findMessagePreHandler != null || SMRIFResponse.findMessagePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxTable_SMRIFResponse.xpp", "Dynamics.AX.Application.SMRIFResponse::findMessage", 15);
-                if (tmpApplicationResult)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:SMRIFResponse.findMessage", 1, "ixsalio");
                 }
@@ -411,11 +411,11 @@ namespace Dynamics.AX.Application
         public void initFromMessageInternal([In]SMRIFMessage _message)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            Boolean tmpApplicationResult = default(Boolean);
+            Boolean publisherScopeEntered = default(Boolean);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxTable_SMRIFResponse.xpp", "Dynamics.AX.Application.SMRIFResponse::initFromMessage", 23);
-                tmpApplicationResult = ManagedSessionState.EnterPublisherScope("table:SMRIFResponse.initFromMessage", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:SMRIFResponse.initFromMessage", 1, "ixsalio");
                 if (SMRIFResponse.initFromMessagePreHandler != null || SMRIFResponse.initFromMessagePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BralaNor\\AxTable_SMRIFResponse.xpp", "Dynamics.AX.Application.SMRIFResponse::initFromMessage", 23);
-                if (tmpApplicationResult)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:SMRIFResponse.initFromMessage", 1, "ixsalio");
                 }

@@ -109,12 +109,12 @@ public SMRIFService()
     SMRIFMessageContract Message)
     {
         XppPrePostArgs prePostPropertyAccessor = default;
-        bool prePostCallExecutedSuccessfully_hasException = false;
+        bool publisherScopeEntered = false;
         SMRIFResponseContract RetVal;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFService.xpp", @"Dynamics.AX.Application.SMRIFService::process", 19u);
-            prePostCallExecutedSuccessfully_hasException = ManagedSessionState.EnterPublisherScope("class:SMRIFService.process", 1, "delaware");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFService.process", 1, "delaware");
             if((processPreHandler != null) || (processPostHandler != null))
             {
                 prePostPropertyAccessor = new XppPrePostArgs(this);
@@ -150,7 +150,7 @@ public SMRIFService()
         finally
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFService.xpp", @"Dynamics.AX.Application.SMRIFService::process", 19u);
-            if (prePostCallExecutedSuccessfully_hasException)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("class:SMRIFService.process", 1, "delaware");
             }

@@ -85,25 +85,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (stack() == null)
-                        stack(new System.Collections.Generic.Stack<int>());
-                    stack().Push(0);
+                    if (getStaticCoCStack() == null)
+                        setStaticCoCStack(new System.Collections.Generic.Stack<int>());
+                    getStaticCoCStack().Push(0);
                     return SMRIFGenerateExampleInMessageJsonCoCHelper.generateHelper(null, _message);
                 }
                 finally
                 {
-                    stack().Pop();
-                    if (stack().Count <= 0)
-                        stack(null);
+                    getStaticCoCStack().Pop();
+                    if (getStaticCoCStack().Count <= 0)
+                        setStaticCoCStack(null);
                 }
             }
             else
             {
-                return SMRIFGenerateExampleInMessageJson.XppInvokedGenerate(_message);
+                return SMRIFGenerateExampleInMessageJson.generateCore(_message);
             }
         }
         
-        public static string XppInvokedGenerate(SMRIFMessage _message)
+        public static string generateCore(SMRIFMessage _message)
         {
             bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -253,30 +253,30 @@ namespace Dynamics.AX.Application
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __stack;
-        private System.Collections.Generic.Stack<int> stackForKey(string key)
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
+        private System.Collections.Generic.Stack<int> getCoCStack(string key)
         {
-            if (__stack == null)
-                __stack = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            if (cocStacks == null)
+                cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             System.Collections.Generic.Stack<int> stack;
-            if (__stack.TryGetValue(key, out stack))
+            if (cocStacks.TryGetValue(key, out stack))
                 return stack;
             stack = new System.Collections.Generic.Stack<int>();
-            __stack.Add(key, stack);
+            cocStacks.Add(key, stack);
             return stack;
         }
-        private void removeStack(string key)
+        private void removeCoCStack(string key)
         {
-            __stack.Remove(key);
+            cocStacks.Remove(key);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public static System.Collections.Generic.Stack<int> stack()
+        public static System.Collections.Generic.Stack<int> getStaticCoCStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFGenerateExampleInMessageJson).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public static void stack(System.Collections.Generic.Stack<int> value)
+        public static void setStaticCoCStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFGenerateExampleInMessageJson).TypeHandle.Value, 1), value);
         }
@@ -288,7 +288,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static string generateHelper(SMRIFGenerateExampleInMessageJson instance, SMRIFMessage arg0)
             {
-                System.Collections.Generic.Stack<int> stack = SMRIFGenerateExampleInMessageJson.stack();
+                System.Collections.Generic.Stack<int> stack = SMRIFGenerateExampleInMessageJson.getStaticCoCStack();
                 System.Collections.Generic.Stack<int> stackInstance = stack;
                 if (stack != null && generateList!=null && stackInstance.Count > 0)
                 {
@@ -304,7 +304,7 @@ namespace Dynamics.AX.Application
                         return ret1;
                     }
                 }
-                return SMRIFGenerateExampleInMessageJson.XppInvokedGenerate(arg0);
+                return SMRIFGenerateExampleInMessageJson.generateCore(arg0);
             }
         }
 

@@ -40,25 +40,25 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (stack() == null)
-                        stack(new System.Collections.Generic.Stack<int>());
-                    stack().Push(0);
+                    if (getStaticCoCStack() == null)
+                        setStaticCoCStack(new System.Collections.Generic.Stack<int>());
+                    getStaticCoCStack().Push(0);
                     SMRIFMessageShowDetailCoCHelper.mainHelper(null, _args);
                 }
                 finally
                 {
-                    stack().Pop();
-                    if (stack().Count <= 0)
-                        stack(null);
+                    getStaticCoCStack().Pop();
+                    if (getStaticCoCStack().Count <= 0)
+                        setStaticCoCStack(null);
                 }
             }
             else
             {
-                SMRIFMessageShowDetail.XppInvokedMain(_args);
+                SMRIFMessageShowDetail.mainCore(_args);
             }
         }
         
-        public static void XppInvokedMain(Args _args)
+        public static void mainCore(Args _args)
         {
             bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
@@ -113,30 +113,30 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate mainPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate mainPostHandler;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __stack;
-        private System.Collections.Generic.Stack<int> stackForKey(string key)
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
+        private System.Collections.Generic.Stack<int> getCoCStack(string key)
         {
-            if (__stack == null)
-                __stack = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            if (cocStacks == null)
+                cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             System.Collections.Generic.Stack<int> stack;
-            if (__stack.TryGetValue(key, out stack))
+            if (cocStacks.TryGetValue(key, out stack))
                 return stack;
             stack = new System.Collections.Generic.Stack<int>();
-            __stack.Add(key, stack);
+            cocStacks.Add(key, stack);
             return stack;
         }
-        private void removeStack(string key)
+        private void removeCoCStack(string key)
         {
-            __stack.Remove(key);
+            cocStacks.Remove(key);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public static System.Collections.Generic.Stack<int> stack()
+        public static System.Collections.Generic.Stack<int> getStaticCoCStack()
         {
             return (System.Collections.Generic.Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFMessageShowDetail).TypeHandle.Value, 1));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public static void stack(System.Collections.Generic.Stack<int> value)
+        public static void setStaticCoCStack(System.Collections.Generic.Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFMessageShowDetail).TypeHandle.Value, 1), value);
         }
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static void mainHelper(SMRIFMessageShowDetail instance, Args arg0)
             {
-                System.Collections.Generic.Stack<int> stack = SMRIFMessageShowDetail.stack();
+                System.Collections.Generic.Stack<int> stack = SMRIFMessageShowDetail.getStaticCoCStack();
                 System.Collections.Generic.Stack<int> stackInstance = stack;
                 if (stack != null && mainList!=null && stackInstance.Count > 0)
                 {
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                         return;
                     }
                 }
-                SMRIFMessageShowDetail.XppInvokedMain(arg0);
+                SMRIFMessageShowDetail.mainCore(arg0);
             }
         }
 

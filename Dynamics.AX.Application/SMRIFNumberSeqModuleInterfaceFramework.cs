@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
 			{
 				__chainOfCommandStack = getChainOfCommandStack("numberSeqModule");
 				__chainOfCommandStack.Push(0);
-				return SMRIFNumberSeqModuleInterfaceFramework.SMRIFNumberSeqModuleInterfaceFrameworkCoCHelper.SMRIFNumberSeqModuleInterfaceFramework_Extension1_SMRIFNumberSeqModuleInterfaceFramework_numberSeqModuleDispatch(this);
+				return SMRIFNumberSeqModuleInterfaceFramework.SMRIFNumberSeqModuleInterfaceFrameworkCoCHelper.nextNumberSeqModule(this);
 			}
 			finally
 			{{__chainOfCommandStack.Pop();
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
 			{
 				__chainOfCommandStack = getChainOfCommandStack("loadModule");
 				__chainOfCommandStack.Push(0);
-				SMRIFNumberSeqModuleInterfaceFramework.SMRIFNumberSeqModuleInterfaceFrameworkCoCHelper.SMRIFNumberSeqModuleInterfaceFramework_Extension1_SMRIFNumberSeqModuleInterfaceFramework_loadModuleDispatch(this);
+				SMRIFNumberSeqModuleInterfaceFramework.SMRIFNumberSeqModuleInterfaceFrameworkCoCHelper.nextLoadModule(this);
 			}
 			finally
 			{{__chainOfCommandStack.Pop();
@@ -215,7 +215,7 @@ public delegate void onLoadModuleDelegate(SMRIFNumberSeqModuleInterfaceFramework
 			public static System.Collections.Generic.List<Type> loadModuleTypeList = new System.Collections.Generic.List<Type>(4);
 
 			[DebuggerHidden]
-			public static NumberSeqModule SMRIFNumberSeqModuleInterfaceFramework_Extension1_SMRIFNumberSeqModuleInterfaceFramework_numberSeqModuleDispatch(SMRIFNumberSeqModuleInterfaceFramework instance)
+			public static NumberSeqModule nextNumberSeqModule(SMRIFNumberSeqModuleInterfaceFramework instance)
 			{
 				Stack<int> chainOfCommandStack = ( instance.getChainOfCommandStack("numberSeqModule"));
 				if (chainOfCommandStack != null
@@ -249,7 +249,7 @@ public delegate void onLoadModuleDelegate(SMRIFNumberSeqModuleInterfaceFramework
 			}
 
 			[DebuggerHidden]
-			public static void SMRIFNumberSeqModuleInterfaceFramework_Extension1_SMRIFNumberSeqModuleInterfaceFramework_loadModuleDispatch(SMRIFNumberSeqModuleInterfaceFramework instance)
+			public static void nextLoadModule(SMRIFNumberSeqModuleInterfaceFramework instance)
 			{
 				Stack<int> chainOfCommandStack = ( instance.getChainOfCommandStack("loadModule"));
 				if (chainOfCommandStack != null

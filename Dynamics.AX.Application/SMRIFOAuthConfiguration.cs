@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_ConfigurationIdIdx_Idx_ID;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> tryMethodCallCounts;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
 
@@ -151,9 +151,9 @@ namespace Dynamics.AX.Application
             {
                 return (SMRIFOAuthConfiguration)innerRecord.GetMapTable();
             }
-            var k__BackingField = new SMRIFOAuthConfiguration();
-            k__BackingField.SetNullCursor();
-            return k__BackingField;
+            var emptyRecord = new SMRIFOAuthConfiguration();
+            emptyRecord.SetNullCursor();
+            return emptyRecord;
         }
 
         /// <summary>
@@ -167,9 +167,9 @@ namespace Dynamics.AX.Application
             {
                 return (SMRIFOAuthConfiguration)innerRecord.GetMapTable();
             }
-            var k__BackingField = new SMRIFOAuthConfiguration();
-            k__BackingField.SetNullCursor();
-            return k__BackingField;
+            var emptyRecord = new SMRIFOAuthConfiguration();
+            emptyRecord.SetNullCursor();
+            return emptyRecord;
         }
 
         /// <summary>
@@ -184,9 +184,9 @@ namespace Dynamics.AX.Application
             {
                 return (SMRIFOAuthConfiguration)innerRecord.GetMapTable();
             }
-            var k__BackingField = new SMRIFOAuthConfiguration();
-            k__BackingField.SetNullCursor();
-            return k__BackingField;
+            var emptyRecord = new SMRIFOAuthConfiguration();
+            emptyRecord.SetNullCursor();
+            return emptyRecord;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -194,20 +194,20 @@ namespace Dynamics.AX.Application
         {
             if (SMRIFOAuthConfigurationCoCHelper.clientSecretList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> _tryCallCountsStack = null;
+                System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    _tryCallCountsStack = this.tryGetMethodCallCount("clientSecret");
-                    _tryCallCountsStack.Push(0);
+                    stack = this.getCoCStack("clientSecret");
+                    stack.Push(0);
                     return SMRIFOAuthConfigurationCoCHelper.invokeclientSecret_0(this
                     );
                 }
                 finally
                 {
-                    _tryCallCountsStack.Pop();
-                    if ((_tryCallCountsStack.Count <= 0))
+                    stack.Pop();
+                    if ((stack.Count <= 0))
                     {
-                        removeMethodCallCountStack("clientSecret");
+                        removeCoCStack("clientSecret");
                     }
                 }
             }
@@ -351,27 +351,27 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        private System.Collections.Generic.Stack<int> tryGetMethodCallCount(string _methodName)
+        private System.Collections.Generic.Stack<int> getCoCStack(string _methodName)
         {
-            if ((this.tryMethodCallCounts == null))
+            if ((this.cocStacks == null))
             {
-                this.tryMethodCallCounts = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> methodCallCountsStack;
-            if (this.tryMethodCallCounts.TryGetValue(_methodName, out methodCallCountsStack))
+            if (this.cocStacks.TryGetValue(_methodName, out methodCallCountsStack))
             {
                 return methodCallCountsStack;
             }
             else
             {
                 methodCallCountsStack = new System.Collections.Generic.Stack<int>();
-                this.tryMethodCallCounts.Add(_methodName, methodCallCountsStack);
+                this.cocStacks.Add(_methodName, methodCallCountsStack);
                 return methodCallCountsStack;
             }
         }
-        private void removeMethodCallCountStack(string _methodName)
+        private void removeCoCStack(string _methodName)
         {
-            this.tryMethodCallCounts.Remove(_methodName);
+            this.cocStacks.Remove(_methodName);
         }
         public static System.Collections.Generic.Stack<int> stack_find
         {
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string invokeclientSecret_0(SMRIFOAuthConfiguration _instance)
             {
-                System.Collections.Generic.Stack<int> callCountsStack = _instance.tryGetMethodCallCount("clientSecret");
+                System.Collections.Generic.Stack<int> callCountsStack = _instance.getCoCStack("clientSecret");
                 if (((callCountsStack) != (null) && (clientSecretList != null) && (callCountsStack.Count != 0)))
                 {
                     int index = callCountsStack.Peek();
@@ -497,18 +497,14 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields var;
-                    var = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return var;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields var;
-                    var = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return var;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }

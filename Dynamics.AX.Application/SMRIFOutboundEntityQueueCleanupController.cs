@@ -95,25 +95,25 @@ namespace Dynamics.AX.Application
 			try
 			{
 				if (SMRIFOutboundEntityQueueCleanupController.
-					chainOfCommandMethodCls == null)
+					mainCoCStack == null)
 				{
 					SMRIFOutboundEntityQueueCleanupController.
-					chainOfCommandMethodCls = new Stack<int>();
+					mainCoCStack = new Stack<int>();
 				}
 				SMRIFOutboundEntityQueueCleanupController.
-					chainOfCommandMethodCls.Push(0);
+					mainCoCStack.Push(0);
 				SMRIFOutboundEntityQueueCleanupControllerCoCHelper.
-					SMRIFOutboundEntityQueueCleanupController_Extension1_SMRIFOutboundEntityQueueCleanupController_mainDispatch(null, args);
+					nextMain(null, args);
 			}
 			finally
 			{
 				SMRIFOutboundEntityQueueCleanupController.
-					chainOfCommandMethodCls.Pop();
+					mainCoCStack.Pop();
 				if (SMRIFOutboundEntityQueueCleanupController.
-				chainOfCommandMethodCls.Count <= 0)
+				mainCoCStack.Count <= 0)
 				{
 					SMRIFOutboundEntityQueueCleanupController.
-						chainOfCommandMethodCls = null;
+						mainCoCStack = null;
 				}
 			}
 		}
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 			__chainOfCommandCalls.Remove(_method);
 		}
 
-		public static Stack<int> chainOfCommandMethodCls
+		public static Stack<int> mainCoCStack
 		{
 			get
 			{
@@ -217,9 +217,9 @@ public delegate void onMainDelegate(Args _args);
 			public static System.Collections.Generic.List<onMainDelegate> mainList = new System.Collections.Generic.List<onMainDelegate>(4);
 
 			[DebuggerHidden]
-			public static void SMRIFOutboundEntityQueueCleanupController_Extension1_SMRIFOutboundEntityQueueCleanupController_mainDispatch(SMRIFOutboundEntityQueueCleanupController instance, Args arg0)
+			public static void nextMain(SMRIFOutboundEntityQueueCleanupController instance, Args arg0)
 			{
-				Stack<int> chainOfCommandStack = ( SMRIFOutboundEntityQueueCleanupController.chainOfCommandMethodCls);
+				Stack<int> chainOfCommandStack = ( SMRIFOutboundEntityQueueCleanupController.mainCoCStack);
 				if (chainOfCommandStack != null
 								&& mainList != null
 								&& chainOfCommandStack.Count!=0)

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate processPreHandler;
         public static XppPrePostDelegate processPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> shadowSuperImpls;
+        private Dictionary<string, Stack<int>> callStacks;
 
         [DebuggerHidden]
         public SMRIFOutboundEntityQueueProcessService()
@@ -172,25 +172,25 @@ namespace Dynamics.AX.Application
 
         private Stack<int> getCallStack(string methodName)
         {
-            if (shadowSuperImpls == null)
+            if (callStacks == null)
             {
-                shadowSuperImpls = new Dictionary<string, Stack<int>>();
+                callStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> callStack;
-            if (shadowSuperImpls.TryGetValue(methodName, out callStack))
+            if (callStacks.TryGetValue(methodName, out callStack))
             {
                 return callStack;
             }
 
             callStack = new Stack<int>();
-            shadowSuperImpls.Add(methodName, callStack);
+            callStacks.Add(methodName, callStack);
             return callStack;
         }
 
         private void removeCallStack(string methodName)
         {
-            shadowSuperImpls.Remove(methodName);
+            callStacks.Remove(methodName);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

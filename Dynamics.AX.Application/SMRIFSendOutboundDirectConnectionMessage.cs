@@ -28,27 +28,27 @@ namespace Dynamics.AX.Application
         {
             if (SMRIFSendOutboundDirectConnectionMessageCoCHelper.sendList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> preSendChainCallState = null;
+                System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    preSendChainCallState = GetCoCCallState("send");
-                    preSendChainCallState.Push(0);
+                    stack = GetCoCCallState("send");
+                    stack.Push(0);
                     return SMRIFSendOutboundDirectConnectionMessageCoCHelper.sendCoC(this);
                 }
                 finally
                 {
-                    preSendChainCallState.Pop();
-                    if (preSendChainCallState.Count <= 0)
+                    stack.Pop();
+                    if (stack.Count <= 0)
                     {
                         ClearCoCCallState("send");
                     }
                 }
             }
 
-            return this.super_send();
+            return this.sendCore();
         }
 
-        public string super_send()
+        public string sendCore()
         {
             XppPrePostArgs      __xppPrePostArgs = null;
             bool                inPublisherScope = false;
@@ -184,28 +184,28 @@ namespace Dynamics.AX.Application
         {
             if (SMRIFSendOutboundDirectConnectionMessageCoCHelper.addWebRequestHeadersList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> preSendChainCallState = null;
+                System.Collections.Generic.Stack<int> stack = null;
                 try
                 {
-                    preSendChainCallState = GetCoCCallState("addWebRequestHeaders");
-                    preSendChainCallState.Push(0);
+                    stack = GetCoCCallState("addWebRequestHeaders");
+                    stack.Push(0);
                     SMRIFSendOutboundDirectConnectionMessageCoCHelper.addWebRequestHeadersCoC(this);
                     return;
                 }
                 finally
                 {
-                    preSendChainCallState.Pop();
-                    if (preSendChainCallState.Count <= 0)
+                    stack.Pop();
+                    if (stack.Count <= 0)
                     {
                         ClearCoCCallState("addWebRequestHeaders");
                     }
                 }
             }
 
-            this.super_addWebRequestHeaders();
+            this.addWebRequestHeadersCore();
         }
 
-        protected void super_addWebRequestHeaders()
+        protected void addWebRequestHeadersCore()
         {
             const int equalOperator = 18;
             const int orOperator = 14;
@@ -294,12 +294,11 @@ namespace Dynamics.AX.Application
 
             public static System.String sendCoC(SMRIFSendOutboundDirectConnectionMessage instance)
             {
-                System.Collections.Generic.Stack<int> preSendChainCallState = instance.GetCoCCallState("send");
-                System.Collections.Generic.Stack<int> preSendChainState = preSendChainCallState;
-                if (preSendChainCallState != null && sendList != null && preSendChainState.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.GetCoCCallState("send");
+                if (stack != null && sendList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index=preSendChainState.Peek())<sendList.Count)
+                    if ((index=stack.Peek())<sendList.Count)
                     {
                         while ( index < sendTypeList.Count &&
                                 !(  instance.GetType().Equals(sendTypeList[index]) ||
@@ -310,31 +309,29 @@ namespace Dynamics.AX.Application
                         }
                         if (index >= sendList.Count)
                         {
-                            preSendChainState.Pop();
-                            preSendChainState.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             SendDelegate nextInChain = sendList[index];
                             SMRIFSendOutboundDirectConnectionMessage selfTypedParameter = instance;
-                            Stack<int> preSendChainStateInChain = preSendChainState;
-                            preSendChainStateInChain.Pop();
-                            preSendChainStateInChain.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             return nextInChain(selfTypedParameter);
                         }
                     }
                 }
-                return instance.super_send();
+                return instance.sendCore();
             }
 
             public static void addWebRequestHeadersCoC(SMRIFSendOutboundDirectConnectionMessage instance)
             {
-                System.Collections.Generic.Stack<int> preSendChainCallState = instance.GetCoCCallState("addWebRequestHeaders");
-                System.Collections.Generic.Stack<int> preSendChainState = preSendChainCallState;
-                if (preSendChainCallState != null && addWebRequestHeadersList != null && preSendChainState.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.GetCoCCallState("addWebRequestHeaders");
+                if (stack != null && addWebRequestHeadersList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index=preSendChainState.Peek())<addWebRequestHeadersList.Count)
+                    if ((index=stack.Peek())<addWebRequestHeadersList.Count)
                     {
                         while ( index < addWebRequestHeadersTypeList.Count &&
                                 !(  instance.GetType().Equals(addWebRequestHeadersTypeList[index]) ||
@@ -345,22 +342,21 @@ namespace Dynamics.AX.Application
                         }
                         if (index >= addWebRequestHeadersList.Count)
                         {
-                            preSendChainState.Pop();
-                            preSendChainState.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             AddWebRequestHeadersDelegate nextInChain = addWebRequestHeadersList[index];
                             SMRIFSendOutboundDirectConnectionMessage selfTypedParameter = instance;
-                            Stack<int> preSendChainStateInChain = preSendChainState;
-                            preSendChainStateInChain.Pop();
-                            preSendChainStateInChain.Push(index + 1);
+                            stack.Pop();
+                            stack.Push(index + 1);
                             nextInChain(selfTypedParameter);
                             return ;
                         }
                     }
                 }
-                instance.super_addWebRequestHeaders();
+                instance.addWebRequestHeadersCore();
             }
         }
 

@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public SMRIFDirectConnectionHeaderKeyValue(int _tableBufferCacheId)
+		public SMRIFDirectConnectionHeaderKeyValue(int _tablehandle)
 			: 
-				base(_tableBufferCacheId)
+				base(_tablehandle)
 		{
 		}
 

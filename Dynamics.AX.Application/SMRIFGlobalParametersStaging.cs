@@ -101,8 +101,8 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SMRIFGlobalParametersStaging(int _buffer) : 
-                base(_buffer)
+        public SMRIFGlobalParametersStaging(int _tablehandle) : 
+                base(_tablehandle)
         {
         }
 

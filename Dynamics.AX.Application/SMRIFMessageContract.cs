@@ -188,9 +188,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public long parmSequenceNumberBody(long _sequenceNumber = 0L, bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            long xPP_RESULT;
+            long result;
 
             try
             {
@@ -203,26 +203,26 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmSequenceNumberPre != null ||
                     SMRIFMessageContract.parmSequenceNumberPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmSequenceNumberPre != null)
                     {
-                        xPP_PRE.addArg("_sequenceNumber", _sequenceNumber);
-                        SMRIFMessageContract.parmSequenceNumberPre(xPP_PRE);
-                        _sequenceNumber = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(xPP_PRE.getArg("_sequenceNumber"));
+                        prePostArgs.addArg("_sequenceNumber", _sequenceNumber);
+                        SMRIFMessageContract.parmSequenceNumberPre(prePostArgs);
+                        _sequenceNumber = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(prePostArgs.getArg("_sequenceNumber"));
                     }
                 }
 
                 this.sequenceNumber = _sequenceNumber;
-                xPP_RESULT = this.sequenceNumber;
+                result = this.sequenceNumber;
 
                 if (SMRIFMessageContract.parmSequenceNumberPost != null)
                 {
-                    xPP_PRE.setArg("_sequenceNumber", _sequenceNumber);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmSequenceNumberPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_sequenceNumber", _sequenceNumber);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmSequenceNumberPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -305,9 +305,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmTypeBody(string _type = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -320,26 +320,26 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmTypePre != null ||
                     SMRIFMessageContract.parmTypePost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmTypePre != null)
                     {
-                        xPP_PRE.addArg("_type", _type);
-                        SMRIFMessageContract.parmTypePre(xPP_PRE);
-                        _type = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_type"));
+                        prePostArgs.addArg("_type", _type);
+                        SMRIFMessageContract.parmTypePre(prePostArgs);
+                        _type = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_type"));
                     }
                 }
 
                 this.type = _type;
-                xPP_RESULT = this.type;
+                result = this.type;
 
                 if (SMRIFMessageContract.parmTypePost != null)
                 {
-                    xPP_PRE.setArg("_type", _type);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmTypePost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_type", _type);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmTypePost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -422,9 +422,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmCompanyBody(string _company = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -437,27 +437,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmCompanyPre != null ||
                     SMRIFMessageContract.parmCompanyPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmCompanyPre != null)
                     {
-                        xPP_PRE.addArg("_company", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_company, "DataAreaId"));
-                        SMRIFMessageContract.parmCompanyPre(xPP_PRE);
-                        _company = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_company"));
+                        prePostArgs.addArg("_company", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_company, "DataAreaId"));
+                        SMRIFMessageContract.parmCompanyPre(prePostArgs);
+                        _company = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_company"));
                     }
                 }
 
                 _company = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_company, "DataAreaId");
                 this.company = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_company, "DataAreaId");
-                xPP_RESULT = this.company;
+                result = this.company;
 
                 if (SMRIFMessageContract.parmCompanyPost != null)
                 {
-                    xPP_PRE.setArg("_company", _company);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmCompanyPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_company", _company);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmCompanyPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -540,9 +540,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmEnvironmentBody(string _environment = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -555,27 +555,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmEnvironmentPre != null ||
                     SMRIFMessageContract.parmEnvironmentPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmEnvironmentPre != null)
                     {
-                        xPP_PRE.addArg("_environment", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_environment, "SMRIFEnvironment"));
-                        SMRIFMessageContract.parmEnvironmentPre(xPP_PRE);
-                        _environment = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_environment"));
+                        prePostArgs.addArg("_environment", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_environment, "SMRIFEnvironment"));
+                        SMRIFMessageContract.parmEnvironmentPre(prePostArgs);
+                        _environment = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_environment"));
                     }
                 }
 
                 _environment = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_environment, "SMRIFEnvironment");
                 this.environment = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_environment, "SMRIFEnvironment");
-                xPP_RESULT = this.environment;
+                result = this.environment;
 
                 if (SMRIFMessageContract.parmEnvironmentPost != null)
                 {
-                    xPP_PRE.setArg("_environment", _environment);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmEnvironmentPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_environment", _environment);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmEnvironmentPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -658,9 +658,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmUserIdBody(string _userId = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -673,27 +673,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmUserIdPre != null ||
                     SMRIFMessageContract.parmUserIdPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmUserIdPre != null)
                     {
-                        xPP_PRE.addArg("_userId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userId, "SysUserId"));
-                        SMRIFMessageContract.parmUserIdPre(xPP_PRE);
-                        _userId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_userId"));
+                        prePostArgs.addArg("_userId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userId, "SysUserId"));
+                        SMRIFMessageContract.parmUserIdPre(prePostArgs);
+                        _userId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_userId"));
                     }
                 }
 
                 _userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userId, "SysUserId");
                 this.userId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userId, "SysUserId");
-                xPP_RESULT = this.userId;
+                result = this.userId;
 
                 if (SMRIFMessageContract.parmUserIdPost != null)
                 {
-                    xPP_PRE.setArg("_userId", _userId);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmUserIdPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_userId", _userId);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmUserIdPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -709,7 +709,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -776,9 +776,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmUserNameBody(string _userName = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -791,27 +791,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmUserNamePre != null ||
                     SMRIFMessageContract.parmUserNamePost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmUserNamePre != null)
                     {
-                        xPP_PRE.addArg("_userName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userName, "UserName"));
-                        SMRIFMessageContract.parmUserNamePre(xPP_PRE);
-                        _userName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_userName"));
+                        prePostArgs.addArg("_userName", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userName, "UserName"));
+                        SMRIFMessageContract.parmUserNamePre(prePostArgs);
+                        _userName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_userName"));
                     }
                 }
 
                 _userName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userName, "UserName");
                 this.userName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_userName, "UserName");
-                xPP_RESULT = this.userName;
+                result = this.userName;
 
                 if (SMRIFMessageContract.parmUserNamePost != null)
                 {
-                    xPP_PRE.setArg("_userName", _userName);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmUserNamePost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_userName", _userName);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmUserNamePost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -827,7 +827,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -894,9 +894,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmSenderSystemBody(string _senderSystem = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -909,27 +909,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmSenderSystemPre != null ||
                     SMRIFMessageContract.parmSenderSystemPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmSenderSystemPre != null)
                     {
-                        xPP_PRE.addArg("_senderSystem", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderSystem, "SMRIFSenderSystem"));
-                        SMRIFMessageContract.parmSenderSystemPre(xPP_PRE);
-                        _senderSystem = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_senderSystem"));
+                        prePostArgs.addArg("_senderSystem", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderSystem, "SMRIFSenderSystem"));
+                        SMRIFMessageContract.parmSenderSystemPre(prePostArgs);
+                        _senderSystem = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_senderSystem"));
                     }
                 }
 
                 _senderSystem = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderSystem, "SMRIFSenderSystem");
                 this.senderSystem = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderSystem, "SMRIFSenderSystem");
-                xPP_RESULT = this.senderSystem;
+                result = this.senderSystem;
 
                 if (SMRIFMessageContract.parmSenderSystemPost != null)
                 {
-                    xPP_PRE.setArg("_senderSystem", _senderSystem);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmSenderSystemPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_senderSystem", _senderSystem);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmSenderSystemPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -945,7 +945,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1012,9 +1012,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmTargetSystemBody(string _targetSystem = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1027,27 +1027,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmTargetSystemPre != null ||
                     SMRIFMessageContract.parmTargetSystemPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmTargetSystemPre != null)
                     {
-                        xPP_PRE.addArg("_targetSystem", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_targetSystem, "SMRIFTargetSystem"));
-                        SMRIFMessageContract.parmTargetSystemPre(xPP_PRE);
-                        _targetSystem = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_targetSystem"));
+                        prePostArgs.addArg("_targetSystem", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_targetSystem, "SMRIFTargetSystem"));
+                        SMRIFMessageContract.parmTargetSystemPre(prePostArgs);
+                        _targetSystem = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_targetSystem"));
                     }
                 }
 
                 _targetSystem = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_targetSystem, "SMRIFTargetSystem");
                 this.targetSystem = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_targetSystem, "SMRIFTargetSystem");
-                xPP_RESULT = this.targetSystem;
+                result = this.targetSystem;
 
                 if (SMRIFMessageContract.parmTargetSystemPost != null)
                 {
-                    xPP_PRE.setArg("_targetSystem", _targetSystem);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmTargetSystemPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_targetSystem", _targetSystem);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmTargetSystemPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1063,7 +1063,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1130,9 +1130,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmReferenceBody(string _reference = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1145,27 +1145,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmReferencePre != null ||
                     SMRIFMessageContract.parmReferencePost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmReferencePre != null)
                     {
-                        xPP_PRE.addArg("_reference", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reference, "SMRIFMessageReference"));
-                        SMRIFMessageContract.parmReferencePre(xPP_PRE);
-                        _reference = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_reference"));
+                        prePostArgs.addArg("_reference", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reference, "SMRIFMessageReference"));
+                        SMRIFMessageContract.parmReferencePre(prePostArgs);
+                        _reference = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_reference"));
                     }
                 }
 
                 _reference = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reference, "SMRIFMessageReference");
                 this.reference = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reference, "SMRIFMessageReference");
-                xPP_RESULT = this.reference;
+                result = this.reference;
 
                 if (SMRIFMessageContract.parmReferencePost != null)
                 {
-                    xPP_PRE.setArg("_reference", _reference);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmReferencePost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_reference", _reference);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmReferencePost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1181,7 +1181,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1248,9 +1248,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmProcessTypeBody(string _processType = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1263,26 +1263,26 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmProcessTypePre != null ||
                     SMRIFMessageContract.parmProcessTypePost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmProcessTypePre != null)
                     {
-                        xPP_PRE.addArg("_processType", _processType);
-                        SMRIFMessageContract.parmProcessTypePre(xPP_PRE);
-                        _processType = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_processType"));
+                        prePostArgs.addArg("_processType", _processType);
+                        SMRIFMessageContract.parmProcessTypePre(prePostArgs);
+                        _processType = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_processType"));
                     }
                 }
 
                 this.processType = _processType;
-                xPP_RESULT = this.processType;
+                result = this.processType;
 
                 if (SMRIFMessageContract.parmProcessTypePost != null)
                 {
-                    xPP_PRE.setArg("_processType", _processType);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmProcessTypePost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_processType", _processType);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmProcessTypePost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1298,7 +1298,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1365,9 +1365,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmSenderCreatedDateTimeBody(string _senderCreatedDateTime = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1380,27 +1380,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmSenderCreatedDateTimePre != null ||
                     SMRIFMessageContract.parmSenderCreatedDateTimePost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmSenderCreatedDateTimePre != null)
                     {
-                        xPP_PRE.addArg("_senderCreatedDateTime", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderCreatedDateTime, "SMRIFSenderCreatedDateTimeString"));
-                        SMRIFMessageContract.parmSenderCreatedDateTimePre(xPP_PRE);
-                        _senderCreatedDateTime = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_senderCreatedDateTime"));
+                        prePostArgs.addArg("_senderCreatedDateTime", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderCreatedDateTime, "SMRIFSenderCreatedDateTimeString"));
+                        SMRIFMessageContract.parmSenderCreatedDateTimePre(prePostArgs);
+                        _senderCreatedDateTime = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_senderCreatedDateTime"));
                     }
                 }
 
                 _senderCreatedDateTime = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderCreatedDateTime, "SMRIFSenderCreatedDateTimeString");
                 this.senderCreatedDateTime = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_senderCreatedDateTime, "SMRIFSenderCreatedDateTimeString");
-                xPP_RESULT = this.senderCreatedDateTime;
+                result = this.senderCreatedDateTime;
 
                 if (SMRIFMessageContract.parmSenderCreatedDateTimePost != null)
                 {
-                    xPP_PRE.setArg("_senderCreatedDateTime", _senderCreatedDateTime);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmSenderCreatedDateTimePost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_senderCreatedDateTime", _senderCreatedDateTime);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmSenderCreatedDateTimePost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1416,7 +1416,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1483,9 +1483,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmConversationIdBody(string _conversationId = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1498,27 +1498,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmConversationIdPre != null ||
                     SMRIFMessageContract.parmConversationIdPost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmConversationIdPre != null)
                     {
-                        xPP_PRE.addArg("_conversationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_conversationId, "SMRIFConversationId"));
-                        SMRIFMessageContract.parmConversationIdPre(xPP_PRE);
-                        _conversationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_conversationId"));
+                        prePostArgs.addArg("_conversationId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_conversationId, "SMRIFConversationId"));
+                        SMRIFMessageContract.parmConversationIdPre(prePostArgs);
+                        _conversationId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_conversationId"));
                     }
                 }
 
                 _conversationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_conversationId, "SMRIFConversationId");
                 this.conversationId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_conversationId, "SMRIFConversationId");
-                xPP_RESULT = this.conversationId;
+                result = this.conversationId;
 
                 if (SMRIFMessageContract.parmConversationIdPost != null)
                 {
-                    xPP_PRE.setArg("_conversationId", _conversationId);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmConversationIdPost(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_conversationId", _conversationId);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmConversationIdPost(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1534,7 +1534,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1601,9 +1601,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmExtraReference1Body(string _extraReference1 = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1616,27 +1616,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmExtraReference1Pre != null ||
                     SMRIFMessageContract.parmExtraReference1Post != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmExtraReference1Pre != null)
                     {
-                        xPP_PRE.addArg("_extraReference1", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference1, "SMRIFMessageExtraReference1"));
-                        SMRIFMessageContract.parmExtraReference1Pre(xPP_PRE);
-                        _extraReference1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_extraReference1"));
+                        prePostArgs.addArg("_extraReference1", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference1, "SMRIFMessageExtraReference1"));
+                        SMRIFMessageContract.parmExtraReference1Pre(prePostArgs);
+                        _extraReference1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_extraReference1"));
                     }
                 }
 
                 _extraReference1 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference1, "SMRIFMessageExtraReference1");
                 this.extraReference1 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference1, "SMRIFMessageExtraReference1");
-                xPP_RESULT = this.extraReference1;
+                result = this.extraReference1;
 
                 if (SMRIFMessageContract.parmExtraReference1Post != null)
                 {
-                    xPP_PRE.setArg("_extraReference1", _extraReference1);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmExtraReference1Post(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_extraReference1", _extraReference1);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmExtraReference1Post(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1652,7 +1652,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1719,9 +1719,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmExtraReference2Body(string _extraReference2 = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1734,27 +1734,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmExtraReference2Pre != null ||
                     SMRIFMessageContract.parmExtraReference2Post != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmExtraReference2Pre != null)
                     {
-                        xPP_PRE.addArg("_extraReference2", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference2, "SMRIFMessageExtraReference2"));
-                        SMRIFMessageContract.parmExtraReference2Pre(xPP_PRE);
-                        _extraReference2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_extraReference2"));
+                        prePostArgs.addArg("_extraReference2", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference2, "SMRIFMessageExtraReference2"));
+                        SMRIFMessageContract.parmExtraReference2Pre(prePostArgs);
+                        _extraReference2 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_extraReference2"));
                     }
                 }
 
                 _extraReference2 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference2, "SMRIFMessageExtraReference2");
                 this.extraReference2 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference2, "SMRIFMessageExtraReference1");
-                xPP_RESULT = this.extraReference2;
+                result = this.extraReference2;
 
                 if (SMRIFMessageContract.parmExtraReference2Post != null)
                 {
-                    xPP_PRE.setArg("_extraReference2", _extraReference2);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmExtraReference2Post(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_extraReference2", _extraReference2);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmExtraReference2Post(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1770,7 +1770,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1837,9 +1837,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmExtraReference3Body(string _extraReference3 = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1852,27 +1852,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmExtraReference3Pre != null ||
                     SMRIFMessageContract.parmExtraReference3Post != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmExtraReference3Pre != null)
                     {
-                        xPP_PRE.addArg("_extraReference3", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference3, "SMRIFMessageExtraReference3"));
-                        SMRIFMessageContract.parmExtraReference3Pre(xPP_PRE);
-                        _extraReference3 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_extraReference3"));
+                        prePostArgs.addArg("_extraReference3", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference3, "SMRIFMessageExtraReference3"));
+                        SMRIFMessageContract.parmExtraReference3Pre(prePostArgs);
+                        _extraReference3 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_extraReference3"));
                     }
                 }
 
                 _extraReference3 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference3, "SMRIFMessageExtraReference3");
                 this.extraReference3 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference3, "SMRIFMessageExtraReference1");
-                xPP_RESULT = this.extraReference3;
+                result = this.extraReference3;
 
                 if (SMRIFMessageContract.parmExtraReference3Post != null)
                 {
-                    xPP_PRE.setArg("_extraReference3", _extraReference3);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmExtraReference3Post(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_extraReference3", _extraReference3);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmExtraReference3Post(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -1888,7 +1888,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -1955,9 +1955,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmExtraReference4Body(string _extraReference4 = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -1970,27 +1970,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmExtraReference4Pre != null ||
                     SMRIFMessageContract.parmExtraReference4Post != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmExtraReference4Pre != null)
                     {
-                        xPP_PRE.addArg("_extraReference4", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference4, "SMRIFMessageExtraReference4"));
-                        SMRIFMessageContract.parmExtraReference4Pre(xPP_PRE);
-                        _extraReference4 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_extraReference4"));
+                        prePostArgs.addArg("_extraReference4", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference4, "SMRIFMessageExtraReference4"));
+                        SMRIFMessageContract.parmExtraReference4Pre(prePostArgs);
+                        _extraReference4 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_extraReference4"));
                     }
                 }
 
                 _extraReference4 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference4, "SMRIFMessageExtraReference4");
                 this.extraReference4 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference4, "SMRIFMessageExtraReference1");
-                xPP_RESULT = this.extraReference4;
+                result = this.extraReference4;
 
                 if (SMRIFMessageContract.parmExtraReference4Post != null)
                 {
-                    xPP_PRE.setArg("_extraReference4", _extraReference4);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmExtraReference4Post(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_extraReference4", _extraReference4);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmExtraReference4Post(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -2006,7 +2006,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -2073,9 +2073,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public string parmExtraReference5Body(string _extraReference5 = "", bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            string xPP_RESULT;
+            string result;
 
             try
             {
@@ -2088,27 +2088,27 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmExtraReference5Pre != null ||
                     SMRIFMessageContract.parmExtraReference5Post != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmExtraReference5Pre != null)
                     {
-                        xPP_PRE.addArg("_extraReference5", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference5, "SMRIFMessageExtraReference5"));
-                        SMRIFMessageContract.parmExtraReference5Pre(xPP_PRE);
-                        _extraReference5 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getArg("_extraReference5"));
+                        prePostArgs.addArg("_extraReference5", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference5, "SMRIFMessageExtraReference5"));
+                        SMRIFMessageContract.parmExtraReference5Pre(prePostArgs);
+                        _extraReference5 = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getArg("_extraReference5"));
                     }
                 }
 
                 _extraReference5 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference5, "SMRIFMessageExtraReference5");
                 this.extraReference5 = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_extraReference5, "SMRIFMessageExtraReference5");
-                xPP_RESULT = this.extraReference5;
+                result = this.extraReference5;
 
                 if (SMRIFMessageContract.parmExtraReference5Post != null)
                 {
-                    xPP_PRE.setArg("_extraReference5", _extraReference5);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmExtraReference5Post(xPP_PRE);
-                    xPP_RESULT = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xPP_PRE.getReturnValue());
+                    prePostArgs.setArg("_extraReference5", _extraReference5);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmExtraReference5Post(prePostArgs);
+                    result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -2124,7 +2124,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         /// <summary>
@@ -2191,9 +2191,9 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public SMRIFKeyValue parmKeyValueBody(SMRIFKeyValue _keyValue = null, bool _keepValue = true)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xPP_PRE = null;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool pushedPublisherScope = false;
-            SMRIFKeyValue xPP_RESULT;
+            SMRIFKeyValue result;
 
             try
             {
@@ -2206,26 +2206,26 @@ namespace Dynamics.AX.Application
                 if (SMRIFMessageContract.parmKeyValuePre != null ||
                     SMRIFMessageContract.parmKeyValuePost != null)
                 {
-                    xPP_PRE = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
 
                     if (SMRIFMessageContract.parmKeyValuePre != null)
                     {
-                        xPP_PRE.addArg("_keyValue", _keyValue);
-                        SMRIFMessageContract.parmKeyValuePre(xPP_PRE);
-                        _keyValue = (SMRIFKeyValue)xPP_PRE.getArg("_keyValue");
+                        prePostArgs.addArg("_keyValue", _keyValue);
+                        SMRIFMessageContract.parmKeyValuePre(prePostArgs);
+                        _keyValue = (SMRIFKeyValue)prePostArgs.getArg("_keyValue");
                     }
                 }
 
                 this.keyValue = _keyValue;
-                xPP_RESULT = this.keyValue;
+                result = this.keyValue;
 
                 if (SMRIFMessageContract.parmKeyValuePost != null)
                 {
-                    xPP_PRE.setArg("_keyValue", _keyValue);
-                    xPP_PRE.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xPP_PRE.setReturnValue(xPP_RESULT);
-                    SMRIFMessageContract.parmKeyValuePost(xPP_PRE);
-                    xPP_RESULT = (SMRIFKeyValue)xPP_PRE.getReturnValue();
+                    prePostArgs.setArg("_keyValue", _keyValue);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SMRIFMessageContract.parmKeyValuePost(prePostArgs);
+                    result = (SMRIFKeyValue)prePostArgs.getReturnValue();
                 }
             }
             finally
@@ -2241,7 +2241,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xPP_RESULT;
+            return result;
         }
 
         public class SMRIFMessageContractCoCHelper
@@ -2290,29 +2290,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmSequenceNumberList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmSequenceNumberList.Count)
+                    if ((index = _s.Peek()) < parmSequenceNumberList.Count)
                     {
-                        while (_publisherIter < parmSequenceNumberTypeList.Count && !(instance.GetType().Equals(parmSequenceNumberTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmSequenceNumberTypeList[_publisherIter])))
+                        while (index < parmSequenceNumberTypeList.Count && !(instance.GetType().Equals(parmSequenceNumberTypeList[index]) || instance.GetType().IsSubclassOf(parmSequenceNumberTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmSequenceNumberList.Count)
+                        if (index >= parmSequenceNumberList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmSequenceNumberDelegate _return = parmSequenceNumberList[_publisherIter];
+                            SMRIFMessageContract.ParmSequenceNumberDelegate nextWrapper = parmSequenceNumberList[index];
                             SMRIFMessageContract @_this = instance;
                             long _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2328,29 +2328,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmTypeList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmTypeList.Count)
+                    if ((index = _s.Peek()) < parmTypeList.Count)
                     {
-                        while (_publisherIter < parmTypeTypeList.Count && !(instance.GetType().Equals(parmTypeTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmTypeTypeList[_publisherIter])))
+                        while (index < parmTypeTypeList.Count && !(instance.GetType().Equals(parmTypeTypeList[index]) || instance.GetType().IsSubclassOf(parmTypeTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmTypeList.Count)
+                        if (index >= parmTypeList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmTypeDelegate _return = parmTypeList[_publisherIter];
+                            SMRIFMessageContract.ParmTypeDelegate nextWrapper = parmTypeList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2366,29 +2366,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmCompanyList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmCompanyList.Count)
+                    if ((index = _s.Peek()) < parmCompanyList.Count)
                     {
-                        while (_publisherIter < parmCompanyTypeList.Count && !(instance.GetType().Equals(parmCompanyTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmCompanyTypeList[_publisherIter])))
+                        while (index < parmCompanyTypeList.Count && !(instance.GetType().Equals(parmCompanyTypeList[index]) || instance.GetType().IsSubclassOf(parmCompanyTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmCompanyList.Count)
+                        if (index >= parmCompanyList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmCompanyDelegate _return = parmCompanyList[_publisherIter];
+                            SMRIFMessageContract.ParmCompanyDelegate nextWrapper = parmCompanyList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2404,29 +2404,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmEnvironmentList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmEnvironmentList.Count)
+                    if ((index = _s.Peek()) < parmEnvironmentList.Count)
                     {
-                        while (_publisherIter < parmEnvironmentTypeList.Count && !(instance.GetType().Equals(parmEnvironmentTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmEnvironmentTypeList[_publisherIter])))
+                        while (index < parmEnvironmentTypeList.Count && !(instance.GetType().Equals(parmEnvironmentTypeList[index]) || instance.GetType().IsSubclassOf(parmEnvironmentTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmEnvironmentList.Count)
+                        if (index >= parmEnvironmentList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmEnvironmentDelegate _return = parmEnvironmentList[_publisherIter];
+                            SMRIFMessageContract.ParmEnvironmentDelegate nextWrapper = parmEnvironmentList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2442,29 +2442,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmUserIdList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmUserIdList.Count)
+                    if ((index = _s.Peek()) < parmUserIdList.Count)
                     {
-                        while (_publisherIter < parmUserIdTypeList.Count && !(instance.GetType().Equals(parmUserIdTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmUserIdTypeList[_publisherIter])))
+                        while (index < parmUserIdTypeList.Count && !(instance.GetType().Equals(parmUserIdTypeList[index]) || instance.GetType().IsSubclassOf(parmUserIdTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmUserIdList.Count)
+                        if (index >= parmUserIdList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmUserIdDelegate _return = parmUserIdList[_publisherIter];
+                            SMRIFMessageContract.ParmUserIdDelegate nextWrapper = parmUserIdList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2480,29 +2480,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmUserNameList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmUserNameList.Count)
+                    if ((index = _s.Peek()) < parmUserNameList.Count)
                     {
-                        while (_publisherIter < parmUserNameTypeList.Count && !(instance.GetType().Equals(parmUserNameTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmUserNameTypeList[_publisherIter])))
+                        while (index < parmUserNameTypeList.Count && !(instance.GetType().Equals(parmUserNameTypeList[index]) || instance.GetType().IsSubclassOf(parmUserNameTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmUserNameList.Count)
+                        if (index >= parmUserNameList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmUserNameDelegate _return = parmUserNameList[_publisherIter];
+                            SMRIFMessageContract.ParmUserNameDelegate nextWrapper = parmUserNameList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2518,29 +2518,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmSenderSystemList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmSenderSystemList.Count)
+                    if ((index = _s.Peek()) < parmSenderSystemList.Count)
                     {
-                        while (_publisherIter < parmSenderSystemTypeList.Count && !(instance.GetType().Equals(parmSenderSystemTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmSenderSystemTypeList[_publisherIter])))
+                        while (index < parmSenderSystemTypeList.Count && !(instance.GetType().Equals(parmSenderSystemTypeList[index]) || instance.GetType().IsSubclassOf(parmSenderSystemTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmSenderSystemList.Count)
+                        if (index >= parmSenderSystemList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmSenderSystemDelegate _return = parmSenderSystemList[_publisherIter];
+                            SMRIFMessageContract.ParmSenderSystemDelegate nextWrapper = parmSenderSystemList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2556,29 +2556,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmTargetSystemList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmTargetSystemList.Count)
+                    if ((index = _s.Peek()) < parmTargetSystemList.Count)
                     {
-                        while (_publisherIter < parmTargetSystemTypeList.Count && !(instance.GetType().Equals(parmTargetSystemTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmTargetSystemTypeList[_publisherIter])))
+                        while (index < parmTargetSystemTypeList.Count && !(instance.GetType().Equals(parmTargetSystemTypeList[index]) || instance.GetType().IsSubclassOf(parmTargetSystemTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmTargetSystemList.Count)
+                        if (index >= parmTargetSystemList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmTargetSystemDelegate _return = parmTargetSystemList[_publisherIter];
+                            SMRIFMessageContract.ParmTargetSystemDelegate nextWrapper = parmTargetSystemList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2594,29 +2594,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmReferenceList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmReferenceList.Count)
+                    if ((index = _s.Peek()) < parmReferenceList.Count)
                     {
-                        while (_publisherIter < parmReferenceTypeList.Count && !(instance.GetType().Equals(parmReferenceTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmReferenceTypeList[_publisherIter])))
+                        while (index < parmReferenceTypeList.Count && !(instance.GetType().Equals(parmReferenceTypeList[index]) || instance.GetType().IsSubclassOf(parmReferenceTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmReferenceList.Count)
+                        if (index >= parmReferenceList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmReferenceDelegate _return = parmReferenceList[_publisherIter];
+                            SMRIFMessageContract.ParmReferenceDelegate nextWrapper = parmReferenceList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2632,29 +2632,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmProcessTypeList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmProcessTypeList.Count)
+                    if ((index = _s.Peek()) < parmProcessTypeList.Count)
                     {
-                        while (_publisherIter < parmProcessTypeTypeList.Count && !(instance.GetType().Equals(parmProcessTypeTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmProcessTypeTypeList[_publisherIter])))
+                        while (index < parmProcessTypeTypeList.Count && !(instance.GetType().Equals(parmProcessTypeTypeList[index]) || instance.GetType().IsSubclassOf(parmProcessTypeTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmProcessTypeList.Count)
+                        if (index >= parmProcessTypeList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmProcessTypeDelegate _return = parmProcessTypeList[_publisherIter];
+                            SMRIFMessageContract.ParmProcessTypeDelegate nextWrapper = parmProcessTypeList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2670,29 +2670,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmSenderCreatedDateTimeList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmSenderCreatedDateTimeList.Count)
+                    if ((index = _s.Peek()) < parmSenderCreatedDateTimeList.Count)
                     {
-                        while (_publisherIter < parmSenderCreatedDateTimeTypeList.Count && !(instance.GetType().Equals(parmSenderCreatedDateTimeTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmSenderCreatedDateTimeTypeList[_publisherIter])))
+                        while (index < parmSenderCreatedDateTimeTypeList.Count && !(instance.GetType().Equals(parmSenderCreatedDateTimeTypeList[index]) || instance.GetType().IsSubclassOf(parmSenderCreatedDateTimeTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmSenderCreatedDateTimeList.Count)
+                        if (index >= parmSenderCreatedDateTimeList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmSenderCreatedDateTimeDelegate _return = parmSenderCreatedDateTimeList[_publisherIter];
+                            SMRIFMessageContract.ParmSenderCreatedDateTimeDelegate nextWrapper = parmSenderCreatedDateTimeList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2708,29 +2708,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmConversationIdList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmConversationIdList.Count)
+                    if ((index = _s.Peek()) < parmConversationIdList.Count)
                     {
-                        while (_publisherIter < parmConversationIdTypeList.Count && !(instance.GetType().Equals(parmConversationIdTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmConversationIdTypeList[_publisherIter])))
+                        while (index < parmConversationIdTypeList.Count && !(instance.GetType().Equals(parmConversationIdTypeList[index]) || instance.GetType().IsSubclassOf(parmConversationIdTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmConversationIdList.Count)
+                        if (index >= parmConversationIdList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmConversationIdDelegate _return = parmConversationIdList[_publisherIter];
+                            SMRIFMessageContract.ParmConversationIdDelegate nextWrapper = parmConversationIdList[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2746,29 +2746,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmExtraReference1List != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmExtraReference1List.Count)
+                    if ((index = _s.Peek()) < parmExtraReference1List.Count)
                     {
-                        while (_publisherIter < parmExtraReference1TypeList.Count && !(instance.GetType().Equals(parmExtraReference1TypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmExtraReference1TypeList[_publisherIter])))
+                        while (index < parmExtraReference1TypeList.Count && !(instance.GetType().Equals(parmExtraReference1TypeList[index]) || instance.GetType().IsSubclassOf(parmExtraReference1TypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmExtraReference1List.Count)
+                        if (index >= parmExtraReference1List.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmExtraReference1Delegate _return = parmExtraReference1List[_publisherIter];
+                            SMRIFMessageContract.ParmExtraReference1Delegate nextWrapper = parmExtraReference1List[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2784,29 +2784,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmExtraReference2List != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmExtraReference2List.Count)
+                    if ((index = _s.Peek()) < parmExtraReference2List.Count)
                     {
-                        while (_publisherIter < parmExtraReference2TypeList.Count && !(instance.GetType().Equals(parmExtraReference2TypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmExtraReference2TypeList[_publisherIter])))
+                        while (index < parmExtraReference2TypeList.Count && !(instance.GetType().Equals(parmExtraReference2TypeList[index]) || instance.GetType().IsSubclassOf(parmExtraReference2TypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmExtraReference2List.Count)
+                        if (index >= parmExtraReference2List.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmExtraReference2Delegate _return = parmExtraReference2List[_publisherIter];
+                            SMRIFMessageContract.ParmExtraReference2Delegate nextWrapper = parmExtraReference2List[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2822,29 +2822,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmExtraReference3List != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmExtraReference3List.Count)
+                    if ((index = _s.Peek()) < parmExtraReference3List.Count)
                     {
-                        while (_publisherIter < parmExtraReference3TypeList.Count && !(instance.GetType().Equals(parmExtraReference3TypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmExtraReference3TypeList[_publisherIter])))
+                        while (index < parmExtraReference3TypeList.Count && !(instance.GetType().Equals(parmExtraReference3TypeList[index]) || instance.GetType().IsSubclassOf(parmExtraReference3TypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmExtraReference3List.Count)
+                        if (index >= parmExtraReference3List.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmExtraReference3Delegate _return = parmExtraReference3List[_publisherIter];
+                            SMRIFMessageContract.ParmExtraReference3Delegate nextWrapper = parmExtraReference3List[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2860,29 +2860,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmExtraReference4List != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmExtraReference4List.Count)
+                    if ((index = _s.Peek()) < parmExtraReference4List.Count)
                     {
-                        while (_publisherIter < parmExtraReference4TypeList.Count && !(instance.GetType().Equals(parmExtraReference4TypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmExtraReference4TypeList[_publisherIter])))
+                        while (index < parmExtraReference4TypeList.Count && !(instance.GetType().Equals(parmExtraReference4TypeList[index]) || instance.GetType().IsSubclassOf(parmExtraReference4TypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmExtraReference4List.Count)
+                        if (index >= parmExtraReference4List.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmExtraReference4Delegate _return = parmExtraReference4List[_publisherIter];
+                            SMRIFMessageContract.ParmExtraReference4Delegate nextWrapper = parmExtraReference4List[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2898,29 +2898,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmExtraReference5List != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmExtraReference5List.Count)
+                    if ((index = _s.Peek()) < parmExtraReference5List.Count)
                     {
-                        while (_publisherIter < parmExtraReference5TypeList.Count && !(instance.GetType().Equals(parmExtraReference5TypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmExtraReference5TypeList[_publisherIter])))
+                        while (index < parmExtraReference5TypeList.Count && !(instance.GetType().Equals(parmExtraReference5TypeList[index]) || instance.GetType().IsSubclassOf(parmExtraReference5TypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmExtraReference5List.Count)
+                        if (index >= parmExtraReference5List.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmExtraReference5Delegate _return = parmExtraReference5List[_publisherIter];
+                            SMRIFMessageContract.ParmExtraReference5Delegate nextWrapper = parmExtraReference5List[index];
                             SMRIFMessageContract @_this = instance;
                             string _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }
@@ -2936,29 +2936,29 @@ namespace Dynamics.AX.Application
 
                 if (_s != null && parmKeyValueList != null && _s.Count > 0)
                 {
-                    int _publisherIter;
+                    int index;
 
-                    if ((_publisherIter = _s.Peek()) < parmKeyValueList.Count)
+                    if ((index = _s.Peek()) < parmKeyValueList.Count)
                     {
-                        while (_publisherIter < parmKeyValueTypeList.Count && !(instance.GetType().Equals(parmKeyValueTypeList[_publisherIter]) || instance.GetType().IsSubclassOf(parmKeyValueTypeList[_publisherIter])))
+                        while (index < parmKeyValueTypeList.Count && !(instance.GetType().Equals(parmKeyValueTypeList[index]) || instance.GetType().IsSubclassOf(parmKeyValueTypeList[index])))
                         {
-                            ++_publisherIter;
+                            ++index;
                         }
 
-                        if (_publisherIter >= parmKeyValueList.Count)
+                        if (index >= parmKeyValueList.Count)
                         {
                             _s.Pop();
-                            _s.Push(_publisherIter);
+                            _s.Push(index);
                         }
                         else
                         {
-                            SMRIFMessageContract.ParmKeyValueDelegate _return = parmKeyValueList[_publisherIter];
+                            SMRIFMessageContract.ParmKeyValueDelegate nextWrapper = parmKeyValueList[index];
                             SMRIFMessageContract @_this = instance;
                             SMRIFKeyValue _p1 = arg0;
                             System.Collections.Generic.Stack<int> _p2 = _sOriginal;
                             _p2.Pop();
-                            _p2.Push(_publisherIter + 1);
-                            return _return(_this, _p1);
+                            _p2.Push(index + 1);
+                            return nextWrapper(_this, _p1);
                         }
                     }
                 }

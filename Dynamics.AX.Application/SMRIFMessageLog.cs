@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public SMRIFMessageLog(int _recid) : base(_recid)
+        public SMRIFMessageLog(int _tablehandle) : base(_tablehandle)
         {
         }
 

@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application.Attributes
             return this.xppAttribute;
         }
 
-        public SMRIFMessageTypeAttribute(string @as)
+        public SMRIFMessageTypeAttribute(string _messageType)
         {
-            this.xppAttribute = new Dynamics.AX.Application.SMRIFMessageTypeAttribute((SMRIFMessageTypes) PredefinedFunctions.EnumSymbol2EnumValue(@as.Substring(0, @as.IndexOf('.')), @as.Substring(@as.IndexOf('.') + 1)));
+            this.xppAttribute = new Dynamics.AX.Application.SMRIFMessageTypeAttribute((SMRIFMessageTypes) PredefinedFunctions.EnumSymbol2EnumValue(_messageType.Substring(0, _messageType.IndexOf('.')), _messageType.Substring(_messageType.IndexOf('.') + 1)));
         }
     }
 }

@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application.Attributes
             return this.xppAttribute;
         }
 
-        public SMRIFOutboundConnectionTypeAttribute(SMRIFOutboundConnectionTypes @as)
+        public SMRIFOutboundConnectionTypeAttribute(SMRIFOutboundConnectionTypes _outboundConnectionType)
         {
-            this.xppAttribute = new Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute(@as);
+            this.xppAttribute = new Dynamics.AX.Application.SMRIFOutboundConnectionTypeAttribute(_outboundConnectionType);
         }
     }
 }

@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                 {
                     __xppPrePostArgs.setArg(@"_message", _message);
                     __xppPrePostArgs.setArg(@"_keyValue", _keyValue);
-                    __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppPostCalled);
+                    __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     createPostHandler(__xppPrePostArgs);
                 }
             }

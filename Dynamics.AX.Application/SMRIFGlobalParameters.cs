@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                 if (findPostDelegate != null)
                 {
                     args.setArg("_forUpdate", _forUpdate);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostHandler);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     findPostDelegate.Invoke(args);
                     Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
 
                 if (initValuePostDelegate != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.PostHandler);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     initValuePostDelegate.Invoke(args);
                 }
             }

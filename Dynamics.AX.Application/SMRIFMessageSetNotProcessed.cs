@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                 {
                     localXppPrePostArgs.setArg("_args", _args);
 
-                    localXppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostEvent);
+                    localXppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
                     postMainHandler(localXppPrePostArgs);
                 }

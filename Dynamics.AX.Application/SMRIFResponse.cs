@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
                 {
                     xppPrePostArgs.setArg("_recId", _recId);
                     xppPrePostArgs.setArg("_forUpdate", _forUpdate);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(returnValue);
                     SMRIFResponse.findMessagePostHandler(xppPrePostArgs);
                     Object tmpCast = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue());
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
                 if (SMRIFResponse.initFromMessagePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_message", _message);
-                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.After);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     SMRIFResponse.initFromMessagePostHandler(xppPrePostArgs);
                 }
             }

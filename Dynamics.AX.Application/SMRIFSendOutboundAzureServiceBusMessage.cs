@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 // Check for return value modifications from postEventHandlers
                 if (postSendHandler != null)
                 {
-                    localXppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.PostEvent);
+                    localXppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
                     // Set the return value
                     localXppPrePostArgs.setReturnValue(result);

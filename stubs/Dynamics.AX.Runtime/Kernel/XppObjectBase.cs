@@ -88,7 +88,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public OptionalParameterGeneratedMethodAttribute(string name) { }
     }
 
-    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1, After = 1, PostEvent = 1, PostHandler = 1, XppPostCalled = 1 }
+    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1 }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
 

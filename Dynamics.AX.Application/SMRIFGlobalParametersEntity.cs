@@ -746,7 +746,7 @@ namespace Dynamics.AX.Application
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                 [In()] SMRIFGlobalParametersEntity _sMRIFGlobalParametersEntity, 
                 [In()] string disabledConfigKey = null, 
-                [In()] bool pushEntityLevelConfigKeys = true)
+                [In()] bool _disabledConfigKeyUsedDefault = true)
             {
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BralaNor/bin/GeneratedXppSource/Da" +
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application
                     bool _label_Method_ScopeFlag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, "ixsalio");
                     try
                     {
-                        if (pushEntityLevelConfigKeys)
+                        if (_disabledConfigKeyUsedDefault)
                         {
                             disabledConfigKey = null;
                         }

@@ -120,11 +120,11 @@ namespace Dynamics.AX.Application
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
         [Dynamics.AX.Application.Attributes.AifQueryTypeAttribute("_packedQuery", "SMRIFMessageCleanupQuery")]
         public virtual System.String parmQuery([System.Runtime.InteropServices.In] System.String _packedQuery = "",
-                                        [System.Runtime.InteropServices.In] System.Boolean _packedQuery_RefChainOfCommand = true)
+                                        [System.Runtime.InteropServices.In] System.Boolean _packedQueryUsedDefault = true)
         {
             System.Collections.Generic.Stack<System.Int32> currentCounterStack;
 
-            if (_packedQuery_RefChainOfCommand)
+            if (_packedQueryUsedDefault)
             {
                 _packedQuery = packedQuery;
             }
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                     return SMRIFMessageCleanupDataContract.SMRIFMessageCleanupDataContractCoCHelper.RunParmQueryChain(
                         this,
                         _packedQuery,
-                        _packedQuery_RefChainOfCommand);
+                        _packedQueryUsedDefault);
                 }
                 finally
                 {
@@ -154,13 +154,13 @@ namespace Dynamics.AX.Application
             {
                 return this.parmQuery_TheBaseImplementation(
                     _packedQuery,
-                    _packedQuery_RefChainOfCommand);
+                    _packedQueryUsedDefault);
             }
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public System.String parmQuery_TheBaseImplementation([System.Runtime.InteropServices.In] System.String _packedQuery = "", [System.Runtime.InteropServices.In] System.Boolean _packedQuery_RefChainOfCommand = true)
+        public System.String parmQuery_TheBaseImplementation([System.Runtime.InteropServices.In] System.String _packedQuery = "", [System.Runtime.InteropServices.In] System.Boolean _packedQueryUsedDefault = true)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppEventArgs = null;
             System.Boolean   publisherScopeEntered = false;
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            public static System.String RunParmQueryChain(SMRIFMessageCleanupDataContract instance, System.String arg0, System.Boolean _param0_RefChainOfCommand)
+            public static System.String RunParmQueryChain(SMRIFMessageCleanupDataContract instance, System.String arg0, System.Boolean _packedQueryUsedDefault)
             {
                 System.Collections.Generic.Stack<System.Int32> callCounterStack = instance.GetChainOfCommandStack("parmQuery");
 
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
                         {
                             callCounterStack.Push(counter);
 
-                            return instance.parmQuery_TheBaseImplementation(arg0, _param0_RefChainOfCommand);
+                            return instance.parmQuery_TheBaseImplementation(arg0, _packedQueryUsedDefault);
                         }
 
                         callCounterStack.Push(counter + 1);
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.parmQuery_TheBaseImplementation(arg0, _param0_RefChainOfCommand);
+                return instance.parmQuery_TheBaseImplementation(arg0, _packedQueryUsedDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]

@@ -47,13 +47,13 @@ namespace Dynamics.AX.Application
 
         [OptionalParameterGeneratedMethodAttribute]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        private void run( [System.Runtime.InteropServices.InAttribute]Dynamics.AX.Application.SMRIFMessage _message,  [System.Runtime.InteropServices.InAttribute]System.Boolean _allowCustomProcessing,  [System.Runtime.InteropServices.InAttribute][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean _allowCustomProcessing_p0)
+        private void run( [System.Runtime.InteropServices.InAttribute]Dynamics.AX.Application.SMRIFMessage _message,  [System.Runtime.InteropServices.InAttribute]System.Boolean _allowCustomProcessing,  [System.Runtime.InteropServices.InAttribute][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] System.Boolean _allowCustomProcessingUsedDefault)
         {
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFMessageProcess.xpp",
                     @"Dynamics.AX.Application.SMRIFMessageProcess::run",48U);
-                if (_allowCustomProcessing_p0)
+                if (_allowCustomProcessingUsedDefault)
                 {
                     _allowCustomProcessing = false;
                 }

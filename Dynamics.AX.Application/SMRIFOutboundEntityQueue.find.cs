@@ -23,7 +23,7 @@ public partial class SMRIFOutboundEntityQueue
 					SMRIFOutboundEntityQueue.__SetCoCOrder(new System.Collections.Generic.Stack<int>());
 				}
 				SMRIFOutboundEntityQueue.__CoCOrder().Push(0);
-				return SMRIFOutboundEntityQueueCoCHelper.find_Self(null,_messageType, _refTableId, _refRecId, _dataAreaId, _forUpdate, _isForUpdateDefault);
+				return SMRIFOutboundEntityQueueCoCHelper.nextFind(null,_messageType, _refTableId, _refRecId, _dataAreaId, _forUpdate, _isForUpdateDefault);
 			}
 			finally
 			{
@@ -34,7 +34,7 @@ public partial class SMRIFOutboundEntityQueue
 				}
 			}
 		}
-		return find_Self(_messageType, _refTableId, _refRecId, _dataAreaId, _forUpdate, _isForUpdateDefault);
+		return findCore(_messageType, _refTableId, _refRecId, _dataAreaId, _forUpdate, _isForUpdateDefault);
 	}
 
 	[System.Diagnostics.DebuggerHidden]
@@ -50,7 +50,7 @@ public partial class SMRIFOutboundEntityQueue
 		return SMRIFOutboundEntityQueue.find(_messageType, _refTableId, _refRecId, _dataAreaId, _forUpdate, false);
 	}
 
-	public static SMRIFOutboundEntityQueue find_Self([In] SMRIFMessageTypes _messageType, [In] int _refTableId, [In] long _refRecId, [In] string _dataAreaId, [In] bool _forUpdate, [In][DefaultParameterValue(true)] bool _isForUpdateDefault)
+	public static SMRIFOutboundEntityQueue findCore([In] SMRIFMessageTypes _messageType, [In] int _refTableId, [In] long _refRecId, [In] string _dataAreaId, [In] bool _forUpdate, [In][DefaultParameterValue(true)] bool _isForUpdateDefault)
 	{
 		XppPrePostArgs    args = null;
 		bool    publisherScopeEntered;

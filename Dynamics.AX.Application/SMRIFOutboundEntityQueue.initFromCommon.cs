@@ -14,7 +14,7 @@ public partial class SMRIFOutboundEntityQueue
 			stackInstance1.Push(0);
 			try
 			{
-				SMRIFOutboundEntityQueueCoCHelper.initFromCommon_Self(this, _record);
+				SMRIFOutboundEntityQueueCoCHelper.nextInitFromCommon(this, _record);
 				return;
 			}
 			finally
@@ -26,10 +26,10 @@ public partial class SMRIFOutboundEntityQueue
 				}
 			}
 		}
-		this.initFromCommon_Self(_record);
+		this.initFromCommonCore(_record);
 	}
 
-	public void initFromCommon_Self([In] Common _record)
+	public void initFromCommonCore([In] Common _record)
 	{
 		bool    publisherScopeEntered;
 		XppPrePostArgs    args = null;

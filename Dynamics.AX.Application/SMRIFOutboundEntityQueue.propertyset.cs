@@ -40,7 +40,7 @@ public partial class SMRIFOutboundEntityQueue
 		public static System.Collections.Generic.List<initFromCommonDelegate> initFromCommonList = new System.Collections.Generic.List<initFromCommonDelegate>(4);
 		public static System.Collections.Generic.List<System.Type> initFromCommonTypeList = new System.Collections.Generic.List<System.Type>(4);
 		[System.Diagnostics.DebuggerHidden]
-		public static void initFromCommon_Self(SMRIFOutboundEntityQueue instance, Common arg0)
+		public static void nextInitFromCommon(SMRIFOutboundEntityQueue instance, Common arg0)
 		{
 			System.Collections.Generic.Stack<int> coCOrder = instance.__CoCOrder("initFromCommon");
 			if (coCOrder != null && initFromCommonList != null && coCOrder.Count != 0)
@@ -60,11 +60,11 @@ public partial class SMRIFOutboundEntityQueue
 					coCOrder.Push(num);
 				}
 			}
-			instance.initFromCommon_Self(arg0);
+			instance.initFromCommonCore(arg0);
 		}
 		public static System.Collections.Generic.List<findDelegate> findList = new System.Collections.Generic.List<findDelegate>(4);
 		[System.Diagnostics.DebuggerHidden]
-		public static SMRIFOutboundEntityQueue find_Self(SMRIFOutboundEntityQueue instance, SMRIFMessageTypes arg0, int arg1, long arg2, string arg3, bool arg4, bool _isForUpdateDefault)
+		public static SMRIFOutboundEntityQueue nextFind(SMRIFOutboundEntityQueue instance, SMRIFMessageTypes arg0, int arg1, long arg2, string arg3, bool arg4, bool _isForUpdateDefault)
 		{
 			System.Collections.Generic.Stack<int> coCOrder = SMRIFOutboundEntityQueue.__CoCOrder();
 			if (coCOrder != null && findList != null && coCOrder.Count != 0)
@@ -78,7 +78,7 @@ public partial class SMRIFOutboundEntityQueue
 					return method(arg0, arg1, arg2, arg3, arg4);
 				}
 			}
-			return SMRIFOutboundEntityQueue.find_Self(arg0, arg1, arg2, arg3, arg4, _isForUpdateDefault);
+			return SMRIFOutboundEntityQueue.findCore(arg0, arg1, arg2, arg3, arg4, _isForUpdateDefault);
 		}
 	}
 

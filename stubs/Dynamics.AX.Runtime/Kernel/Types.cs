@@ -68,7 +68,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum Types
     {
-        AnyType = 0, String = 1, Integer = 2, Int = 2, Real = 3, Date = 4, Enum = 5, Container = 6, Record = 7,
+        AnyType = 0, String = 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Container = 6, Record = 7,
         UtcDateTime = 8, Class = 9, Int64 = 10, Guid = 11, VarString = 12, Void = 13, BLOB = 14, RString = 15
     }
 

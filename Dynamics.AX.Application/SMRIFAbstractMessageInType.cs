@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> getCoCDepthStack(string _handler)
+        private System.Collections.Generic.Stack<int> getCoCDepthStack(string _methodName)
         {
             System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCDepthDictionary = this.coCDepthStacks;
             if (coCDepthDictionary == null)
@@ -253,18 +253,18 @@ namespace Dynamics.AX.Application
                 this.coCDepthStacks = coCDepthDictionary;
             }
             System.Collections.Generic.Stack<int> value;
-            if(coCDepthDictionary.TryGetValue(_handler, out value))
+            if(coCDepthDictionary.TryGetValue(_methodName, out value))
             {
                 return value;
             }
             value = new System.Collections.Generic.Stack<int>();
-            coCDepthDictionary.Add(_handler, value);
+            coCDepthDictionary.Add(_methodName, value);
             return value;
         }
 
-        private void removeCoCDepthStack(string _handler)
+        private void removeCoCDepthStack(string _methodName)
         {
-            this.coCDepthStacks.Remove(_handler);
+            this.coCDepthStacks.Remove(_methodName);
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]

@@ -29,9 +29,8 @@ namespace Dynamics.AX.Application
                     {
                         var nextMethod = generateList[nextIndex];
                         SMRIFMessage _a_arg0 = arg0;
-                        var stackClone = stackInfo;
-                        stackClone.Pop();
-                        stackClone.Push(nextIndex + 1);
+                        stackInfo.Pop();
+                        stackInfo.Push(nextIndex + 1);
 
                         return nextMethod(_a_arg0);
                     }
@@ -133,7 +132,7 @@ namespace Dynamics.AX.Application
     public static SMRIFResponseContract generateCore([System.Runtime.InteropServices.In]
     SMRIFMessage _message)
     {
-        XppPrePostArgs prePostPropertyAccessor = default;
+        XppPrePostArgs prePostArgs = default;
         bool publisherScopeEntered = false;
         SMRIFResponseContract RetVal;
         try
@@ -142,12 +141,12 @@ namespace Dynamics.AX.Application
             publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFGenerateResponseContract.generate", 1, "delaware");
             if((generatePreHandler != null) || (generatePostHandler != null))
             {
-                prePostPropertyAccessor = new XppPrePostArgs(null);
+                prePostArgs = new XppPrePostArgs(null);
                 if(generatePreHandler != null)
                 {
-                    prePostPropertyAccessor.addArg("_message",_message);
-                    generatePreHandler(prePostPropertyAccessor);
-                    object messageArg = CastHelper.ObjectToCommon(prePostPropertyAccessor.getArg("_message"));
+                    prePostArgs.addArg("_message",_message);
+                    generatePreHandler(prePostArgs);
+                    object messageArg = CastHelper.ObjectToCommon(prePostArgs.getArg("_message"));
                     Common messageRecord = messageArg as Common;
                     SMRIFMessage handlerMessage;
                     if (messageRecord != null && messageRecord.GetType() != typeof(Common))
@@ -170,11 +169,11 @@ namespace Dynamics.AX.Application
             }
             if(generatePostHandler != null)
             {
-                prePostPropertyAccessor.setArg("_message",_message);
-                prePostPropertyAccessor.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                prePostPropertyAccessor.setReturnValue(RetVal);
-                generatePostHandler(prePostPropertyAccessor);
-                RetVal = (SMRIFResponseContract)prePostPropertyAccessor.getReturnValue();
+                prePostArgs.setArg("_message",_message);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(RetVal);
+                generatePostHandler(prePostArgs);
+                RetVal = (SMRIFResponseContract)prePostArgs.getReturnValue();
             }
         }
         finally
@@ -189,7 +188,7 @@ namespace Dynamics.AX.Application
     }
     private SMRIFResponseContract run()
     {
-        SMRIFResponseContract return_SMRIFGenerateResponseContract_run_82;
+        SMRIFResponseContract result;
         try
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::run", 28u);
@@ -202,14 +201,14 @@ namespace Dynamics.AX.Application
                 createSyncContract();
             }
 
-            return_SMRIFGenerateResponseContract_run_82 = contract;
+            result = contract;
         }
         finally
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateResponseContract.xpp", @"Dynamics.AX.Application.SMRIFGenerateResponseContract::run", 28u);
         }
 
-        return return_SMRIFGenerateResponseContract_run_82;
+        return result;
     }
     private void createAsyncContract()
     {

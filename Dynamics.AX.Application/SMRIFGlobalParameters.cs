@@ -595,8 +595,8 @@ namespace Dynamics.AX.Application
 
         public class SMRIFGlobalParametersCoCHelper
         {
-            public static List<findOP> findList = new List<findOP>(4);
-            public static List<initValueOP> initValueList = new List<initValueOP>(4);
+            public static List<FindDelegate> findList = new List<FindDelegate>(4);
+            public static List<InitValueDelegate> initValueList = new List<InitValueDelegate>(4);
             public static List<Type> initValueTypeList = new List<Type>(4);
             
             [DebuggerHidden]
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
                 
                     if (chainPosition < findList.Count)
                     {
-                        findOP handler = findList[chainPosition];
+                        FindDelegate handler = findList[chainPosition];
 
                         // Move to next chaining level                        
                         callStack.Pop();
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
 
                         if (chainPosition < initValueList.Count)
                         {
-                            initValueOP handler = initValueList[chainPosition];
+                            InitValueDelegate handler = initValueList[chainPosition];
 
                             // Move to next chaining level
                             callStack.Pop();
@@ -891,7 +891,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate SMRIFGlobalParameters findOP(bool p0);
-        public delegate void initValueOP(SMRIFGlobalParameters p0);
+        public delegate SMRIFGlobalParameters FindDelegate(bool p0);
+        public delegate void InitValueDelegate(SMRIFGlobalParameters p0);
     }
 }

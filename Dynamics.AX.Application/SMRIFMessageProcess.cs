@@ -129,10 +129,10 @@ namespace Dynamics.AX.Application
                      || this.message.Status == SMRIFProcessStatusses.Succeeded)
                      )
                 {
-                    object[] jobResult = new object[1];
-                    string tmp_jobResult = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"SMRIF",@"SMRIF35");
-                    jobResult[0] = this.message.Status;
-                    ok = Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(tmp_jobResult,jobResult));
+                    object[] formatArgs = new object[1];
+                    string format = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"SMRIF",@"SMRIF35");
+                    formatArgs[0] = this.message.Status;
+                    ok = Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(format,formatArgs));
                 }
                 if(!ok)
                 {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> getCoCDepthStack(string _handler)
+        private System.Collections.Generic.Stack<int> getCoCDepthStack(string _methodName)
         {
             System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCDepthDictionary = this.coCDepthStacks;
             if (coCDepthDictionary == null)
@@ -248,18 +248,18 @@ namespace Dynamics.AX.Application
                 this.coCDepthStacks = coCDepthDictionary;
             }
             System.Collections.Generic.Stack<int> value;
-            if(coCDepthDictionary.TryGetValue(_handler, out value))
+            if(coCDepthDictionary.TryGetValue(_methodName, out value))
             {
                 return value;
             }
             value = new System.Collections.Generic.Stack<int>();
-            coCDepthDictionary.Add(_handler, value);
+            coCDepthDictionary.Add(_methodName, value);
             return value;
         }
 
-        private void removeCoCDepthStack(string _handler)
+        private void removeCoCDepthStack(string _methodName)
         {
-            this.coCDepthStacks.Remove(_handler);
+            this.coCDepthStacks.Remove(_methodName);
         }
 
         [System.Runtime.CompilerServices.SpecialNameAttribute]

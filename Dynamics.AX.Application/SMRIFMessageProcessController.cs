@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate constructForBatchProcessingThreadIdPreHandler;
         public static XppPrePostDelegate constructForBatchProcessingThreadIdPostHandler;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> constructorCallCounters;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [DebuggerHidden]
         protected SMRIFMessageProcessController()
@@ -295,25 +295,25 @@ namespace Dynamics.AX.Application
             return _returnValue;
         }
 
-        private Stack<int> constructorCallCounter(string _eventName)
+        private Stack<int> getCoCStack(string _methodName)
         {
-            if (constructorCallCounters == null)
+            if (cocStacks == null)
             {
-                constructorCallCounters = new Dictionary<string, Stack<int>>();
+                cocStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> _callCounter;
-            if (constructorCallCounters.TryGetValue(_eventName, out _callCounter))
+            if (cocStacks.TryGetValue(_methodName, out _callCounter))
             {
                 return _callCounter;
             }
             _callCounter = new Stack<int>();
-            constructorCallCounters.Add(_eventName, _callCounter);
+            cocStacks.Add(_methodName, _callCounter);
             return _callCounter;
         }
 
-        private void removeConstructorCallCounter(string _eventName)
+        private void removeCoCStack(string _methodName)
         {
-            constructorCallCounters.Remove(_eventName);
+            cocStacks.Remove(_methodName);
         }
 
         public static Stack<int> mainMethodCallCounter

@@ -120,11 +120,11 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-                var x = new SMRIFOAuthToken();
-                x.token_type = _token_type;
-                x.access_token = _access_token;
-                x.expires_on = _expires_on;
-				returnValue = x;
+                var token = new SMRIFOAuthToken();
+                token.token_type = _token_type;
+                token.access_token = _access_token;
+                token.expires_on = _expires_on;
+				returnValue = token;
 				if (SMRIFOAuthToken.postConstruct != null)
 				{
 					XppPrePostArgs _pp = args;

@@ -74,19 +74,19 @@ namespace Dynamics.AX.Application
         {
             global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupDataContract __currentDataContract = _contract;
             bool publisherScopeEntered = false;
-            global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __eventContract = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             try
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFOutboundEntityQueueCleanupService.xpp", "Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService::process", 18);
                 publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFOutboundEntityQueueCleanupService.process", 1, "ixsalio");
                 if (global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPreHandler != null || global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPostHandler != null)
                 {
-                    __eventContract = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPreHandler != null)
                     {
-                        __eventContract.addArg("_contract", __currentDataContract);
-                        global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPreHandler(__eventContract);
-                        __currentDataContract = (global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupDataContract)__eventContract.getArg("_contract");
+                        prePostArgs.addArg("_contract", __currentDataContract);
+                        global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPreHandler(prePostArgs);
+                        __currentDataContract = (global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupDataContract)prePostArgs.getArg("_contract");
                     }
                 }
                 global::Dynamics.AX.Application.QueryRun __queryRun = null;
@@ -118,9 +118,9 @@ namespace Dynamics.AX.Application
                 }
                 if (global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPostHandler != null)
                 {
-                    __eventContract.setArg("_contract", __currentDataContract);
-                    __eventContract.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPostHandler(__eventContract);
+                    prePostArgs.setArg("_contract", __currentDataContract);
+                    prePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    global::Dynamics.AX.Application.SMRIFOutboundEntityQueueCleanupService.processPostHandler(prePostArgs);
                 }
                 return;
             }

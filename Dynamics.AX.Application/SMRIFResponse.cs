@@ -97,8 +97,8 @@ namespace Dynamics.AX.Application
                         {
                             while(interceptorStackItem < SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageTypeList.Count)
 					        {
-						        Boolean isInvalidCast = !(instance.GetType().Equals(SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageTypeList[interceptorStackItem]) || instance.GetType().IsSubclassOf(SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageTypeList[interceptorStackItem]));
-						        if (isInvalidCast)
+						        Boolean isOtherType = !(instance.GetType().Equals(SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageTypeList[interceptorStackItem]) || instance.GetType().IsSubclassOf(SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageTypeList[interceptorStackItem]));
+						        if (isOtherType)
 						        {
 							        interceptorStackItem++;
 						        }else{

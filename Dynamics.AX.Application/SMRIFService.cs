@@ -39,9 +39,8 @@ public class SMRIFServiceCoCHelper
                     var nextMethod = processList[typeIndex];
                     SMRIFService _a_instance = instance;
                     SMRIFMessageContract _a_arg0 = arg0;
-                    var stackClone = stackInfo;
-                    stackClone.Pop();
-                    stackClone.Push(typeIndex + 1);
+                    stackInfo.Pop();
+                    stackInfo.Push(typeIndex + 1);
 
                     return nextMethod(_a_instance, _a_arg0);
                 }
@@ -108,7 +107,7 @@ public SMRIFService()
     public SMRIFResponseContract processCore([System.Runtime.InteropServices.In]
     SMRIFMessageContract Message)
     {
-        XppPrePostArgs prePostPropertyAccessor = default;
+        XppPrePostArgs prePostArgs = default;
         bool publisherScopeEntered = false;
         SMRIFResponseContract RetVal;
         try
@@ -117,12 +116,12 @@ public SMRIFService()
             publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFService.process", 1, "delaware");
             if((processPreHandler != null) || (processPostHandler != null))
             {
-                prePostPropertyAccessor = new XppPrePostArgs(this);
+                prePostArgs = new XppPrePostArgs(this);
                 if(processPreHandler != null)
                 {
-                    prePostPropertyAccessor.addArg("Message",Message);
-                    processPreHandler(prePostPropertyAccessor);
-                    Message = (SMRIFMessageContract)prePostPropertyAccessor.getArg("Message");
+                    prePostArgs.addArg("Message",Message);
+                    processPreHandler(prePostArgs);
+                    Message = (SMRIFMessageContract)prePostArgs.getArg("Message");
                 }
             }
             {
@@ -140,11 +139,11 @@ public SMRIFService()
             }
             if(processPostHandler != null)
             {
-                prePostPropertyAccessor.setArg("Message",Message);
-                prePostPropertyAccessor.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                prePostPropertyAccessor.setReturnValue(RetVal);
-                processPostHandler(prePostPropertyAccessor);
-                RetVal = (SMRIFResponseContract)prePostPropertyAccessor.getReturnValue();
+                prePostArgs.setArg("Message",Message);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(RetVal);
+                processPostHandler(prePostArgs);
+                RetVal = (SMRIFResponseContract)prePostArgs.getReturnValue();
             }
         }
         finally

@@ -258,8 +258,7 @@ namespace Dynamics.AX.Application
                 statusAsNumber = System.Convert.ToInt32(statusCode);
                 if (statusAsNumber<200 || statusAsNumber>299)
                 {
-                    var labelCode = statusCode;
-                    status = labelCode.ToString();
+                    status = statusCode.ToString();
                     statusDescription = _webResponse.StatusDescription;
                     throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"SMRIF",@"SMRIF53"),status,statusDescription)));
                 }

@@ -355,23 +355,23 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        private Stack<int> getCallStack(string _key)
+        private Stack<int> getCallStack(string _methodName)
         {
             if (callStacks == null)
             {
                 callStacks = new Dictionary<string, Stack<int>>();
             }
-            if (!callStacks.TryGetValue(_key, out Stack<int> value))
+            if (!callStacks.TryGetValue(_methodName, out Stack<int> value))
             {
                 value = new Stack<int>();
-                callStacks.Add(_key, value);
+                callStacks.Add(_methodName, value);
             }
             return value;
         }
 
-        private void removeCallStack(string _key)
+        private void removeCallStack(string _methodName)
         {
-            callStacks.Remove(_key);
+            callStacks.Remove(_methodName);
         }
 
         [SpecialName]

@@ -92,17 +92,17 @@ namespace Dynamics.AX.Application
             {
                 return this.keyImpl();
             }
-            System.Collections.Generic.Stack<int> __xpp_key_reentrancy_local_stack_0 = default;
+            System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                __xpp_key_reentrancy_local_stack_0 = this.getReentrancyStack("key");
-                __xpp_key_reentrancy_local_stack_0.Push(0);
+                stack = this.getReentrancyStack("key");
+                stack.Push(0);
                 return SMRIFJsonKeyValue.SMRIFJsonKeyValueCoCHelper.nextKey(this);
             }
             finally
             {
-                __xpp_key_reentrancy_local_stack_0.Pop();
-                if (__xpp_key_reentrancy_local_stack_0.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                 {
                     this.removeReentrancyStack("key");
                 }
@@ -200,17 +200,17 @@ namespace Dynamics.AX.Application
             {
                 return this.valueImpl();
             }
-            System.Collections.Generic.Stack<int> __xpp_key_reentrancy_local_stack_0 = default;
+            System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                __xpp_key_reentrancy_local_stack_0 = this.getReentrancyStack("value");
-                __xpp_key_reentrancy_local_stack_0.Push(0);
+                stack = this.getReentrancyStack("value");
+                stack.Push(0);
                 return SMRIFJsonKeyValue.SMRIFJsonKeyValueCoCHelper.nextValue(this);
             }
             finally
             {
-                __xpp_key_reentrancy_local_stack_0.Pop();
-                if (__xpp_key_reentrancy_local_stack_0.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                 {
                     this.removeReentrancyStack("value");
                 }
@@ -270,17 +270,17 @@ namespace Dynamics.AX.Application
             {
                 return this.enumIdImpl();
             }
-            System.Collections.Generic.Stack<int> __xpp_key_reentrancy_local_stack_0 = default;
+            System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                __xpp_key_reentrancy_local_stack_0 = this.getReentrancyStack("enumId");
-                __xpp_key_reentrancy_local_stack_0.Push(0);
+                stack = this.getReentrancyStack("enumId");
+                stack.Push(0);
                 return SMRIFJsonKeyValue.SMRIFJsonKeyValueCoCHelper.nextEnumId(this);
             }
             finally
             {
-                __xpp_key_reentrancy_local_stack_0.Pop();
-                if (__xpp_key_reentrancy_local_stack_0.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                 {
                     this.removeReentrancyStack("enumId");
                 }
@@ -340,17 +340,17 @@ namespace Dynamics.AX.Application
             {
                 return this.numberOfDecimalsImpl();
             }
-            System.Collections.Generic.Stack<int> __xpp_key_reentrancy_local_stack_0 = default;
+            System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                __xpp_key_reentrancy_local_stack_0 = this.getReentrancyStack("numberOfDecimals");
-                __xpp_key_reentrancy_local_stack_0.Push(0);
+                stack = this.getReentrancyStack("numberOfDecimals");
+                stack.Push(0);
                 return SMRIFJsonKeyValue.SMRIFJsonKeyValueCoCHelper.nextNumberOfDecimals(this);
             }
             finally
             {
-                __xpp_key_reentrancy_local_stack_0.Pop();
-                if (__xpp_key_reentrancy_local_stack_0.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                 {
                     this.removeReentrancyStack("numberOfDecimals");
                 }
@@ -410,17 +410,17 @@ namespace Dynamics.AX.Application
             {
                 return this.isCollectionImpl();
             }
-            System.Collections.Generic.Stack<int> __xpp_key_reentrancy_local_stack_0 = default;
+            System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                __xpp_key_reentrancy_local_stack_0 = this.getReentrancyStack("isCollection");
-                __xpp_key_reentrancy_local_stack_0.Push(0);
+                stack = this.getReentrancyStack("isCollection");
+                stack.Push(0);
                 return SMRIFJsonKeyValue.SMRIFJsonKeyValueCoCHelper.nextIsCollection(this);
             }
             finally
             {
-                __xpp_key_reentrancy_local_stack_0.Pop();
-                if (__xpp_key_reentrancy_local_stack_0.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                 {
                     this.removeReentrancyStack("isCollection");
                 }
@@ -481,17 +481,17 @@ namespace Dynamics.AX.Application
                 this.setIsCollectionImpl(_isCollection);
                 return;
             }
-            System.Collections.Generic.Stack<int> __xpp_key_reentrancy_local_stack_0 = default;
+            System.Collections.Generic.Stack<int> stack = default;
             try
             {
-                __xpp_key_reentrancy_local_stack_0 = this.getReentrancyStack("setIsCollection");
-                __xpp_key_reentrancy_local_stack_0.Push(0);
+                stack = this.getReentrancyStack("setIsCollection");
+                stack.Push(0);
                 SMRIFJsonKeyValue.SMRIFJsonKeyValueCoCHelper.nextSetIsCollection(this, _isCollection);
             }
             finally
             {
-                __xpp_key_reentrancy_local_stack_0.Pop();
-                if (__xpp_key_reentrancy_local_stack_0.Count <= 0)
+                stack.Pop();
+                if (stack.Count <= 0)
                 {
                     this.removeReentrancyStack("setIsCollection");
                 }

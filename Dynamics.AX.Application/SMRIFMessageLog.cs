@@ -109,44 +109,44 @@ namespace Dynamics.AX.Application
         public SMRIFMessageLog orig()
         {
             Common tableData = base.orig();
-            SMRIFMessageLog _recordA = (tableData.GetType() != typeof(Common)) ? ((SMRIFMessageLog) tableData.GetMapTable()) : new SMRIFMessageLog();
+            SMRIFMessageLog ret = (tableData.GetType() != typeof(Common)) ? ((SMRIFMessageLog) tableData.GetMapTable()) : new SMRIFMessageLog();
             if (tableData.GetType() == typeof(Common))
             {
-                _recordA.SetNullCursor();
+                ret.SetNullCursor();
             }
-            return _recordA;
+            return ret;
         }
 
         public SMRIFMessageLog data()
         {
             Common common = base.data();
-            SMRIFMessageLog _recordA;
+            SMRIFMessageLog ret;
             if (common.GetType() != typeof(Common))
             {
-                _recordA = (SMRIFMessageLog) common.GetMapTable();
+                ret = (SMRIFMessageLog) common.GetMapTable();
             }
             else
             {
-                _recordA = new SMRIFMessageLog();
-                _recordA.SetNullCursor();
+                ret = new SMRIFMessageLog();
+                ret.SetNullCursor();
             }
-            return _recordA;
+            return ret;
         }
 
-        public new SMRIFMessageLog data(Common _posRecord)
+        public new SMRIFMessageLog data(Common _record)
         {
-            Common common = base.data(_posRecord);
-            SMRIFMessageLog _recordA;
+            Common common = base.data(_record);
+            SMRIFMessageLog ret;
             if (common.GetType() != typeof(Common))
             {
-                _recordA = (SMRIFMessageLog) common.GetMapTable();
+                ret = (SMRIFMessageLog) common.GetMapTable();
             }
             else
             {
-                _recordA = new SMRIFMessageLog();
-                _recordA.SetNullCursor();
+                ret = new SMRIFMessageLog();
+                ret.SetNullCursor();
             }
-            return _recordA;
+            return ret;
         }
 
         [DebuggerHidden]
@@ -201,8 +201,7 @@ namespace Dynamics.AX.Application
                 _errorLog = new SMRIFMessageLog();
                 _errorLog.Search(_errorLog.__tablehandle());
 
-                SMRIFMessageLog smrifmessageLog2 = _errorLog;
-                exprNode node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(smrifmessageLog2, SMRIFMessageLog.__k_Message_ID), new valueNode(_messageRecid), 0x12);
+                exprNode node = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_errorLog, SMRIFMessageLog.__k_Message_ID), new valueNode(_messageRecid), 18);
                 PredefinedFunctions.Where(node, _errorLog);
                 while (_errorLog.NextRec())
                 {
@@ -296,18 +295,15 @@ namespace Dynamics.AX.Application
                 Stack<int> runCountStack = __findErrorLogCoCStack;
                 if ((runCountStack != null) && (findErrorLogList != null) && (runCountStack.Count != 0))
                 {
-                    int runCount = runCountStack.Peek();
-                    if (runCount < findErrorLogList.Count)
+                    int index = runCountStack.Peek();
+                    if (index < findErrorLogList.Count)
                     {
-                        FindErrorLogDelegate delAddOn;
-                        long __p0 = _messageRecid;
-                        delAddOn = findErrorLogList[runCount];
+                        FindErrorLogDelegate nextWrapper = findErrorLogList[index];
 
-                        Stack<int> rc = runCountStack;
-                        rc.Pop();
-                        rc.Push(runCount + 1);
+                        runCountStack.Pop();
+                        runCountStack.Push(index + 1);
 
-                        return delAddOn(__p0);
+                        return nextWrapper(_messageRecid);
                     }
                 }
                 return SMRIFMessageLog.findErrorLog_Wrapper_Original(_messageRecid);

@@ -273,15 +273,15 @@ namespace Dynamics.AX.Application
                 var callstack = currentCallstack;
                 if (currentCallstack != null && mainList != null && callstack.Count != 0)
                 {
-                    int __nextCoCPreChainNodeId = callstack.Peek();
-                    if (__nextCoCPreChainNodeId < mainList.Count)
+                    int index = callstack.Peek();
+                    if (index < mainList.Count)
                     {
-                        var __mainListElement = mainList[__nextCoCPreChainNodeId];
+                        var __mainListElement = mainList[index];
                         var __arg0 = arg0;
                         var __tempcallstackList = callstack;
 
                         __tempcallstackList.Pop();
-                        __tempcallstackList.Push(__nextCoCPreChainNodeId + 1);
+                        __tempcallstackList.Push(index + 1);
                         __mainListElement(__arg0);
                         return;
                     }
@@ -296,25 +296,25 @@ namespace Dynamics.AX.Application
                 var callstack = currentCallstack;
                 if (currentCallstack != null && mustGoBatchList != null && callstack.Count != 0)
                 {
-                    int __nextCoCPreChainNodeId = callstack.Peek();
-                    if (__nextCoCPreChainNodeId < mustGoBatchList.Count)
+                    int index = callstack.Peek();
+                    if (index < mustGoBatchList.Count)
                     {
-                        while (__nextCoCPreChainNodeId < mustGoBatchTypeList.Count ? !(instance.GetType().Equals(mustGoBatchTypeList[__nextCoCPreChainNodeId]) || instance.GetType().IsSubclassOf(mustGoBatchTypeList[__nextCoCPreChainNodeId])) : false)
+                        while (index < mustGoBatchTypeList.Count ? !(instance.GetType().Equals(mustGoBatchTypeList[index]) || instance.GetType().IsSubclassOf(mustGoBatchTypeList[index])) : false)
                         {
-                            ++__nextCoCPreChainNodeId;
+                            ++index;
                         }
-                        if (__nextCoCPreChainNodeId < mustGoBatchList.Count)
+                        if (index < mustGoBatchList.Count)
                         {
-                            var __mustGoBatchListElement = mustGoBatchList[__nextCoCPreChainNodeId];
+                            var __mustGoBatchListElement = mustGoBatchList[index];
                             var __xppCopyThis = instance;
                             var __tempcallstackList = callstack;
 
                             __tempcallstackList.Pop();
-                            __tempcallstackList.Push(__nextCoCPreChainNodeId + 1);
+                            __tempcallstackList.Push(index + 1);
                             return __mustGoBatchListElement(__xppCopyThis);
                         }
                         callstack.Pop();
-                        callstack.Push(__nextCoCPreChainNodeId);
+                        callstack.Push(index);
                     }
                 }
                 return instance.mustGoBatchImpl();

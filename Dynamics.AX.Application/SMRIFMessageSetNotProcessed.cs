@@ -23,18 +23,17 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static void callNextMain(SMRIFMessageSetNotProcessed instance, Args arg0)
             {
-                System.Collections.Generic.Stack<int> queuePos = getMainCoCStack();
-                System.Collections.Generic.Stack<int> queue = queuePos;
-                if (queuePos != null && mainList != null && queue.Count != 0)
+                System.Collections.Generic.Stack<int> stack = getMainCoCStack();
+                if (stack != null && mainList != null && stack.Count != 0)
                 {
                     int pos;
-                    if ((pos = queue.Peek()) < mainList.Count)
+                    if ((pos = stack.Peek()) < mainList.Count)
                     {
                         // Next link in the chain of command
                         MainDelegate callNext = mainList[pos];
             	
-                        queue.Pop();
-                        queue.Push(pos + 1);
+                        stack.Pop();
+                        stack.Push(pos + 1);
                         callNext(arg0);
                         return;
                     }
@@ -262,18 +261,18 @@ namespace Dynamics.AX.Application
                 this.coCStacks = new System.Collections.Generic.Dictionary<string,System.Collections.Generic.Stack<int>>();
             }
         
-            System.Collections.Generic.Stack<int> queue;
+            System.Collections.Generic.Stack<int> stack;
 
-            if (this.coCStacks.TryGetValue(_methodName, out queue))
+            if (this.coCStacks.TryGetValue(_methodName, out stack))
             {
-                return queue;
+                return stack;
             }
         
-            queue = new System.Collections.Generic.Stack<int>();
+            stack = new System.Collections.Generic.Stack<int>();
 
-            this.coCStacks.Add(_methodName, queue);
+            this.coCStacks.Add(_methodName, stack);
         
-            return queue;
+            return stack;
         }
     
         private void removeCoCStack(string _methodName)
@@ -288,9 +287,9 @@ namespace Dynamics.AX.Application
         }
 
 
-        public static void setMainCoCStack(System.Collections.Generic.Stack<int> _coCPkgStack)
+        public static void setMainCoCStack(System.Collections.Generic.Stack<int> _stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFMessageSetNotProcessed).TypeHandle.Value, 1), _coCPkgStack);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(SMRIFMessageSetNotProcessed).TypeHandle.Value, 1), _stack);
         }
 
 

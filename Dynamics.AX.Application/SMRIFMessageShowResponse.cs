@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
 
         public static void main(Args _args)
         {
-            SMRIFMessage  smriFMessage;
+            SMRIFMessage  message;
         
             if (!TrueFalseHelper.TrueFalse(_args) || _args.dataset() != SMRIFMessage.__k_SMRIFMessageId || !TrueFalseHelper.TrueFalse(_args.record()))
             {
@@ -25,15 +25,15 @@ namespace Dynamics.AX.Application
             Common record = _args.record();
             if (record.GetType() == typeof(Common))
             {
-                smriFMessage = new SMRIFMessage();
-                smriFMessage.SetNullCursor();
+                message = new SMRIFMessage();
+                message.SetNullCursor();
             }
             else
             {
-                smriFMessage = (SMRIFMessage)record.GetMapTable();
+                message = (SMRIFMessage)record.GetMapTable();
             }
             
-            smriFMessage.type().openResponseForm();
+            message.type().openResponseForm();
         }
     }
 }

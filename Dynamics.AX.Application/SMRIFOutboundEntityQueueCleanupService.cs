@@ -178,27 +178,27 @@ namespace Dynamics.AX.Application
                 var callstack = currentCallstack;
                 if (currentCallstack != null && processList != null && callstack.Count != 0)
                 {
-                    int __nextCoCPreChainNodeId = callstack.Peek();
-                    if (__nextCoCPreChainNodeId < processList.Count)
+                    int index = callstack.Peek();
+                    if (index < processList.Count)
                     {
-                        while (__nextCoCPreChainNodeId < processTypeList.Count ? !(instance.GetType().Equals(processTypeList[__nextCoCPreChainNodeId]) || instance.GetType().IsSubclassOf(processTypeList[__nextCoCPreChainNodeId])) : false)
+                        while (index < processTypeList.Count ? !(instance.GetType().Equals(processTypeList[index]) || instance.GetType().IsSubclassOf(processTypeList[index])) : false)
                         {
-                            ++__nextCoCPreChainNodeId;
+                            ++index;
                         }
-                        if (__nextCoCPreChainNodeId < processList.Count)
+                        if (index < processList.Count)
                         {
-                            var __processListElement = processList[__nextCoCPreChainNodeId];
+                            var __processListElement = processList[index];
                             var __xppCopyThis = instance;
                             var __arg0 = arg0;
                             var __tempcallstackList = callstack;
 
                             __tempcallstackList.Pop();
-                            __tempcallstackList.Push(__nextCoCPreChainNodeId + 1);
+                            __tempcallstackList.Push(index + 1);
                             __processListElement(__xppCopyThis, __arg0);
                             return;
                         }
                         callstack.Pop();
-                        callstack.Push(__nextCoCPreChainNodeId);
+                        callstack.Push(index);
                     }
                 }
 

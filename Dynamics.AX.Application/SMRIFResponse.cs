@@ -57,9 +57,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         static public /* SMRIFResponse */ SMRIFResponse callFindMessage(SMRIFResponse instance, long arg0, bool arg1, Boolean _forUpdateDefaulted)
         {
-            Stack<Int32> interceptorStackKeyVar = SMRIFResponse.getCocRecursionStack();
-            Stack<Int32> interceptorStackVar = interceptorStackKeyVar;
-            if (interceptorStackKeyVar != null)
+            Stack<Int32> interceptorStackVar = SMRIFResponse.getCocRecursionStack();
+            if (interceptorStackVar != null)
             {
                 if (SMRIFResponse.SMRIFResponseCoCHelper.findMessageList != null)
                 {
@@ -84,9 +83,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         static public /* void */ void callInitFromMessage(SMRIFResponse instance, SMRIFMessage arg0)
         {
-            Stack<Int32> interceptorStackKeyVar = instance.getInterceptorStack("initFromMessage");
-            Stack<Int32> interceptorStackVar = interceptorStackKeyVar;
-            if (interceptorStackKeyVar != null)
+            Stack<Int32> interceptorStackVar = instance.getInterceptorStack("initFromMessage");
+            if (interceptorStackVar != null)
             {
                 if (SMRIFResponse.SMRIFResponseCoCHelper.initFromMessageList != null)
                 {

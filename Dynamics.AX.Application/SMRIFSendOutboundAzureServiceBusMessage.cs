@@ -30,12 +30,11 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static string callNextSend(SMRIFSendOutboundAzureServiceBusMessage instance)
             {
-                System.Collections.Generic.Stack<int> queuePos = instance.getCoCStack("send");
-                System.Collections.Generic.Stack<int> queue = queuePos;
-                if (queuePos != null && sendList != null && queue.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.getCoCStack("send");
+                if (stack != null && sendList != null && stack.Count != 0)
                 {
                     int pos;
-                    if ((pos = queue.Peek()) < sendList.Count)
+                    if ((pos = stack.Peek()) < sendList.Count)
                     {
                         while (pos < sendTypeList.Count)
                         {
@@ -51,13 +50,13 @@ namespace Dynamics.AX.Application
                             // Next link in the chain of command
                             SendDelegate callNext = sendList[pos];
 
-                            queue.Pop();
-                            queue.Push(pos + 1);
+                            stack.Pop();
+                            stack.Push(pos + 1);
                             return callNext(instance);
                         }
 
-                        queue.Pop();
-                        queue.Push(pos);
+                        stack.Pop();
+                        stack.Push(pos);
                     }
                 }
 
@@ -162,16 +161,16 @@ namespace Dynamics.AX.Application
             
             if (SMRIFSendOutboundAzureServiceBusMessageCoCHelper.sendList.Count > 0)
             {
-                Stack<int> pkgStack = this.getCoCStack("send");
-                pkgStack.Push(0);
+                Stack<int> stack = this.getCoCStack("send");
+                stack.Push(0);
                 try
                 {
                     return SMRIFSendOutboundAzureServiceBusMessageCoCHelper.callNextSend(this);
                 }
                 finally
                 {
-                    pkgStack.Pop();
-                    if (pkgStack.Count <= 0)
+                    stack.Pop();
+                    if (stack.Count <= 0)
                     {
                         this.removeCoCStack("send");
                     }
@@ -207,7 +206,7 @@ namespace Dynamics.AX.Application
             	
                 }
 
-                int currentExceptionLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
+                int retryCount = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
                 int currentTryStartFailed = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref tryBlockID);
 
                 try
@@ -269,7 +268,7 @@ namespace Dynamics.AX.Application
                 {
                     IntPtr tryBlockMarker = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delprefix( tryBlockID );
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SetTryBlockLevelCount(tryBlockLevelCount);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ReplaceRetryCount(currentExceptionLevel);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ReplaceRetryCount(retryCount);
                 }
             
                 // Check for return value modifications from postEventHandlers
@@ -333,18 +332,18 @@ namespace Dynamics.AX.Application
                 this.coCStacks = new System.Collections.Generic.Dictionary<string,System.Collections.Generic.Stack<int>>();
             }
         
-            System.Collections.Generic.Stack<int> queue;
+            System.Collections.Generic.Stack<int> stack;
 
-            if (this.coCStacks.TryGetValue(_methodName, out queue))
+            if (this.coCStacks.TryGetValue(_methodName, out stack))
             {
-                return queue;
+                return stack;
             }
         
-            queue = new System.Collections.Generic.Stack<int>();
+            stack = new System.Collections.Generic.Stack<int>();
 
-            this.coCStacks.Add(_methodName, queue);
+            this.coCStacks.Add(_methodName, stack);
         
-            return queue;
+            return stack;
         }
     
         private void removeCoCStack(string _methodName)

@@ -105,10 +105,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFAbstractProcessInMessage.xpp", @"Dynamics.AX.Application.SMRIFAbstractProcessInMessage::process", 19U);
                 flag = ManagedSessionState.EnterPublisherScope(@"class:SMRIFAbstractProcessInMessage.process", 1, @"ixsalio");
-                if ((XppPrePostDelegate)null != Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPreHandler || (XppPrePostDelegate)null != Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPostHandler)
+                if (Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPreHandler != null || Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs((object)null);
-                    if ((XppPrePostDelegate)null != Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPreHandler)
+                    if (Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPreHandler != null)
                     {
                         xppPrePostArgs.addArg(@"_message", (object)_message);
                         Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPreHandler(xppPrePostArgs);
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                 SMRIFAbstractProcessInMessage sMRIFAbstractProcessInMessage = (SMRIFAbstractProcessInMessage)(object)SysExtensionAppClassFactory.getClassFromSysAttribute("SMRIFAbstractProcessInMessage", (SysAttributeXpp)new SMRIFMessageTypeAttribute(_message.Type));
                 sMRIFAbstractProcessInMessage.setMessage(_message);
                 sMRIFAbstractProcessInMessage.run();
-                if ((XppPrePostDelegate)null != Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPostHandler)
+                if (Dynamics.AX.Application.SMRIFAbstractProcessInMessage.processPostHandler != null)
                 {
                     xppPrePostArgs.setArg(@"_message", (object)_message);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);

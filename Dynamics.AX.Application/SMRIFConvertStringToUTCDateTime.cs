@@ -141,10 +141,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFConvertStringToUTCDateTime.xpp", "Dynamics.AX.Application.SMRIFConvertStringToUTCDateTime::convert", 13);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFConvertStringToUTCDateTime.convert", 1, "delaware");
                 // Event handling
-                if ((object)Pre_convert != null || (object)Post_convert != null)
+                if (Pre_convert != null || Post_convert != null)
                 {
                     args = new XppPrePostArgs(null);
-                    if ((object)Pre_convert != null)
+                    if (Pre_convert != null)
                     {
                         args.addArg("_stringValue", _stringValue);
                         Pre_convert(args);
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                 result = __localReturnValue;
                 // Event handling
 
-                if ((object)Post_convert != null)
+                if (Post_convert != null)
                 {
                     args.setArg("_stringValue", _stringValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

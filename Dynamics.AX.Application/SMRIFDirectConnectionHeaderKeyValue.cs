@@ -247,10 +247,10 @@ v_tmp.SetNullCursor();
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxTable_SMRIFDirectConnectionHeaderKeyValue.xpp", "Dynamics.AX.Application.SMRIFDirectConnectionHeaderKeyValue::validateWrite", 12);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SMRIFDirectConnectionHeaderKeyValue.validateWrite", 1, "ixsalio");
-				if ((object)SMRIFDirectConnectionHeaderKeyValue.validateWritePreHandler != null || (object)SMRIFDirectConnectionHeaderKeyValue.validateWritePostHandler != null)
+				if (SMRIFDirectConnectionHeaderKeyValue.validateWritePreHandler != null || SMRIFDirectConnectionHeaderKeyValue.validateWritePostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if ((object)SMRIFDirectConnectionHeaderKeyValue.validateWritePreHandler != null)
+					if (SMRIFDirectConnectionHeaderKeyValue.validateWritePreHandler != null)
 					{
 						SMRIFDirectConnectionHeaderKeyValue.validateWritePreHandler(xppPrePostArgs);
 					}
@@ -258,7 +258,7 @@ v_tmp.SetNullCursor();
 				bool a_0 = base.Validatewrite();
 				a_0 = this.validateHeaderValueType() && a_0;
 				_result = a_0;
-				if ((object)SMRIFDirectConnectionHeaderKeyValue.validateWritePostHandler != null)
+				if (SMRIFDirectConnectionHeaderKeyValue.validateWritePostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(_result);
@@ -317,7 +317,7 @@ v_tmp.SetNullCursor();
 				{
 					_result = global::Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SMRIF", "StaticValueNotAllowedForDynamic"));
 				}
-				else if (this.HeaderValueType == ExtensibleEnumValues.SMRIFDirectConnectionHeaderValueTypes_Values.Static && (int)this.HeaderDynamicValueType != 0)
+				else if (this.HeaderValueType == ExtensibleEnumValues.SMRIFDirectConnectionHeaderValueTypes_Values.Static && this.HeaderDynamicValueType != ExtensibleEnumValues.SMRIFDirectConnectionHeaderDynamicValueTypes_Values.None)
 				{
 					_result = global::Dynamics.AX.Application.Global.checkFailed(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SMRIF", "DynamicValueNotAllowedForStatic"));
 				}
@@ -374,10 +374,10 @@ v_tmp.SetNullCursor();
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxTable_SMRIFDirectConnectionHeaderKeyValue.xpp", "Dynamics.AX.Application.SMRIFDirectConnectionHeaderKeyValue::getValue", 44);
 				inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:SMRIFDirectConnectionHeaderKeyValue.getValue", 1, "ixsalio");
-				if ((object)SMRIFDirectConnectionHeaderKeyValue.getValuePreHandler != null || (object)SMRIFDirectConnectionHeaderKeyValue.getValuePostHandler != null)
+				if (SMRIFDirectConnectionHeaderKeyValue.getValuePreHandler != null || SMRIFDirectConnectionHeaderKeyValue.getValuePostHandler != null)
 				{
 					xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-					if ((object)SMRIFDirectConnectionHeaderKeyValue.getValuePreHandler != null)
+					if (SMRIFDirectConnectionHeaderKeyValue.getValuePreHandler != null)
 					{
 						xppPrePostArgs.addArg("_message", _message);
 						SMRIFDirectConnectionHeaderKeyValue.getValuePreHandler(xppPrePostArgs);
@@ -409,7 +409,7 @@ v_tmp.SetNullCursor();
 				{
 					_result = "";
 				}
-				if ((object)SMRIFDirectConnectionHeaderKeyValue.getValuePostHandler != null)
+				if (SMRIFDirectConnectionHeaderKeyValue.getValuePostHandler != null)
 				{
 					xppPrePostArgs.setArg("_message", _message);
 					xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BralaNor\AxClass_SMRIFGenerateExampleInMessageJson.xpp", "Dynamics.AX.Application.SMRIFGenerateExampleInMessageJson::getRecordJson", 111);
                 SMRIFTableField tf = this.type.getTableFieldForKey(string.IsNullOrEmpty(_key) ? SMRIFConstants.content : _key);
                 SysDictTable dt = ((SysDictTable)new SysDictTable(tf.tableId()).VerifyKernelClass());
-                Query query = (Query)((Query)new Query().VerifyKernelClass());
+                Query query = (Query)new Query().VerifyKernelClass();
                 QueryBuildDataSource queryBuildDataSource = query.addDataSource(tf.tableId());
                 queryBuildDataSource.addRange(tf.fieldId()).value(Global.queryValue(_parentRecId));
                 string jsonString = PredefinedFunctions.GetNullString();

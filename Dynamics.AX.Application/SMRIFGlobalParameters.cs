@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
                     findPostDelegate.Invoke(args);
-                    Common returned = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
+                    Common returned = CastHelper.ObjectToCommon(args.getReturnValue());
                     if (returned != null && returned.GetType() != typeof(Common))
                     {
                         result = (SMRIFGlobalParameters)returned.GetMapTable();

@@ -120,10 +120,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::key", 19);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.key", 1, "ixsalio");
-                if (((object)(keyPreHandler) != null) || ((object)(keyPostHandler) != null))
+                if ((keyPreHandler != null) || (keyPostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(keyPreHandler) != null))
+                    if ((keyPreHandler != null))
                     {
                         keyPreHandler(__event);
                     }
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
 
                 value = this.jsonKey;
 
-                if (((object)(keyPostHandler) != null))
+                if ((keyPostHandler != null))
                 {
                     __event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __event.setReturnValue(value);
@@ -228,10 +228,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::value", 36);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.value", 1, "ixsalio");
-                if (((object)(valuePreHandler) != null) || ((object)(valuePostHandler) != null))
+                if ((valuePreHandler != null) || (valuePostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(valuePreHandler) != null))
+                    if ((valuePreHandler != null))
                     {
                         valuePreHandler(__event);
                     }
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
 
                 value = this.jsonValue;
 
-                if (((object)(valuePostHandler) != null))
+                if ((valuePostHandler != null))
                 {
                     __event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __event.setReturnValue(value);
@@ -298,10 +298,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::enumId", 45);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.enumId", 1, "ixsalio");
-                if (((object)(enumIdPreHandler) != null) || ((object)(enumIdPostHandler) != null))
+                if ((enumIdPreHandler != null) || (enumIdPostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(enumIdPreHandler) != null))
+                    if ((enumIdPreHandler != null))
                     {
                         enumIdPreHandler(__event);
                     }
@@ -310,7 +310,7 @@ namespace Dynamics.AX.Application
 
                 value = this.jsonEnumId;
 
-                if (((object)(enumIdPostHandler) != null))
+                if ((enumIdPostHandler != null))
                 {
                     __event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __event.setReturnValue(value);
@@ -368,10 +368,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::numberOfDecimals", 54);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.numberOfDecimals", 1, "ixsalio");
-                if (((object)(numberOfDecimalsPreHandler) != null) || ((object)(numberOfDecimalsPostHandler) != null))
+                if ((numberOfDecimalsPreHandler != null) || (numberOfDecimalsPostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(numberOfDecimalsPreHandler) != null))
+                    if ((numberOfDecimalsPreHandler != null))
                     {
                         numberOfDecimalsPreHandler(__event);
                     }
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
 
                 value = this.jsonNumberOfDecimals;
 
-                if (((object)(numberOfDecimalsPostHandler) != null))
+                if ((numberOfDecimalsPostHandler != null))
                 {
                     __event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __event.setReturnValue(value);
@@ -438,10 +438,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::isCollection", 63);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.isCollection", 1, "ixsalio");
-                if (((object)(isCollectionPreHandler) != null) || ((object)(isCollectionPostHandler) != null))
+                if ((isCollectionPreHandler != null) || (isCollectionPostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(isCollectionPreHandler) != null))
+                    if ((isCollectionPreHandler != null))
                     {
                         isCollectionPreHandler(__event);
                     }
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
 
                 value = this.jsonIsCollection;
 
-                if (((object)(isCollectionPostHandler) != null))
+                if ((isCollectionPostHandler != null))
                 {
                     __event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __event.setReturnValue(value);
@@ -508,10 +508,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::setIsCollection", 68);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.setIsCollection", 1, "ixsalio");
-                if (((object)(setIsCollectionPreHandler) != null) || ((object)(setIsCollectionPostHandler) != null))
+                if ((setIsCollectionPreHandler != null) || (setIsCollectionPostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((object)(setIsCollectionPreHandler) != null))
+                    if ((setIsCollectionPreHandler != null))
                     {
                         __event.addArg("_isCollection", _isCollection);
                         setIsCollectionPreHandler(__event);
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
                 }
 
                 this.jsonIsCollection = _isCollection;
-                if (((object)(setIsCollectionPostHandler) != null))
+                if ((setIsCollectionPostHandler != null))
                 {
                     __event.setArg("_isCollection", _isCollection);
                     __event.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -579,10 +579,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFJsonKeyValue.x" +
                             "pp", "Dynamics.AX.Application.SMRIFJsonKeyValue::keyValue", 73);
                 xpp_hasEnteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:SMRIFJsonKeyValue.keyValue", 1, "ixsalio");
-                if (((object)(keyValuePreHandler) != null) || ((object)(keyValuePostHandler) != null))
+                if ((keyValuePreHandler != null) || (keyValuePostHandler != null))
                 {
                     __event = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (((object)(keyValuePreHandler) != null))
+                    if ((keyValuePreHandler != null))
                     {
                         __event.addArg("_key", _key);
                         __event.addArg("_value", _value);
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
 
                 value = new SMRIFJsonKeyValue(_key, _value, _enumId, _numberOfDecimals);
 
-                if (((object)(keyValuePostHandler) != null))
+                if ((keyValuePostHandler != null))
                 {
                     __event.setArg("_key", _key);
                     __event.setArg("_value", _value);

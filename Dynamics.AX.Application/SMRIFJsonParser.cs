@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application
                         args.addArg("_record", _record);
                         args.addArg("_fieldId", _fieldId);
                         delegate2(args);
-                        _record = CastHelper.ObjectToCommon(args.getArg("_record")) as Common;
+                        _record = CastHelper.ObjectToCommon(args.getArg("_record"));
                         if (_record == null)
                         {
                             _record = new Common();
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
                     args.addArg("_record", _record);
                     args.addArg("_fieldId", _fieldId);
                     delegate2(args);
-                    _record = CastHelper.ObjectToCommon(args.getArg("_record")) as Common;
+                    _record = CastHelper.ObjectToCommon(args.getArg("_record"));
                     if (_record == null)
                     {
                         _record = new Common();

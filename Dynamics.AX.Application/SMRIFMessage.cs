@@ -840,7 +840,7 @@ static SMRIFMessage()
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue((object)_out);
                     SMRIFMessage.findRecIdPostHandler(prePostArgs);
-                    Common arg_out = CastHelper.ObjectToCommon(prePostArgs.getReturnValue()) as Common;
+                    Common arg_out = CastHelper.ObjectToCommon(prePostArgs.getReturnValue());
                     if (arg_out != null && arg_out.GetType() != typeof(Common))
                     {
                         _out = (SMRIFMessage)arg_out.GetMapTable();

@@ -210,10 +210,10 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BralaNor\\AxClass_SMRIFMessageParallelProcessService.xpp", "Dynamics.AX.Application.SMRIFMessageParallelProcessService::process", 76);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:SMRIFMessageParallelProcessService.process", 1, "delaware");
                 // Event handling
-                if ((object)Pre_process != null || (object)Post_process != null)
+                if (Pre_process != null || Post_process != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if ((object)Pre_process != null)
+                    if (Pre_process != null)
                     {
                         args.addArg("_contract", _contract);
                         Pre_process(args);
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.ttscommit();
 
                 // Event handling
-                if ((object)Post_process != null)
+                if (Post_process != null)
                 {
                     args.setArg("_contract", _contract);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -114,7 +114,7 @@ public partial class SMRIFOutboundEntityQueue
 
 				find_Post(args);
 
-				var tempResult2 = CastHelper.ObjectToCommon(args.getReturnValue()) as Common;
+				var tempResult2 = CastHelper.ObjectToCommon(args.getReturnValue());
 				if (tempResult2 != null && tempResult2.GetType() != typeof(Common))
 				{
 					ret = (SMRIFOutboundEntityQueue)tempResult2.GetMapTable();

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
                         SMRIFAbstractMessageOutType messageOutTypeInstance = (SMRIFAbstractMessageOutType)message.type();
                         string jsonBody = messageOutTypeInstance.getJSON();
                         MemoryStream memoryStream = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(jsonBody));
-                        BrokeredMessage brokeredMessage = new BrokeredMessage(memoryStream, Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(1));
+                        BrokeredMessage brokeredMessage = new BrokeredMessage(memoryStream, true);
                         brokeredMessage.Label = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1.%2", new object[]{Dynamics.AX.Application.Global.enumId2Name(Dynamics.AX.Application.Global.enumName2Id("SMRIFMessageTypes")), Dynamics.AX.Application.Global.enum2Symbol(Dynamics.AX.Application.Global.enumName2Id("SMRIFMessageTypes"), (int)message.Type)});
                         brokeredMessage.ContentType = Dynamics.AX.Application.SMRIFConstants.applicationJson;
                         brokeredMessage.MessageId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(message.RecId);

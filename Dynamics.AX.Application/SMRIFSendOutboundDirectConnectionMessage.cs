@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.EnterTryBlock();
                         webRequest = this.getWebRequest();
                         srvPoint = webRequest.ServicePoint;
-                        srvPoint.Expect100Continue = CastHelper.ToBoolean(0);
+                        srvPoint.Expect100Continue = false;
                         webResponse = (HttpWebResponse)webRequest.GetResponse();
                         this.validateResponse(webResponse);
                         responseStreamReader = new StreamReader(webResponse.GetResponseStream());
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
             this.addOAuthHeader();
 
             webRequest.Method           = SMRIFConstants.post;
-            webRequest.KeepAlive        = CastHelper.ToBoolean(1);
+            webRequest.KeepAlive        = true;
             webRequest.ContentType      = SMRIFConstants.applicationJson;
             webRequest.ContentLength    = byteArray.Length;
 

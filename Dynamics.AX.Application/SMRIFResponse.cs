@@ -340,8 +340,7 @@ namespace Dynamics.AX.Application
                     buffer.Find(buffer.__tablehandle());
                     buffer.FirstOnly();
                     {
-                        SMRIFResponse a = buffer;
-                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(a, __k_Message_ID), new valueNode(_recId), 18), buffer);
+                        PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(buffer, __k_Message_ID), new valueNode(_recId), 18), buffer);
                     }
                     buffer.EndFind();
                 }
